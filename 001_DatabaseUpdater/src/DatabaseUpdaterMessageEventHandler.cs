@@ -1,0 +1,4 @@
+namespace DatabaseUpdater
+{
+    public delegate void DatabaseUpdaterMessageEventHandler(string message);
+}

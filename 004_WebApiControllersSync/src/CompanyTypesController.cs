@@ -1,0 +1,11 @@
+using WebApi.Helper;
+using AutoMapper;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using WebApi.Dtos;
+using WebApi.Models;
+
+namespace WebApi.Controllers.Sync;
+
+public class CompanyTypesController(AppDbContext context, IMapper mapper) : BaseController<Entities.Entities.CompanyType, CompanyTypeDto>(context, mapper);

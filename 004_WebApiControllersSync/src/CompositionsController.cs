@@ -1,0 +1,11 @@
+using WebApi.Helper;
+using AutoMapper;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using WebApi.Dtos;
+using WebApi.Models;
+
+namespace WebApi.Controllers.Sync;
+
+public class CompositionsController(AppDbContext context, IMapper mapper) : BaseController<Entities.Entities.Composition, CompositionDto>(context, mapper);

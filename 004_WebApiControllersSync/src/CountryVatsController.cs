@@ -1,0 +1,15 @@
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using Entities.Entities;
+using WebApi.Models;
+using AutoMapper;
+using Dtos;
+
+namespace WebApi.Controllers.Sync
+{
+    public class CountryVatsController : BaseController<CountryVat, CountryVatDto>
+    {
+        public CountryVatsController(AppDbContext context, IMapper mapper) : base(context, mapper) { }
+    }
+}

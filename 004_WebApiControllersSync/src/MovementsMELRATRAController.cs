@@ -1,0 +1,54 @@
+using AutoMapper;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using WebApi.Models;
+using WebApi.Helper;
+using WebApi.Entities;
+using WebApi.Entities.Entities;
+using WebApi.Dtos;
+
+namespace WebApi.Controllers.Sync
+{
+    [Authorize]
+    [Route("api/[controller]")]
+    [ApiController]
+    public class MovementsMELRATRAController : ControllerBase
+    {
+        private readonly AppDbContext _context;
+        private IMapper _mapper;
+
+        public MovementsMELRATRAController(AppDbContext context, IMapper mapper)
+        {
+            _context = context;
+            _mapper = mapper;
+        }
+
+        [HttpPost]
+        public async Task<IActionResult> PostMovement([FromBody] MovementDto movementDto)
+        {
+            var movement = await _context.UpsertEntityAsync(_mapper, movementDto, dto => dto.MovementId);
+            if (movementDto.MovementDiscounts != null)
+            {
+                foreach (var dtoDisconut in movementDto.MovementDiscounts)
+                {
+                    var movementDiscount = await _context.UpsertEntityAsync(_mapper, dtoDisconut, d => d.MovementDiscountId);
+                }
+            }
+            if (movementDto.MovementSns != null)
+            {
+                foreach (var dtoSn in movementDto.MovementSns)
+                {
+                    var movementSn = await _context.UpsertEntityAsync(_mapper, dtoSn, d => d.MovementSnid);
+                }
+            }
+
+            movement.ReceivedTime = DateTime.Now;
+
+            await _context.SaveChangesAsync();
+
+            return Ok();
+        }
+
+    }
+}

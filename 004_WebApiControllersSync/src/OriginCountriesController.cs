@@ -1,0 +1,11 @@
+using AutoMapper;
+using Dtos;
+using Entities.Entities;
+using WebApi.Models;
+
+namespace WebApi.Controllers.Sync
+{
+    public class OriginCountriesController(AppDbContext context, IMapper mapper) : BaseController<OriginCountry, OriginCountryDto>(context, mapper)
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using AutoMapper;
+using Dtos;
+using Entities.Entities;
+using WebApi.Models;
+
+namespace WebApi.Controllers.Sync
+{
+    public class PromotionTypesController : BaseController<PromotionType, PromotionTypeDto>
+    {
+        public PromotionTypesController(AppDbContext context, IMapper mapper) : base(context, mapper)
+        {
+        }
+    }
+}

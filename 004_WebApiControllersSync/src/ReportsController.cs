@@ -1,0 +1,17 @@
+using AutoMapper;
+using AutoMapper.QueryableExtensions;
+using Dtos;
+using Entities.Entities;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using Models;
+
+namespace WebApi.Controllers.Sync
+{
+    public class ReportsController : BaseController<Report, ReportDto>
+    {
+        public ReportsController(AppDbContext context, IMapper mapper) : base(context, mapper)
+        {
+        }
+    }
+}

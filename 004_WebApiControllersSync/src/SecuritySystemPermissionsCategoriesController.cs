@@ -1,0 +1,17 @@
+using AutoMapper;
+using AutoMapper.QueryableExtensions;
+using Dtos;
+using Entities.Entities;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using Models;
+
+namespace WebApi.Controllers.Sync
+{
+    public class SecuritySystemPermissionsCategoriesController : BaseController<SecuritySystemPermissionsCategory, SecuritySystemPermissionsCategoryDto>
+    {
+        public SecuritySystemPermissionsCategoriesController(AppDbContext context, IMapper mapper) : base(context, mapper)
+        {
+        }
+    }
+}

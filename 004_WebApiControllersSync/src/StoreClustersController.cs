@@ -1,0 +1,18 @@
+using AutoMapper;
+using AutoMapper.QueryableExtensions;
+using Dtos;
+using Entities.Entities;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.EntityFrameworkCore;
+using Models;
+
+namespace WebApi.Controllers.Sync
+{
+    public class StoreClustersController : BaseController<StoreCluster, StoreClusterDto>
+    {
+        public StoreClustersController(AppDbContext context, IMapper mapper) : base(context, mapper)
+        {
+
+        }
+    }
+}

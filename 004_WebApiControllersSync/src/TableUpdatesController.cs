@@ -1,0 +1,10 @@
+using AutoMapper;
+using Dtos;
+using Entities.Entities;
+using WebApi.Models;
+
+namespace WebApi.Controllers.Sync;
+
+public class TableUpdatesController(AppDbContext context, IMapper mapper) : BaseController<TableUpdate, TableUpdateDto>(context, mapper)
+{
+}

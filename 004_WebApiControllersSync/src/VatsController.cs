@@ -1,0 +1,11 @@
+using AutoMapper;
+using Dtos;
+using Entities.Entities;
+using WebApi.Models;
+
+namespace WebApi.Controllers.Sync;
+
+public class VatsController(AppDbContext context, IMapper mapper) : BaseController<Vat, VatDto>(context, mapper)
+{
+
+}

@@ -1,0 +1,81 @@
+using Microsoft.AspNetCore.Authentication;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.EntityFrameworkCore;
+using AutoMapper;
+using Microsoft.AspNetCore.Mvc;
+using System.Text.Json.Serialization;
+using Models;
+
+namespace WebApi;
+
+class Program
+{
+    static void Main(string[] args)
+    {
+        var configuration = new ConfigurationBuilder()
+            .SetBasePath(Directory.GetCurrentDirectory())
+            .AddJsonFile("appsettings.json")
+            .Build();
+
+        var builder = WebApplication.CreateBuilder(args);
+        var connectionString = configuration.GetConnectionString("LocalDatabase");
+        if (connectionString == null)
+        {
+            throw new Exception("Cannot find database connection string 'LocalDatabase' in appsettings.json");
+        }
+
+        // Add authentication services
+        builder.Services.AddAuthentication("BasicAuthentication")
+            .AddScheme<AuthenticationSchemeOptions, BasicAuthenticationHandler>("BasicAuthentication", null);
+        builder.Services.AddAuthorization();
+
+
+        // Add services to the container.
+        builder.Services.AddControllers().AddJsonOptions(option =>
+        {
+            option.JsonSerializerOptions.DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull;
+        });
+        builder.Services.AddEndpointsApiExplorer();
+        builder.Services.AddSwaggerGen();
+
+        builder.Services.AddDbContext<Models.AppDbContext>(options =>
+            options.UseSqlServer(connectionString, sqlOptions =>
+            {
+                sqlOptions.CommandTimeout(3600); // Increase command timeout to 3600 seconds
+                sqlOptions.EnableRetryOnFailure();
+            }),
+            ServiceLifetime.Scoped,
+            ServiceLifetime.Scoped
+        );
+        
+
+        // Register AutoMapper configuration
+        var mapperConfig32 = new MapperConfiguration(cfg =>
+        {
+            cfg.AddProfile<AutomapperProfile>();
+        });
+
+        builder.Services.AddAuthorization();
+        // Register AutoMapper
+        IMapper mapper32 = mapperConfig32.CreateMapper();
+
+        builder.Services.AddSingleton(mapper32);
+
+        var app = builder.Build();
+
+        // Configure the HTTP request pipeline.
+        if (app.Environment.IsDevelopment())
+        {
+            app.UseSwagger();
+            app.UseSwaggerUI();
+        }
+
+        app.UseHttpsRedirection();
+        app.UseAuthentication();
+        app.UseAuthorization();
+
+        app.MapControllers();
+
+        app.Run();
+    }
+}

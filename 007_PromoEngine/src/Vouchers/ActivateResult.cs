@@ -1,0 +1,7 @@
+namespace PromoEngine.Vouchers
+{
+    public class ActivateResult : Result
+    {
+        public ActivateResult() { }
+    }
+}

@@ -1,0 +1,11 @@
+namespace PromoEngine.Vouchers
+{
+    public class CreateResult : Result
+    {
+        public Voucher Voucher { get; set; }
+
+        public CreateResult()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace PromoEngine.Vouchers
+{
+    public class FindResult : Result
+    {
+        public Voucher Voucher { get; set; }
+
+        public FindResult()
+        {
+        }
+    }
+}

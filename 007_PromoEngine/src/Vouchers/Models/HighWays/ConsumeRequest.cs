@@ -1,0 +1,23 @@
+namespace PromoEngine.Vouchers.Models.HighWays
+{
+    public class ConsumeRequest
+    {
+        public string store_code { get; set; }
+        public string counter_code { get; set; }
+        public string secure_code { get; set; }
+        public string transaction_number { get; set; }
+        public decimal transaction_amount { get; set; }
+        public string token { get; set; }
+        public decimal? receipt_amount { get; set; }
+
+        public ConsumeRequest(string token, decimal transactionAmount, string storeCode, string counterCode, string secureCode, string transactionNumber)
+        {
+            this.token = token;
+            this.transaction_amount = transactionAmount;
+            this.store_code = storeCode;
+            this.counter_code = counterCode;
+            this.secure_code = secureCode;
+            this.transaction_number = transactionNumber;
+        }
+    }
+}

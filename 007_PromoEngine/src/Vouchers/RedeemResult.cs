@@ -1,0 +1,8 @@
+namespace PromoEngine.Vouchers
+{
+    public class RedeemResult : Result
+    {
+        public Voucher Voucher { get; set; }
+
+    }
+}

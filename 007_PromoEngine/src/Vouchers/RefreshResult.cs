@@ -1,0 +1,6 @@
+namespace PromoEngine.Vouchers
+{
+    public class RefreshResult : Result
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dtos
+{
+    public class ContactLensProducersViewDto
+    {
+        public int ProducerId { get; set; }
+
+        public string Name { get; set; } = null!;
+
+        public int Subfamily { get; set; }
+
+        public string FamilyName { get; set; } = null!;
+    }
+}

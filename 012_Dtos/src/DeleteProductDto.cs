@@ -1,0 +1,6 @@
+namespace Dtos;
+
+public class DeleteProductDto
+{
+    public string ProductId { get; set; } = null!;
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Dtos;
+
+public class DeletedProductDto
+{
+    public DateTime DeletedOn { get; set; }
+
+    public string ProductId { get; set; } = null!;
+}

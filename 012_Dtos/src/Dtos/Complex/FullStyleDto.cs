@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Dtos.Dtos.Complex
+{
+    public class FullStyleDto : StyleDto
+    {
+        public List<StyleBarcodeDto> StyleBarcodes { get; set; }
+    }
+}

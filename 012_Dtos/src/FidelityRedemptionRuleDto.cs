@@ -1,0 +1,13 @@
+namespace Dtos;
+public partial class FidelityRedemptionRuleDto
+{
+    public int FidelityRedemptionRuleId { get; set; }
+
+    public int FidelityRedemptionTypeId { get; set; }
+
+    public int RequiredPoints { get; set; }
+
+    public decimal RedemptionValue { get; set; }
+
+    public int? VoucherGeneratorId { get; set; }
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace Dtos
+{
+    public class LocalDbAggregateDto
+    {
+        public int? StoreId { get; set; }
+
+        public int? CashRegister { get; set; }
+
+        public DateTime? LocalTime { get; set; }
+
+        public string TableName { get; set; }
+
+        public string AggregateType { get; set; }
+
+        public decimal? Lvalue { get; set; }
+
+        public decimal? Hvalue { get; set; }
+
+        public decimal? DiffValue { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Dtos;
+
+public partial class OrderProductsViewDto
+{
+    public int? PurchaseOrderId { get; set; }
+
+    public int PurchaseOrderProductId { get; set; }
+
+    public string? ProductId { get; set; }
+
+    public int? ArrivedQuantity { get; set; }
+}

@@ -1,0 +1,20 @@
+namespace Dtos;
+
+public partial class OrdersAdvancesStateViewDto
+{
+    public int? YearDate { get; set; }
+
+    public int? MonthDate { get; set; }
+
+    public int StoreId { get; set; }
+
+    public decimal AdvanceReceived { get; set; }
+
+    public decimal AdvanceUsed { get; set; }
+
+    public decimal AdvanceReturned { get; set; }
+
+    public decimal AdvanceUnpaid { get; set; }
+
+    public decimal? AdvanceNet { get; set; }
+}

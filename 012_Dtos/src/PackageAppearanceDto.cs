@@ -1,0 +1,8 @@
+namespace Dtos;
+
+public partial class PackageAppearanceDto
+{
+    public int PackageAppearanceId { get; set; }
+
+    public string? Description { get; set; }
+}

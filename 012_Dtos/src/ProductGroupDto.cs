@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+
+namespace Dtos;
+
+public partial class ProductGroupDto
+{
+    public int ProductGroupId { get; set; }
+
+    public string? Code { get; set; }
+
+    public string Name { get; set; } = null!;
+
+    public bool IsEnabled { get; set; }
+
+    public List<BuyerPlanProductDto> BuyerPlanProducts { get; set; } = new List<BuyerPlanProductDto>();
+
+    public List<ProductDto> Products { get; set; } = new List<ProductDto>();
+
+    public List<PromotionDetailDto> PromotionDetails { get; set; } = new List<PromotionDetailDto>();
+
+    public List<PromotionDetailsExcludedDto> PromotionDetailsExcludeds { get; set; } = new List<PromotionDetailsExcludedDto>();
+
+    public List<SeasonPlanningProductDto> SeasonPlanningProducts { get; set; } = new List<SeasonPlanningProductDto>();
+}

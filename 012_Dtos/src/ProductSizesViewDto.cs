@@ -1,0 +1,10 @@
+namespace Dtos;
+
+public partial class ProductSizesViewDto
+{
+    public int? ParentId { get; set; }
+
+    public int? KeyId { get; set; }
+
+    public string Name { get; set; } = null!;
+}

@@ -1,0 +1,20 @@
+namespace Dtos
+{
+    public class ProgressiveDto
+    {
+
+        public int ProgressiveId { get; set; }
+
+        public int StoreId { get; set; }
+
+        public byte CashRegister { get; set; }
+
+        public short KeyYear { get; set; }
+
+        public int Counter { get; set; }
+
+        public int? MaxCount { get; set; }
+
+        public string KeyTable { get; set; } = null;
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace Dtos;
+
+public class SecuritySystemObjectPermissionsObjectDto
+{
+    public Guid Oid { get; set; }
+    public string? Criteria { get; set; }
+    public bool? AllowRead { get; set; }
+    public bool? AllowWrite { get; set; }
+    public bool? AllowDelete { get; set; }
+    public bool? AllowNavigate { get; set; }
+    public Guid? Owner { get; set; }
+    public int? OptimisticLockField { get; set; }
+    public int? Gcrecord { get; set; }
+}

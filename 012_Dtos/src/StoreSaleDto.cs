@@ -1,0 +1,48 @@
+namespace Dtos;
+
+public class StoreSaleDto
+{
+    public string? StoreCode { get; set; }
+
+    public string? Store { get; set; }
+
+    public decimal? TdSales { get; set; }
+
+    public int? TdReceiptCount { get; set; }
+
+    public decimal? TdAvgReceipt { get; set; }
+
+    public decimal? TdSalesTarget { get; set; }
+
+    public decimal? LyTdSales { get; set; }
+
+    public int? LyTdReceiptCount { get; set; }
+
+    public decimal? LyTdAvgReceipt { get; set; }
+
+    public decimal? YdSales { get; set; }
+
+    public int? YdReceiptCount { get; set; }
+
+    public decimal? YdAvgReceipt { get; set; }
+
+    public decimal? YdSalesTarget { get; set; }
+
+    public decimal? LyydSales { get; set; }
+
+    public int? LyydReceiptCount { get; set; }
+
+    public decimal? LyydAvgReceipt { get; set; }
+
+    public decimal? WkSales { get; set; }
+
+    public int? WkReceiptCount { get; set; }
+
+    public decimal? WkAvgReceipt { get; set; }
+
+    public int? TdVisitors { get; set; }
+
+    public int? YdVisitors { get; set; }
+
+    public string? Cluster { get; set; }
+}

@@ -1,0 +1,10 @@
+namespace Dtos;
+
+public class StoreWarehouseDto
+{
+    public int StoreWarehouseId { get; set; }
+
+    public int StoreId { get; set; }
+
+    public int WarehouseTypeId { get; set; }
+}

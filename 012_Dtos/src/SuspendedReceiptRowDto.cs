@@ -1,0 +1,29 @@
+namespace Dtos
+{
+    public class SuspendedReceiptRowDto
+    {
+        public int SuspendedReceiptRowId { get; set; }
+
+        public int SuspendedReceiptId { get; set; }
+
+        public decimal Quantity { get; set; }
+
+        public string? StyleBarcode { get; set; } = null;
+
+        public decimal? NetUnitValueVatIncluded { get; set; }
+
+        public bool IsOriginalPriceChanged { get; set; }
+
+        public string Sn { get; set; }
+
+        public int? VatId { get; set; }
+
+        public decimal? VatRate { get; set; }
+
+        public int? StyleId { get; set; }
+
+        public short? FiscalPrinterDepartment { get; set; }
+
+        public string Notes { get; set; }
+    }
+}

@@ -1,0 +1,41 @@
+namespace Dtos
+{
+    public class TmpdeletedOrderActionDto
+    {
+        public Guid OrderActionId { get; set; }
+
+        public Guid? OrderId { get; set; }
+
+        public short ActionIndex { get; set; }
+
+        public short ActionIndexRowNumber { get; set; }
+
+        public DateTime? CreateTime { get; set; }
+
+        public DateTime? ExpireTime { get; set; }
+
+        public int? VoucherGeneratorId { get; set; }
+
+        public decimal? VoucherValue { get; set; }
+
+        public byte? ActionState { get; set; }
+
+        public string ActionType { get; set; } = null;
+
+        public Guid? ReceiptId { get; set; }
+
+        public string? Description { get; set; }
+
+        public DateTime? TransferTime { get; set; }
+
+        public DateTime? ModifyTime { get; set; }
+
+        public decimal? Amount { get; set; }
+
+        public Guid? CreateUserId { get; set; }
+
+        public string? PaymentTypeCode { get; set; }
+
+        public Guid? DeliveryDocumentId { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dtos;
+public class WssalesViewDto
+{
+    public int RowNumber { get; set; }
+
+    public int? Month { get; set; }
+
+    public int? Year { get; set; }
+
+    public decimal? Total { get; set; }
+
+    public int StoreId { get; set; }
+}

@@ -1,0 +1,23 @@
+namespace Dtos;
+public class WssessionsViewMaxVersionPtoDto
+{
+    public int SessionId { get; set; }
+
+    public int Storeid { get; set; }
+
+    public byte CashRegister { get; set; }
+
+    public string StoreCode { get; set; } = null!;
+
+    public string StoreName { get; set; }
+
+    public DateTime LocalLoginTime { get; set; }
+
+    public DateTime ServerLoginTime { get; set; }
+
+    public string OperatingSystem { get; set; }
+
+    public string Ip { get; set; }
+
+    public string AppVersion { get; set; } = null!;
+}

@@ -1,0 +1,7 @@
+namespace SyncClient;
+
+public enum SyncOperationCategory
+{
+    Complex = 0,
+    Explicit = 1
+}

@@ -1,0 +1,42 @@
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using DevExpress.Data;
+using DevExpress.Data.Filtering;
+
+namespace RenviRen
+{
+	// Vista prodotti lenti, codice per analisi preventivo
+	public class LensProductFeaturesViewV2 : XPLiteObject
+	{
+		string fProductId;
+		[Key(true)]
+		[Size(4)]
+		public string ProductId
+		{
+			get { return fProductId; }
+			set { SetPropertyValue<string>(nameof(ProductId), ref fProductId, value); }
+		}
+		string fDiameterValue;
+		public string DiameterValue
+		{
+			get { return fDiameterValue; }
+			set { SetPropertyValue<string>(nameof(DiameterValue), ref fDiameterValue, value); }
+		}
+		string fMaterialValue;
+		public string MaterialValue
+		{
+			get { return fMaterialValue; }
+			set { SetPropertyValue<string>(nameof(MaterialValue), ref fMaterialValue, value); }
+		}
+		string fIndexValue;
+		public string IndexValue
+		{
+			get { return fIndexValue; }
+			set { SetPropertyValue<string>(nameof(IndexValue), ref fIndexValue, value); }
+		}
+		public LensProductFeaturesViewV2(Session session) : base(session) { }
+		public override void AfterConstruction() {
+			base.AfterConstruction();
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+
+namespace Entities.Entities
+{
+    public partial class ClientCustomization
+    {
+        public int CustomizationId { get; set; }
+
+        public Guid? ClientId { get; set; }
+
+        public int? ResourceId { get; set; }
+
+        public string? CustomizationName { get; set; }
+
+        public string? CustomizationAttribute { get; set; }
+
+        public string? CustomizationDescription { get; set; }
+
+        public string? CustomizationValue { get; set; }
+
+        public virtual Client? Client { get; set; }
+
+        public virtual ClientResource? Resource { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Entities.Entities;
+
+public partial class CoanaccountLink
+{
+    public int AccountLinkId { get; set; }
+
+    public int AccountId { get; set; }
+
+    public string? ImportKey { get; set; }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace Entities.Entities;
+
+public partial class CompanyType
+{
+    public string Code { get; set; } = null!;
+
+    public string Name { get; set; } = null!;
+
+    public virtual ICollection<Company> Companies { get; set; } = new List<Company>();
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Entities.Entities
+{
+    public partial class CrmcontactBirthDate
+    {
+        public Guid? ContactId { get; set; }
+
+        public DateOnly? BirthDate { get; set; }
+    }
+}

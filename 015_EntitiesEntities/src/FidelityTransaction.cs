@@ -1,0 +1,30 @@
+using System;
+
+namespace Entities.Entities;
+
+public class FidelityTransaction
+{
+    public Guid TransactionId { get; set; }
+
+    public int? StoreId { get; set; }
+
+    public byte? CashRegister { get; set; }
+
+    public string? CardType { get; set; }
+
+    public string TransactionType { get; set; } = null!;
+
+    public DateTime CreateTime { get; set; }
+
+    public string CardNumber { get; set; } = null!;
+
+    public int? PointsAmount { get; set; }
+
+    public string? StatusCode { get; set; }
+
+    public string? Details { get; set; }
+
+    public string? ReceiptNumber { get; set; }
+
+    public DateTime? TransferTime { get; set; }
+}

@@ -1,0 +1,9 @@
+namespace Entities.Entities;
+
+public class FramesProducersView
+{
+    public int ProducerId { get; set; }
+    public string Name { get; set; }
+    public string FamilyName { get; set; }
+    public int Subfamily { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace Entities.Entities
+{
+    public partial class GetExcludedStyle
+    {
+        public int StyleId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Entities.Entities
+{
+    public interface IModifyTime
+    {
+        DateTime? ModifyTime { get; set; }
+    }
+}

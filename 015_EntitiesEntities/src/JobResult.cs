@@ -1,0 +1,14 @@
+using System;
+
+namespace Entities.Entities;
+
+public class JobResult
+{
+    public int Id { get; set; }
+    public DateTime? ElaboratedOn { get; set; }
+    public string PegasoOrderNumber { get; set; }
+    public string Status { get; set; }
+    public string Error { get; set; }
+    public string ReceiptHandle { get; set; }
+    public Guid? ExternalSystemJobId { get; set; }
+}

@@ -1,0 +1,12 @@
+namespace Entities.Entities;
+
+public partial class LensProducersView
+{
+    public int ProducerId { get; set; }
+
+    public string? Name { get; set; }
+
+    public string? FamilyName { get; set; }
+
+    public int Subfamily { get; set; }
+}

@@ -1,0 +1,14 @@
+namespace Entities.Entities;
+
+public partial class LensProductFeaturesViewV2
+{
+    public string ProductId { get; set; } = null!;
+
+    public string? TypeValue { get; set; }
+
+    public string? FamilyValue { get; set; }
+
+    public string? MaterialValue { get; set; }
+
+    public string IndexValue { get; set; } = null!;
+}

@@ -1,0 +1,10 @@
+namespace Entities.Entities
+{
+    public class PreassembledProducersView
+    {
+        public int ProducerId { get; set; }
+        public string Name { get; set; }
+        public string FamilyName { get; set; }
+        public int Subfamily { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace Entities.Entities
+{
+    public class ProductAttributes8
+    {
+        public ProductAttributes8()
+        {
+            this.BuyerPlanProducts = new List<BuyerPlanProduct>();
+            this.Products = new List<Product>();
+        }
+
+        public int ProductAttribute8Id { get; set; }
+        public string Name { get; set; }
+        public string Code { get; set; }
+        public bool IsEnabled { get; set; }
+        public virtual ICollection<BuyerPlanProduct> BuyerPlanProducts { get; set; }
+        public virtual ICollection<Product> Products { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Entities.Entities;
+
+public class SeasonStockView
+{
+    public int SeasonId { get; set; }
+    public string SeasonName { get; set; }
+    public int StoreId { get; set; }
+    public string StoreCode { get; set; }
+    public int StyleId { get; set; }
+    public string SizeCode { get; set; }
+    public string SizeIndex { get; set; }
+    public string Barcode { get; set; }
+    public decimal? CommercialStockQuantity { get; set; }
+    public decimal? AvailableStockQuantity { get; set; }
+    public decimal? NotAvailableStockQuantity { get; set; }
+    public decimal? DefectiveStockQuantity { get; set; }
+    public decimal? ReservedStockQuantity { get; set; }
+    public decimal? TransitStockQuantity { get; set; }
+}

@@ -1,0 +1,13 @@
+namespace Entities.Entities
+{
+    public partial class Stock
+    {
+        public string? Code { get; set; }
+
+        public int? Quantity { get; set; }
+
+        public int? WarehouseTypeId { get; set; }
+
+        public int? CauseId { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Entities.Entities;
+
+public partial class StoreFamilySalesView
+{
+    public int StoreId { get; set; }
+
+    public string Store { get; set; } = null!;
+
+    public DateOnly? MovementDate { get; set; }
+
+    public string? Family { get; set; }
+
+    public string? Subfamily { get; set; }
+
+    public decimal? Quantity { get; set; }
+
+    public decimal? NetValueVatIncluded { get; set; }
+
+    public decimal? GrossValueVatIncluded { get; set; }
+}

@@ -1,0 +1,22 @@
+namespace Entities.Entities;
+
+public partial class TransactionsSignature
+{
+    public int TransactionSignatureId { get; set; }
+
+    public int StoreId { get; set; }
+
+    public byte CashRegister { get; set; }
+
+    public string Type { get; set; } = null!;
+
+    public Guid Key { get; set; }
+
+    public byte[] SignatureHash { get; set; } = null!;
+
+    public DateTime? CreateTime { get; set; }
+
+    public DateTime? TransferTime { get; set; }
+
+    public virtual Store Store { get; set; } = null!;
+}

@@ -1,0 +1,8 @@
+namespace Entities.Entities;
+
+public partial class TransferedOrderDetail
+{
+    public Guid OrderId { get; set; }
+
+    public Guid OrderDetailId { get; set; }
+}

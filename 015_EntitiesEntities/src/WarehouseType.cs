@@ -1,0 +1,12 @@
+namespace Entities.Entities;
+
+public partial class WarehouseType
+{
+    public int ZoneId { get; set; }
+
+    public string Code { get; set; } = null!;
+
+    public string Name { get; set; } = null!;
+
+    public virtual ICollection<Company> Companies { get; set; } = new List<Company>();
+}
