@@ -1,0 +1,10 @@
+namespace IPosUpdater
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            new Updater().Update();
+        }
+    }
+}

@@ -1,0 +1,2 @@
+namespace Enterprise.Web.Tests;
+public class Smoke { [Xunit.Fact] public void Ok() { } }
