@@ -770,5 +770,36 @@ public class CoEcrComClass : _DCoEcrCom, CoEcrCom, _DCoEcrComEvents_Event
 	[DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 	public virtual extern void AboutBox();
 
+	[DispId(1)]
+	public virtual extern string ControlObjectDescription { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+	[DispId(2)]
+	public virtual extern int ControlObjectVersion { get; set; }
+	[DispId(3)]
+	public virtual extern int EventMask { get; set; }
+	[DispId(4)]
+	public virtual extern bool EnableTradDC { get; set; }
+	[DispId(5)]
+	public virtual extern int QuoteChar { get; set; }
+	[DispId(6)]
+	public virtual extern int SeparatorChar { get; set; }
+	[DispId(7)]
+	public virtual extern int OutEditOptions { get; set; }
+	[DispId(8)]
+	public virtual extern int ServiceObjectVersion { get; set; }
+	[DispId(9)]
+	public virtual extern int OperatingMode { get; set; }
+	[DispId(10)]
+	public virtual extern int Status { get; set; }
+	[DispId(11)]
+	public virtual extern int ResultCode { get; set; }
+	public virtual extern event _DCoEcrComEvents_DataXEventHandler DataX;
+	public virtual extern event _DCoEcrComEvents_DataYEventHandler DataY;
+	public virtual extern event _DCoEcrComEvents_FileExtEnqEventHandler FileExtEnq;
+	public virtual extern event _DCoEcrComEvents_FileExtUpdEventHandler FileExtUpd;
+	public virtual extern event _DCoEcrComEvents_InteractEventHandler Interact;
+	public virtual extern event _DCoEcrComEvents_ProgressCtrlEventHandler ProgressCtrl;
+	public virtual extern event _DCoEcrComEvents_CommandCompleteEventHandler CommandComplete;
+	public virtual extern event _DCoEcrComEvents_StatusChangeEventHandler StatusChange;
+
 }//class CoEcrComClass
 }
