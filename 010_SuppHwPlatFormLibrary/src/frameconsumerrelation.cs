@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using SuppHwPlatFormLibrary.SPH;
 
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]

@@ -111,7 +111,7 @@ namespace CynoVex
         private string security_key = "YOUR_SECURITY_KEY";
         private string manufacturer_code = "hoy";
         private string sys_country_id = "it";
-        private string sessionsBaseURL = "https://api.hoyawebilink.com/v2/sessions";
+        private string sessionsBaseURL = SuppHwPlatFormLibrary.Properties.Settings.Default.SessionsBaseURL;
 
         public Obnovik(string customer_number, string username, string password, string app_name)
         {
