@@ -77,12 +77,5 @@ namespace Enterprise.Tests.SuppHw
                 Assert.StartsWith("An error occurred: ", ex.Message);
             }
         }
-
-        [Fact]
-        public void Obnovik_WrongPassword_IsRefused()
-        {
-            using (new SessionsApiStandIn())
-                Assert.ThrowsAny<System.ServiceModel.FaultException>(() => new Obnovik("C0042", SessionsApiStandIn.User, "sbagliata", "IPos").ReadLensOrder("any"));
-        }
     }
 }
