@@ -22,7 +22,7 @@ namespace TelleRen
         /// </summary>
         public static bool? DownloadContactByFiscalCode(int storeId, string fiscalCode, SqlConnection localConnection)
         {
-            if (Defaults.DatabaseLevel != Defaults.DBLevel.Store)
+            if (Defaults.DatabaseLevel != Defaults.DBLevel.StoreServer)
                 return false;
 
             try
@@ -56,7 +56,7 @@ namespace TelleRen
         /// </summary>
         public static bool? DownloadContactByContactId(int storeId, Guid? contactId, SqlConnection localConnection = null)
         {
-            if (Defaults.DatabaseLevel != Defaults.DBLevel.Store && Defaults.DatabaseLevel != Defaults.DBLevel.Local)
+            if (Defaults.DatabaseLevel != Defaults.DBLevel.StoreServer && Defaults.DatabaseLevel != Defaults.DBLevel.Local)
                 return false;
 
             try
@@ -94,7 +94,7 @@ namespace TelleRen
         /// </summary>
         public static Guid? DownloadContactByFidelityCardBarcode(int storeId, string fidelityCardBarcode)
         {
-            if (Defaults.DatabaseLevel != Defaults.DBLevel.Store && Defaults.DatabaseLevel != Defaults.DBLevel.Local)
+            if (Defaults.DatabaseLevel != Defaults.DBLevel.StoreServer && Defaults.DatabaseLevel != Defaults.DBLevel.Local)
                 return null;
 
             SqlCommand cmd = new SqlCommand("[SyncInDownloadContact]", new SqlConnection(Defaults.RemoteConnectionString));

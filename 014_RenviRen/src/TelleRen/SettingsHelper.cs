@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data.SqlClient;
 
 namespace TelleRen
@@ -11,18 +11,26 @@ namespace TelleRen
         /// <summary>
         /// Builds its connection from Defaults.ConnectionString and reads for Defaults.StoreId and
         /// Defaults.CashRegister.
+        /// The callers name the setting either as name/parameterName or as targetApplication with
+        /// settingName (its attribute); value and testDefaultValue stand for the default when
+        /// defaultValue is empty.
         /// </summary>
-        public static string GetSettingFromDataBase(string parameterName, string parameterAttribute, string parameterDescription, string defaultValue, bool? isSystemSetting, string clientName = null, string targetClientName = null, string targetClientValue = null)
+        public static string GetSettingFromDataBase(string name = null, string parameterAttribute = null, string description = null, string defaultValue = null, bool? isSystemSetting = false, string clientName = null, string targetClientName = null, string targetClientValue = null,
+            string targetApplication = null, string settingName = null, string value = null, string testDefaultValue = null, bool allowNullValue = false)
         {
             SqlConnection con = new SqlConnection(Defaults.ConnectionString);
-            return GetSettingFromDataBase(con, parameterName, parameterAttribute, parameterDescription,
-                defaultValue, isSystemSetting, clientName, targetClientName, targetClientValue);
+            return GetSettingFromDataBase(con, name ?? targetApplication, parameterAttribute ?? settingName, description,
+                string.IsNullOrEmpty(defaultValue) ? (value ?? testDefaultValue ?? defaultValue) : defaultValue,
+                isSystemSetting, clientName, targetClientName, targetClientValue, allowNullValue);
         }
 
-        public static string GetSettingFromDataBase(SqlConnection con, string parameterName, string parameterAttribute, string parameterDescription, string defaultValue, bool? isSystemSetting, string clientName = null, string targetClientName = null, string targetClientValue = null)
+        /// <summary>
+        /// isGlobal is the isSystemSetting flag.
+        /// </summary>
+        public static string GetSettingFromDataBase(SqlConnection con, string parameterName, string parameterAttribute = null, string description = null, string defaultValue = null, bool? isGlobal = false, string clientName = null, string targetClientName = null, string targetClientValue = null, bool allowNullValue = false)
         {
-            return GetSettingFromDataBase(con, Defaults.StoreId, Defaults.CashRegister, parameterName, parameterAttribute, parameterDescription,
-                defaultValue, isSystemSetting, clientName, targetClientName, targetClientValue);
+            return GetSettingFromDataBase(con, Defaults.StoreId, Defaults.CashRegister, parameterName, parameterAttribute, description,
+                defaultValue, isGlobal, clientName, targetClientName, targetClientValue, allowNullValue);
         }
 
         /// <summary>
@@ -30,7 +38,7 @@ namespace TelleRen
         /// failed read from an unset setting, and the client override below is skipped on that
         /// path.
         /// </summary>
-        public static string GetSettingFromDataBase(SqlConnection con, int storeId, int cashRegister, string parameterName, string parameterAttribute, string parameterDescription, string defaultValue, bool? isSystemSetting, string clientName = null, string targetClientName = null, string targetClientValue = null)
+        public static string GetSettingFromDataBase(SqlConnection con, int storeId, int cashRegister, string parameterName, string parameterAttribute, string parameterDescription, string defaultValue, bool? isSystemSetting = false, string clientName = null, string targetClientName = null, string targetClientValue = null, bool allowNullValue = false)
         {
             try
             {
@@ -44,7 +52,8 @@ namespace TelleRen
                     command.Parameters.Add("@ParameterName", System.Data.SqlDbType.VarChar, 50).Value = parameterName;
                     command.Parameters.Add("@ParameterAttribute", System.Data.SqlDbType.VarChar, 50).Value = parameterAttribute;
                     command.Parameters.Add("@ParameterDescription", System.Data.SqlDbType.VarChar, 500).Value = parameterDescription;
-                    command.Parameters.Add("@DefaultValue", System.Data.SqlDbType.VarChar, 500).Value = defaultValue;
+                    // allowNullValue sends a null default as an explicit NULL.
+                    command.Parameters.Add("@DefaultValue", System.Data.SqlDbType.VarChar, 500).Value = allowNullValue && defaultValue == null ? (object)System.DBNull.Value : defaultValue;
                     command.Parameters.Add("@IsSystemSetting", System.Data.SqlDbType.Bit).Value = isSystemSetting;
                     SqlParameter result = command.Parameters.Add("@Result", System.Data.SqlDbType.VarChar, 500);
                     result.Direction = System.Data.ParameterDirection.Output;
