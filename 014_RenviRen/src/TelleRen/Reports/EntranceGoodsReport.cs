@@ -1,6 +1,6 @@
 using TelleRen.DataSources;
 using System;
-using static RenviRen;
+using RenviRen;
 
 namespace TelleRen.Reports
 {

@@ -1,0 +1,10 @@
+namespace RenviRen
+{
+    /// <summary>
+    /// Named by `using static` in ProductsHelper and CentralServerInvoiceProgressivehelper; none of
+    /// its members is used there.
+    /// </summary>
+    public static class InvoiceCreationLogs
+    {
+    }
+}
