@@ -269,7 +269,7 @@ namespace TelleRen
         }
 
         public static Guid CreateDeliveryDocumentHeader(SqlConnection con, SqlTransaction tra, int createStoreId, int deliveryStoreId,
-            Orders order)
+            RenviRen.Orders order)
         {
             String notes = string.Format("{0}: WO {1}-{2}", order.CreateStoreId.Code, order.OrderNumber, order.CreateContactId.FullName);
             SqlCommand command = new SqlCommand("DeliveryDocumentsCreateHeader", con, tra);

@@ -16,7 +16,7 @@ namespace TelleRen
              PR, PC, MA, MC, KT, KC, FP, FK, VC 
         }
 
-        public static void ApplyPromotionByEngine(Engine engine, Orders order, UnitOfWork unitOfWork, DiscountCauses discountCause, DiscountTypes discountType)
+        public static void ApplyPromotionByEngine(Engine engine, RenviRen.Orders order, UnitOfWork unitOfWork, DiscountCauses discountCause, DiscountTypes discountType)
         {
             foreach (OrderDetails hdDetail in order.OrderDetailsCollection)
             {
@@ -94,7 +94,7 @@ namespace TelleRen
 
         }
 
-        public static PaybackCard GetContactPaybackCard(Orders order)
+        public static PaybackCard GetContactPaybackCard(RenviRen.Orders order)
         {
             PaybackCard pc = null;
             if (order.CreateContactId.FidelityCardsCollection.Count > 0)
@@ -105,7 +105,7 @@ namespace TelleRen
             return pc;
         }
 
-        public static void ApplyPromotionByEngine(Engine engine, Orders order, XPCollection<OrderDetails> orderDetails, UnitOfWork unitOfWork, DiscountCauses discountCause, DiscountTypes discountType)
+        public static void ApplyPromotionByEngine(Engine engine, RenviRen.Orders order, XPCollection<OrderDetails> orderDetails, UnitOfWork unitOfWork, DiscountCauses discountCause, DiscountTypes discountType)
         {
             if (order.IsVoucherCumulative == false) return;
             foreach (OrderDetails hdDetail in orderDetails) ClearDiscounts(hdDetail, discountType);

@@ -16,7 +16,7 @@ namespace TelleRen
     {
         public static class SMS
         {
-            public static StringBuilder CreateSMSMessage(Orders order, OrderDetails withrawnWOComponent, string messageType)
+            public static StringBuilder CreateSMSMessage(RenviRen.Orders order, OrderDetails withrawnWOComponent, string messageType)
             {
                 string messageText = "";
                 string storeSetupValueName = messageType;

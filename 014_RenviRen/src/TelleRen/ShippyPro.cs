@@ -114,7 +114,7 @@ namespace TelleRen
             public string BillAccountNumber { get; set; }
             public string Note { get; set; }
             public bool Async { get; set; }
-            public void createShipment(Orders order)
+            public void createShipment(RenviRen.Orders order)
             {
                 if (order.AlternativeAddressId == null) throw new System.Exception(Properties.Resources.CarrierRequestValidation_AlternativeAdress);
 

@@ -184,11 +184,11 @@ namespace TelleRen.Reports
         {
             IDataLayer dataLayer = XpoDefault.GetDataLayer(Defaults.ConnectionString, DevExpress.Xpo.DB.AutoCreateOption.DatabaseAndSchema);
             UnitOfWork unitOfWork = new UnitOfWork(dataLayer);
-            Orders order = unitOfWork.GetObjectByKey<Orders>(orderId);
+            RenviRen.Orders order = unitOfWork.GetObjectByKey<RenviRen.Orders>(orderId);
             return CreateWorkOrderReport(unitOfWork, order);
         }
 
-        public static MemoryStream CreateWorkOrderReport(UnitOfWork unitOfWork, Orders order)
+        public static MemoryStream CreateWorkOrderReport(UnitOfWork unitOfWork, RenviRen.Orders order)
         {
             WorkOrderReport report = new WorkOrderReport(unitOfWork, order, Defaults.ConnectionString);
             return report.ExportToPdf();
