@@ -122,8 +122,9 @@ namespace TelleRen
                     Console.WriteLine("newFilePath does not exist: " + path);
                 }
 
-                // Now perform the move operation
-                File.Move("C:\\Users\\Utente\\Desktop\\TestC\\Cart.txt", "C:\\Users\\Utente\\Desktop\\TestR\\Cart.txt");
+                // Now perform the move operation: the imported files go to path
+                foreach (string xmlPath in xmlPaths)
+                    File.Move(xmlPath, Path.Combine(path, Path.GetFileName(xmlPath)));
 
             }
             catch (Exception ex)
