@@ -10,6 +10,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using static TelleRen.DecodeBarcodeResultObject;
+using Contact = TelleRen.DecodeBarcodeResultObject.Contact;
 
 namespace TelleRen
 

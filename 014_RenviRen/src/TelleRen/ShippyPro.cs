@@ -25,7 +25,7 @@ namespace TelleRen
                     Params = shipment
                 };
 
-                string jsonShipment = JsonConvert.SerializeObject(shipmentRoot, Formatting.Indented);
+                string jsonShipment = JsonConvert.SerializeObject(shipmentRoot, Newtonsoft.Json.Formatting.Indented);
 
                 string jsonShipmentResult = await this.GetShipJson(jsonShipment);
 

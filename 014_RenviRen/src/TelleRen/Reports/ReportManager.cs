@@ -36,6 +36,16 @@ namespace TelleRen.Reports
             this.ReportConnectionString = reportConnectionString;
         }
 
+        public override System.IO.MemoryStream ExportToPdf()
+        {
+            XtraReport report = new XtraReport();
+            report.LoadLayout(GetLayout(Defaults.StoreId).LayoutStream);
+            report.DataSource = SetDataSource();
+            System.IO.MemoryStream ms = new System.IO.MemoryStream();
+            report.ExportToPdf(ms);
+            return ms;
+        }
+
         public object SetDataSource()
         {
             switch (mReportType)

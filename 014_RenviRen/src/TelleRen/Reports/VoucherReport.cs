@@ -49,6 +49,18 @@ namespace TelleRen.Reports
 
             HtmlLayout = sb.ToString();
         }
+        public override MemoryStream ExportToPdf()
+        {
+            MemoryStream ms = new MemoryStream();
+            using (var document = new DevExpress.XtraRichEdit.RichEditControl())
+            using (var html = new MemoryStream(Encoding.UTF8.GetBytes(HtmlLayout)))
+            {
+                document.LoadDocument(html, DevExpress.XtraRichEdit.DocumentFormat.Html);
+                document.ExportToPdf(ms);
+            }
+            return ms;
+        }
+
         private DevExpress.Drawing.DXBitmap CreateBarcodeImage(string strBarcode)
         {
             DevExpress.BarCodes.BarCode bc = new DevExpress.BarCodes.BarCode();

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace TelleRen.UserControls
 {
-    partial class KeyboardDisplayUserControl : UserControl
+    public partial class KeyboardDisplayUserControl : UserControl
     {
         private System.ComponentModel.IContainer components = null;
 
