@@ -53,6 +53,7 @@ namespace TelleRen.DataSources
                 Columns.Add("ReferenceCreateTime", typeof(DateTime));
                 Columns.Add("ReferenceCashRegister", typeof(byte));
                 Columns.Add("ReferenceReceiptFiscalNumber", typeof(string));
+                Columns.Add("TaxDocumentType", typeof(string));
                 Columns.Add("ExportTime", typeof(DateTime));
                 Columns.Add("ProtocolNumber", typeof(string));
                 Columns.Add("ResultMessage", typeof(string));
@@ -163,6 +164,12 @@ namespace TelleRen.DataSources
                 set { this["ReferenceReceiptFiscalNumber"] = value; }
             }
             public bool IsReferenceReceiptFiscalNumberNull() => IsNull("ReferenceReceiptFiscalNumber");
+
+            public string TaxDocumentType
+            {
+                get { return Field<string>(this, "TaxDocumentType"); }
+                set { this["TaxDocumentType"] = value; }
+            }
 
             public DateTime ExportTime
             {
