@@ -1,7 +1,7 @@
 // WCF clients of the four health insurance card (Sistema Tessera Sanitaria) services and the
 // expense document types they exchange, written from the calls in HealthInsurance.cs (the service
 // references' generated code is not in the tree). Each client starts on a BasicHttpBinding and
-// http://localhost/; HealthInsurance sets the endpoint address, security and credentials from its
+// https://localhost/; HealthInsurance sets the endpoint address, security and credentials from its
 // settings before calling.
 using System;
 using System.ServiceModel;
@@ -176,7 +176,7 @@ namespace TelleRen.HealthInsuranceSyncServiceReference
 
     public class DocumentoSpesa730pPortClient : ClientBase<DocumentoSpesa730p>, DocumentoSpesa730p
     {
-        public DocumentoSpesa730pPortClient() : base(new BasicHttpBinding(), new EndpointAddress("http://localhost/")) { }
+        public DocumentoSpesa730pPortClient() : base(new BasicHttpBinding(), new EndpointAddress("https://localhost/")) { }
 
         public inserimentoDocumentoSpesaResponse Inserimento(inserimentoDocumentoSpesaRequest request) => Channel.Inserimento(request);
 
@@ -214,7 +214,7 @@ namespace TelleRen.HealthInsuranceAsyncServiceReference
     public class InvioTelematicoSS730pMtomClient : ClientBase<InvioTelematicoSS730pMtom>, InvioTelematicoSS730pMtom
     {
         public InvioTelematicoSS730pMtomClient()
-            : base(new BasicHttpBinding { MessageEncoding = WSMessageEncoding.Mtom }, new EndpointAddress("http://localhost/")) { }
+            : base(new BasicHttpBinding { MessageEncoding = WSMessageEncoding.Mtom }, new EndpointAddress("https://localhost/")) { }
 
         public ricevutaInvio inviaFileMtom(string filename, string pincode, proprietario proprietario, string cfContribuente,
             string tipologiaFile, string dimensioneLottoInvio, byte[] buffer)
@@ -248,7 +248,7 @@ namespace TelleRen.ReceiptsPDFServiceReference
 
     public class RicevutaPdf730Client : ClientBase<RicevutaPdf730>, RicevutaPdf730
     {
-        public RicevutaPdf730Client() : base(new BasicHttpBinding(), new EndpointAddress("http://localhost/")) { }
+        public RicevutaPdf730Client() : base(new BasicHttpBinding(), new EndpointAddress("https://localhost/")) { }
 
         public datiOutput RicevutaPdf(datiInput datiInput) => Channel.RicevutaPdf(datiInput);
     }
@@ -298,7 +298,7 @@ namespace TelleRen.ReceiptsCSVServiceReference
 
     public class DettaglioErrori730Client : ClientBase<DettaglioErrori730Service>, DettaglioErrori730Service
     {
-        public DettaglioErrori730Client() : base(new BasicHttpBinding(), new EndpointAddress("http://localhost/")) { }
+        public DettaglioErrori730Client() : base(new BasicHttpBinding(), new EndpointAddress("https://localhost/")) { }
 
         public datiOutput DettaglioErrori(datiInput datiInput) => Channel.DettaglioErrori(datiInput);
     }
