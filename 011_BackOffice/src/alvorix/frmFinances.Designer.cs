@@ -455,7 +455,16 @@ namespace alvorix
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
+                var withEventsField__btExit_Click = new global::System.EventHandler(btExit_Click);
+                if (_btExit != null)
+                {
+                    _btExit.Click -= withEventsField__btExit_Click;
+                }
                 _btExit = value;
+                if (_btExit != null)
+                {
+                    _btExit.Click += withEventsField__btExit_Click;
+                }
             }
         }
 

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using backofficelibrary;
+using static alvorix.backofficelibrary;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 using C1.Win.C1FlexGrid;
@@ -221,12 +221,12 @@ namespace alvorix
                                 {
                                     if (decimal.Compare(decimal.Subtract(dcTortaria, dcPC), 0m) > 0)
                                     {
-                                        vsf.SetCellStyle(i, colDifferrence, "cdifference");
+                                        vsf.SetCellStyle(i, colDifferrence, "cDifference");
                                     }
 
                                     else
                                     {
-                                        vsf.SetCellStyle(i, colDifferrence, "cdifferencePositief");
+                                        vsf.SetCellStyle(i, colDifferrence, "cDifferencePositief");
                                     }
                                 }
                             }
@@ -262,7 +262,7 @@ namespace alvorix
             decimal dcPC = default;
             if (Versioned.IsNumeric(RuntimeHelpers.GetObjectValue(vsf[row, col])))
                 dcPC = Conversions.ToDecimal(vsf[row, col]);
-            string sql = "replace into tblfinance (fldz,flduserid,fldmethod,fldamount)values(" + Conversions.ToString(lZ) + "," + Conversions.ToString(User.GetID()) + ",@method," + Strings.Trim(Conversion.Str(dcPC)) + ");";
+            string sql = "replace into tblrealreceipt (fldz,flduserid,fldpaymethod,fldamount)values(" + Conversions.ToString(lZ) + "," + Conversions.ToString(User.GetID()) + ",@method," + Strings.Trim(Conversion.Str(dcPC)) + ");";
 
             MySqlConnection c = new MySqlConnection(backofficemodule.connectdata);
             {
@@ -293,11 +293,11 @@ namespace alvorix
             {
                 if (decimal.Compare(decimal.Subtract(dcTortariaPlus, dcPC), 0m) > 0)
                 {
-                    vsf.SetCellStyle(row, checked(col + 1), "cdifference");
+                    vsf.SetCellStyle(row, checked(col + 1), "cDifference");
                 }
                 else
                 {
-                    vsf.SetCellStyle(row, checked(col + 1), "cdifferencePositief");
+                    vsf.SetCellStyle(row, checked(col + 1), "cDifferencePositief");
                 }
             }
             else
@@ -364,6 +364,11 @@ namespace alvorix
         private void btExcel_Click(object sender, EventArgs e)
         {
             backofficemodule.SaveExcel(vsf, GetTitle(), "book1");
+        }
+
+        private void btExit_Click(object sender, EventArgs e)
+        {
+            Close();
         }
     }
 }

@@ -7,7 +7,7 @@ using C1.Win.C1FlexGrid;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using MySql.Data.MySqlClient;
-using backofficelibrary;
+using static alvorix.backofficelibrary;
 
 namespace alvorix
 {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MySql.Data;
 using MySql.Data.MySqlClient;
-using backofficelibrary;
+using static alvorix.backofficelibrary;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using C1.Win.C1Preview;
