@@ -377,6 +377,7 @@ namespace C1.Win.C1FlexGrid
 
         public string GetDataDisplay(int row, int col)
         {
+            if (row >= Rows.Count || col >= Cols.Count) return "";
             object value = this[row, col];
             if (value == null || value is DBNull) return "";
             string format = row >= Rows.Fixed ? Cols[col].Format : null;
@@ -476,7 +477,7 @@ namespace C1.Win.C1FlexGrid
         public void AutoSizeCols()
         {
             foreach (var col in Cols.Items) col.Width = -1;
-            Sync();
+            Sync(true);
             view.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
 
@@ -515,9 +516,9 @@ namespace C1.Win.C1FlexGrid
         public void EndInit() { Sync(); }
 
         // Brings the DataGridView's shape in line with the cells.
-        internal void Sync()
+        internal void Sync(bool force = false)
         {
-            if (!redraw || view == null) return;
+            if ((!redraw && !force) || view == null) return;
             if (view.IsCurrentCellInEditMode) view.CancelEdit();
             if (view.ColumnCount != Cols.Count)
             {
