@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using PromoEngine.Fidelity;
-using PromoEngine.Fidelity.FidelityInterfaces;
+using static PromoEngine.Fidelity.FidelityInterfaces;
 using System;
 using System.Data.SqlClient;
 using System.Net;

@@ -18,13 +18,13 @@ namespace PromoEngine
             CardInfo = new CardInfo() { AvailablePointsAmount = 0, BlockedPointsAmount = 0, CardStatus = CardStatus.Active, TotalPointsAmount = 0, PointsAdjustment = 0 };
         }
 
-        public FidelityResponse(CardInfo cardInfo, string connectionString, string transactionType, string cardType, int storeId, int cashRegister, int? pointsAmount, string cardNumber, string receiptNumber)
+        public FidelityResponse(CardInfo cardInfo, string connectionString, string transactionType, string cardType, int storeId, int cashRegister, int? pointsAmount, string cardNumber, string receiptNumber = null)
         {
             CardInfo = cardInfo;
             InsertLogEvent(connectionString, transactionType, cardType, storeId, cashRegister, pointsAmount, cardNumber, receiptNumber);
         }
 
-        public FidelityResponse(MemberInfo MemberInfo, string connectionString, string transactionType, string cardType, int storeId, int cashRegister, int? pointsAmount, string cardNumber, string receiptNumber)
+        public FidelityResponse(MemberInfo MemberInfo, string connectionString, string transactionType, string cardType, int storeId, int cashRegister, int? pointsAmount, string cardNumber, string receiptNumber = null)
         {
             this.MemberInfo = MemberInfo;
             InsertLogEvent(connectionString, transactionType, cardType, storeId, cashRegister, pointsAmount, cardNumber, receiptNumber);
@@ -35,7 +35,7 @@ namespace PromoEngine
             Error = error;
         }
 
-        public FidelityResponse(Error error, string connectionString, string transactionType, string cardType, int storeId, int cashRegister, int? pointsAmount, string cardNumber, string receiptNumber)
+        public FidelityResponse(Error error, string connectionString, string transactionType, string cardType, int storeId, int cashRegister, int? pointsAmount, string cardNumber, string receiptNumber = null)
         {
             Error = error;
             InsertLogEvent(connectionString, transactionType, cardType, storeId, cashRegister, pointsAmount, cardNumber, receiptNumber);

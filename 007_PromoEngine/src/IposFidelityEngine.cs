@@ -1,5 +1,5 @@
 using PromoEngine.Fidelity;
-using PromoEngine.Fidelity.FidelityInterfaces;
+using static PromoEngine.Fidelity.FidelityInterfaces;
 using System;
 using System.Data;
 using System.Threading.Tasks;

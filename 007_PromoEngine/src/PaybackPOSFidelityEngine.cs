@@ -1,4 +1,3 @@
-using DevExpress.XtraRichEdit.API.Native;
 using PromoEngine.PaybackPOSWS;
 using PromoEngine.Properties;
 using System;
@@ -8,14 +7,13 @@ using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using PromoEngine.Fidelity.FidelityInterfaces;
+using static PromoEngine.Fidelity.FidelityInterfaces;
 using PromoEngine.Fidelity;
 using System.Data.Common;
-using DevExpress.XtraRichEdit;
 
 namespace PromoEngine
 {
-    public class PaybackPOSFidelityEngine : FidelityEngine, IEnrollCustomer
+    public partial class PaybackPOSFidelityEngine : FidelityEngine, IEnrollCustomer
     {
         private string consumer { get => "caf_pos_it"; }
 
@@ -25,7 +23,7 @@ namespace PromoEngine
             {
                 if (runningMode.ToUpper() == ProductionVersion)
                 {
-                    string passwordFromDb = Fidelity.StoreSettings.GetSettingFromDataBase(RemoteConnectionString, StoreId, CashRegister, "PaybackPosPassword", null, "");
+                    string passwordFromDb = StoreSettings.GetSettingFromDataBase(RemoteConnectionString, StoreId, CashRegister, "PaybackPosPassword", null, "");
                     return passwordFromDb;
                 }
                 else 
@@ -710,7 +708,7 @@ namespace PromoEngine
 
                     EntitlementConsentType marketingPermission = new EntitlementConsentType();
                     marketingPermission.EntitlementShortName = "MarketingPermission";
-                    marketingPermission.EntitlementConsentStatus = enrollRequest.profilingContent ? EntitlementConsentStatusType.Item0 : EntitlementConsentStatusType.Item1;
+                    marketingPermission.EntitlementConsentStatus = enrollRequest.profilingContent ? EntitlementConsentStatusType.Item1 : EntitlementConsentStatusType.Item2;
                     request.EntitlementConsentListItem = new EntitlementConsentType[1];
                     request.EntitlementConsentListItem[0] = marketingPermission;
 
@@ -807,30 +805,6 @@ namespace PromoEngine
             return list;
         }
 
-        /// <summary>
-        /// Prepare a PDF report from the enrollRequest
-        /// Returns a stream holding the PDF document
-        /// </summary>
-        public static MemoryStream GetEnrollReportStream(EnrollRequest enrollRequest)
-        {
-            MemoryStream stream = new MemoryStream();
-            using (Form frm = new Form())
-            {
-                var richEditControl = new RichEditControl { Parent = frm };
-
-                string rtfString = Resources.EnrollmentReport;
-
-                MemoryStream memStream = new MemoryStream(System.Text.Encoding.ASCII.GetBytes(rtfString));
-                richEditControl.LoadDocument(memStream, DocumentFormat.Rtf);
-
-                richEditControl.Options.MailMerge.DataSource = new EnrollReportData(enrollRequest);
-                richEditControl.Options.MailMerge.ViewMergedData = true;
-
-                richEditControl.ExportToPdf(stream);
-
-                return stream;
-            }
-        }
 
 
         public override FidelityResponse RefundPurchaseEvent(ShoppingCart shoppingCart, int pointsAmount)

@@ -264,5 +264,55 @@ namespace PromoEngine
 		{
 			paybackClient.Close();
 		}
+
+		public override FidelityResponse GetContact(string barcode)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse GetCardInfo(string barcode)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse AddPoints(string barcode, int points)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse AddPoints(ShoppingCart shoppingCart, int extraPoints, DateTime? pointsBlockedUntil, decimal pointsMultiplier = 1)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse RefundPurchaseEvent(ShoppingCart shoppingCart, int pointsAmount)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse ProcessPromotionEvent(ShoppingCart shoppingCart, int pointsAmount)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse ReverseCollectEvent(string cardNumber, int collectionNumber, DateTime collectionDateTime)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse RefundPromotionEvent(ShoppingCart shoppingCart, int pointsAmount)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse ReverseRedemption(int redemptionNumber, DateTime redemptionDateTime)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse GetLoyaltyContact(Contact contact)
+		{
+			throw new NotSupportedException();
+		}
 	}
 }

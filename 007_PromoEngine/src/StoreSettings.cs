@@ -55,7 +55,7 @@ namespace PromoEngine
         }
 
 
-        public static string GetSettingFromDataBase(string connectionString, int? storeId, int? cashRegister, string parameterName, string parameterAttribute, string parameterDescription, string defaultValue, bool? isSystemSetting, string clientName = null, string targetClientName = null, string targetClientValue = null)
+        public static string GetSettingFromDataBase(string connectionString, int? storeId, int? cashRegister, string parameterName, string parameterAttribute = null, string description = null, string defaultValue = null, bool? isSystemSetting = null, string clientName = null, string targetClientName = null, string targetClientValue = null, bool noCashRegisterFlag = false)
         {
             SqlConnection sqlConnection = new SqlConnection(connectionString);
             try
@@ -68,14 +68,14 @@ namespace PromoEngine
                     else
                         sqlCommand.Parameters.Add("@StoreId", SqlDbType.Int).Value = DBNull.Value;
 
-                    if (cashRegister.HasValue)
+                    if (cashRegister.HasValue && !noCashRegisterFlag)
                         sqlCommand.Parameters.Add("@CashRegister", SqlDbType.TinyInt).Value = cashRegister;
                     else
                         sqlCommand.Parameters.Add("@CashRegister", SqlDbType.TinyInt).Value = DBNull.Value;
 
                     sqlCommand.Parameters.Add("@ParameterName", SqlDbType.VarChar, 50).Value = parameterName;
                     sqlCommand.Parameters.Add("@ParameterAttribute", SqlDbType.VarChar, 50).Value = parameterAttribute;
-                    sqlCommand.Parameters.Add("@ParameterDescription", SqlDbType.VarChar, 500).Value = parameterDescription;
+                    sqlCommand.Parameters.Add("@ParameterDescription", SqlDbType.VarChar, 500).Value = description;
                     sqlCommand.Parameters.Add("@DefaultValue", SqlDbType.VarChar, 1000).Value = defaultValue;
                     sqlCommand.Parameters.Add("@IsSystemSetting", SqlDbType.Bit).Value = isSystemSetting;
                     SqlParameter outputParameter = sqlCommand.Parameters.Add("@Result", SqlDbType.VarChar, 1000);

@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using PromoEngine.ApiClient.RequestModels;
 using PromoEngine.ApiClient.ResponseModels;
 using RestSharp;
 using System;

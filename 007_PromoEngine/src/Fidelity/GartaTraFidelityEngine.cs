@@ -70,5 +70,60 @@ namespace PromoEngine.Fidelity
 				throw new Exception($"Error retrieving card info for barcode {barcode}: {ex.Message}", ex);
 			}
 		}
+
+		protected override string CardType
+		{
+			get { throw new NotSupportedException(); }
+		}
+
+		public override FidelityResponse AddPoints(string barcode, int points)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse AddPoints(ShoppingCart shoppingCart, int extraPoints, DateTime? pointsBlockedUntil, decimal pointsMultiplier = 1)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse GetContact(string barcode)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse GetLoyaltyContact(Contact contact)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse RedeemPoints(string authentication, int pointsAmount, decimal totalAmount, decimal totalVatValue, int transactionNumber, DateTime transactionDateTime, Guid? iposReceiptId)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse RefundPurchaseEvent(ShoppingCart shoppingCart, int pointsAmount)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse ProcessPromotionEvent(ShoppingCart shoppingCart, int pointsAmount)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse RefundPromotionEvent(ShoppingCart shoppingCart, int pointsAmount)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse ReverseCollectEvent(string cardNumber, int collectionNumber, DateTime collectionDateTime)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override FidelityResponse ReverseRedemption(int redemptionNumber, DateTime redemptionDateTime)
+		{
+			throw new NotSupportedException();
+		}
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
-using PromoEngine.Loyalty.HighWay;
 using PromoEngine.Vouchers;
 
 namespace PromoEngine.Fidelity
@@ -15,7 +14,7 @@ namespace PromoEngine.Fidelity
         private string fidelityCardCode;
         private string contactId;
 
-        public static GartaTraVoucherEngine GetInstance(string connectionString, int storeId, int cashRegister, string fidelityCardCode, string contactId)
+        public static GartaTraVoucherEngine GetInstance(string connectionString, int storeId, int cashRegister, string fidelityCardCode = null, string contactId = null)
         {
             lock (_lock)
             {

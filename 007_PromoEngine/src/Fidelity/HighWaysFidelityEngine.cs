@@ -1,4 +1,3 @@
-using PromoEngine.Common;
 using PromoEngine.Fidelity.Models.HighWays;
 using PromoEngine.Log;
 using PromoEngine.Vouchers;
@@ -9,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using static PromoEngine.Fidelity.HighWaysFidelityEngine;
-using static PromoEngine.UtilitiesExtensions;
 
 namespace PromoEngine.Fidelity
 {
@@ -636,6 +634,41 @@ namespace PromoEngine.Fidelity
                 return new FidelityResponse(error, RemoteConnectionString, operationType, CardType,
                    StoreId, CashRegister, null, virtualBarcode);
             }
+        }
+
+        public override FidelityResponse AddPoints(string barcode, int points)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override FidelityResponse GetContact(string barcode)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override FidelityResponse GetLoyaltyContact(Contact contact)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override FidelityResponse ProcessPromotionEvent(ShoppingCart shoppingCart, int pointsAmount)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override FidelityResponse RefundPromotionEvent(ShoppingCart shoppingCart, int pointsAmount)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override FidelityResponse ReverseCollectEvent(string cardNumber, int collectionNumber, DateTime collectionDateTime)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override FidelityResponse ReverseRedemption(int redemptionNumber, DateTime redemptionDateTime)
+        {
+            throw new NotSupportedException();
         }
     }
 }

@@ -71,7 +71,7 @@ namespace PromoEngine.Fidelity
 
             try
             {
-                var response = _apiClient.GetCard(card: barcode);
+                var response = _apiClient.GetCard(barcode: barcode);
 
                 if (response.Response != 0)
                 {
@@ -544,7 +544,7 @@ namespace PromoEngine.Fidelity
 
         public override FidelityResponse GetCardInfo(string barcode)
         {
-            var response = _apiClient.GetCard(card: barcode);
+            var response = _apiClient.GetCard(barcode: barcode);
 
             if (response.Response != 0)
                 return new FidelityResponse() { Error = new Error { Code = response.Response.ToString(), SystemErrorMessage = $"CRM returned error code {response.Response}", UserFriendlyMessage = "Error getting contact from CRM" } };
@@ -577,7 +577,7 @@ namespace PromoEngine.Fidelity
                 {
                     AvailablePointsAmount = availablePoints,
                     BlockedPointsAmount = 0,
-                    CardStatus = card2.Status == "A" ? CardStatus.Active : CardStatus.Suspended,
+                    CardStatus = card2.Status == "A" ? CardStatus.Active : CardStatus.Inactive,
                     FidelityStatus = description,
                     TotalPointsAmount = availablePoints
                 }

@@ -30,7 +30,7 @@ namespace PromoEngine.Vouchers
 
         private readonly EngageCRMApiClient _apiClient;
 
-        public static EngageCRMVoucherEngine GetInstance(string connectionString, int storeId, int cashRegister, string fidelityCardCode, string contactId)
+        public static EngageCRMVoucherEngine GetInstance(string connectionString, int storeId, int cashRegister, string fidelityCardCode = null, string contactId = null)
         {
             lock (_lock)
             {

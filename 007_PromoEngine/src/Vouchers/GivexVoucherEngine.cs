@@ -9,7 +9,7 @@ namespace PromoEngine.Vouchers
 {
     public class GivexVoucherEngine : VoucherEngine
     {
-        private IXmlRpcProxy proxy;
+        private IGivexProxy proxy;
 
         private string userId;
         private string password;
@@ -24,7 +24,7 @@ namespace PromoEngine.Vouchers
             this.primaryEndpointAddress = primaryEndpointAddress;
             this.secondaryEndpointAddress = secondaryEndpointAddress;
             this.languageCode = languageCode;
-            proxy = XmlRpcProxyGen.Create<IXmlRpcProxy>();
+            proxy = XmlRpcProxyGen.Create<IGivexProxy>();
             proxy.Url = primaryEndpointAddress;
             proxy.Timeout = timeout;
         }

@@ -233,7 +233,7 @@ namespace PromoEngine.Vouchers
             client.Timeout = this.Timeout;
 
             var request = new RestRequest(Method.PUT);
-            var lockRequest = new FreezeUnfreezeRequest(this.StoreCode, this.CounterCode);
+            var lockRequest = new Models.HighWaysDiscount.FreezeUnfreezeRequest(this.StoreCode, this.CounterCode);
             var voucherAddRequestBody = JsonConvert.SerializeObject(lockRequest, Formatting.None,
                         new JsonSerializerSettings
                         {
@@ -313,7 +313,7 @@ namespace PromoEngine.Vouchers
                 client.Timeout = this.Timeout;
 
                 var request = new RestRequest(Method.PUT);
-                var unlockRequest = new FreezeUnfreezeRequest(this.StoreCode, this.CounterCode);
+                var unlockRequest = new Models.HighWaysDiscount.FreezeUnfreezeRequest(this.StoreCode, this.CounterCode);
                 var voucherAddRequestBody = JsonConvert.SerializeObject(unlockRequest, Formatting.None,
                             new JsonSerializerSettings
                             {

@@ -54,7 +54,7 @@ namespace PromoEngine.Vouchers
                 var req = new RestRequest(Method.PUT);
 
                 var receiptNumber = CreateReceiptNumber(storeId, cashRegister, transactionNumber, transactionTime.ToString("yyyyMMddHHmmss"), null);
-                var activateReq = new ActivateRequest(receiptNumber, value, StoreCode, CounterCode);
+                var activateReq = new Models.HighWays.ActivateRequest(receiptNumber, value, StoreCode, CounterCode);
                 var body = JsonConvert.SerializeObject(activateReq, Formatting.None,
                     new JsonSerializerSettings
                     {
@@ -96,7 +96,7 @@ namespace PromoEngine.Vouchers
                 var req = new RestRequest(Method.PUT);
 
                 var receiptNumber = CreateReceiptNumber(storeId, cashRegister, transactionNumber, transactionTime.ToString("yyyyMMddHHmmss"), null);
-                var activateReq = new ActivateRequest(receiptNumber, amount, StoreCode, CounterCode);
+                var activateReq = new Models.HighWays.ActivateRequest(receiptNumber, amount, StoreCode, CounterCode);
                 var body = JsonConvert.SerializeObject(activateReq, Formatting.None,
                     new JsonSerializerSettings
                     {

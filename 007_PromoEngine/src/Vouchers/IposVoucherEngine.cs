@@ -244,5 +244,10 @@ namespace PromoEngine.Vouchers
         {
             return new List<Voucher>();
         }
+
+        public override Voucher Activate(string code, decimal value, int transactionNumber, DateTime transactionTime, Guid? receiptId)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

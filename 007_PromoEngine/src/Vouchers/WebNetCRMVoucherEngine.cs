@@ -23,7 +23,7 @@ namespace PromoEngine.Vouchers
         private int storeId;
         private int cashRegister;
 
-        public static WebNetCRMVoucherEngine GetInstance(string connectionString, int storeId, int cashRegister, string fidelityCardCode, string contactId)
+        public static WebNetCRMVoucherEngine GetInstance(string connectionString, int storeId, int cashRegister, string fidelityCardCode = null, string contactId = null)
         {
             lock (_lock)
             {
@@ -211,6 +211,16 @@ namespace PromoEngine.Vouchers
             LogHandling.LogMessageToDisk("Unlock Voucher Sent request: " + JsonConvert.SerializeObject(req));
             var resp = _apiClient.ConfirmCoupon(req);
             LogHandling.LogMessageToDisk("Unlock Voucher Received Response: " + JsonConvert.SerializeObject(resp));
+        }
+
+        public override Voucher Activate(string code, decimal value, int transactionNumber, DateTime transactionTime, Guid? receiptId)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override Voucher Create(VoucherGenerator generator, decimal amount, int transactionNumber, DateTime transactionTime, Guid? createUserId = null, int? promotionId = null, Guid? contactId = null)
+        {
+            throw new NotSupportedException();
         }
     }
 }
