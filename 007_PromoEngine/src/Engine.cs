@@ -156,6 +156,9 @@ namespace PromoEngine
             if (cart.StoreId != 0)
                 this.storeId = cart.StoreId;
 
+            if (cart.ContactId.HasValue)
+                this.ContactId = cart.ContactId;
+
             ApplyListPriceDiscounts();
 
             // Validate cart vouchers
@@ -1044,7 +1047,7 @@ namespace PromoEngine
                             && promoRow.EffectCategory == PROMO_ReceiptDiscountPercentage);
                         if (itemP != null)
                             ApplyReceiptDiscountPercentageEffects(promoRow, itemP.Amount);
-                        if (promoEffectDiscountValue > 0)
+                        else if (promoEffectDiscountValue > 0)
                             ApplyReceiptDiscountPercentageEffects(promoRow, promoEffectDiscountValue);
                         break;
 
@@ -1346,7 +1349,7 @@ namespace PromoEngine
             if (roundingDifference != 0 && maxPriceEffect != null)
             {
                 maxPriceEffect.RowDiscountValue += roundingDifference;
-                kit.CartItems[indexForMaxItem - 1].RowDiscountValue += roundingDifference;
+                kit.CartItems.Find(i => i.RowNumber == indexForMaxItem).RowDiscountValue += roundingDifference;
                 UpdateCartPromoEffects(promoRow, roundingDifference, 0);
             }
         }
@@ -1382,7 +1385,7 @@ namespace PromoEngine
             if (roundingDifference != 0 && maxPriceEffect != null)
             {
                 maxPriceEffect.RowDiscountValue += roundingDifference;
-                cartItems[indexForMaxItem - 1].RowDiscountValue += roundingDifference;
+                cartItems.Find(i => i.RowNumber == indexForMaxItem).RowDiscountValue += roundingDifference;
             }
         }
 
