@@ -1,4 +1,5 @@
 using DevExpress.Xpo;
+using DevExpress.Xpo.Metadata;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -404,14 +404,14 @@ namespace RenviRen
             {
                 switch (SaleState)
                 {
-                    case OrderSaleState.NotConfirmed: return Resources.GeneralNotConfirmed;
-                    case OrderSaleState.Quotation: return Resources.GeneralQuotatation;
-                    case OrderSaleState.Preparing: return Resources.GeneralPreparing;
-                    case OrderSaleState.PartiallyReady: return Resources.GeneralPartiallyReady;
-                    case OrderSaleState.Ready: return Resources.GeneralReady;
-                    case OrderSaleState.Closed: return Resources.GeneralClosed;
-                    case OrderSaleState.Cancelled: return Resources.GeneralCanceled;
-                    default: return Resources.GeneralNew;
+                    case OrderSaleState.NotConfirmed: return TelleRen.Properties.Resources.GeneralNotConfirmed;
+                    case OrderSaleState.Quotation: return TelleRen.Properties.Resources.GeneralQuotatation;
+                    case OrderSaleState.Preparing: return TelleRen.Properties.Resources.GeneralPreparing;
+                    case OrderSaleState.PartiallyReady: return TelleRen.Properties.Resources.GeneralPartiallyReady;
+                    case OrderSaleState.Ready: return TelleRen.Properties.Resources.GeneralReady;
+                    case OrderSaleState.Closed: return TelleRen.Properties.Resources.GeneralClosed;
+                    case OrderSaleState.Cancelled: return TelleRen.Properties.Resources.GeneralCanceled;
+                    default: return TelleRen.Properties.Resources.GeneralNew;
                 }
 
             }

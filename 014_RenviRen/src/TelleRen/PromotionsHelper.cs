@@ -9,13 +9,8 @@ using System.Windows.Forms;
 
 namespace TelleRen
 {
-    public class PromotionsHelper
+    public partial class PromotionsHelper
     {
-        public enum DiscountTypes
-        {
-             PR, PC, MA, MC, KT, KC, FP, FK, VC 
-        }
-
         public static void ApplyPromotionByEngine(Engine engine, Orders order, UnitOfWork unitOfWork, DiscountCauses discountCause, DiscountTypes discountType)
         {
             foreach (OrderDetails hdDetail in order.OrderDetailsCollection)

@@ -1,11 +1,9 @@
-using TelleRen.Extensions;
 using DevExpress.Xpo.DB;
 using RenviRen;
 using System;
 using System.Data;
 using DevExpress.Xpo;
 using System.Data.SqlClient;
-using static RenviRen.InvoiceCreationLogs;
 using DevExpress.Data.Filtering;
 using System.Windows.Forms;
 

@@ -1,0 +1,1225 @@
+// Stand-in for DevExpress XPO (DevExpress.Xpo), the object-relational layer the data model is written on.
+// A plain in-memory object store: objects created in a Session, or committed by a UnitOfWork, are kept per data
+// layer (one store per connection string), so a later session on the same data layer finds them. FindObject,
+// GetObjectByKey, XPCollection, Query<T>() read that store; GetCollection answers the objects whose association
+// property points back; int identity keys are numbered on save, Guid keys take XpoDefault.NewGuid.
+// The raw-SQL members (ExecuteQuery, ExecuteQueryWithMetadata, ExecuteSprocParametrized, ExecuteScalar) run their
+// SQL through System.Data.SqlClient on the data layer's connection string: that host is SQL Server. No schema is
+// created. Own code written from the callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo.DB;
+
+namespace DevExpress.Xpo
+{
+    #region Attributes
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
+    public sealed class AssociationAttribute : Attribute
+    {
+        public AssociationAttribute() { }
+        public AssociationAttribute(string name) { Name = name; }
+        public AssociationAttribute(string name, Type elementType) { Name = name; ElementType = elementType; }
+        public AssociationAttribute(Type elementType) { ElementType = elementType; }
+        public string Name { get; private set; }
+        public Type ElementType { get; private set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    public sealed class SizeAttribute : Attribute
+    {
+        public const int Unlimited = -1;
+        public const int DefaultStringMappingFieldSize = 100;
+        public SizeAttribute(int size) { Size = size; }
+        public int Size { get; private set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    public sealed class KeyAttribute : Attribute
+    {
+        public KeyAttribute() { }
+        public KeyAttribute(bool autoGenerate) { AutoGenerate = autoGenerate; }
+        public bool AutoGenerate { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Class)]
+    public sealed class NonPersistentAttribute : Attribute { }
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = true)]
+    public sealed class IndexedAttribute : Attribute
+    {
+        public IndexedAttribute() { }
+        public IndexedAttribute(string additionalFields) { AdditionalFields = additionalFields; }
+        public string AdditionalFields { get; private set; }
+        public string Name { get; set; }
+        public bool Unique { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class IndicesAttribute : Attribute
+    {
+        public IndicesAttribute(params string[] indices) { Indices = indices; }
+        public string[] Indices { get; private set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Class)]
+    public sealed class PersistentAttribute : Attribute
+    {
+        public PersistentAttribute() { }
+        public PersistentAttribute(string mapTo) { MapTo = mapTo; }
+        public string MapTo { get; private set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    public sealed class MemberDesignTimeVisibilityAttribute : Attribute
+    {
+        public MemberDesignTimeVisibilityAttribute(bool isVisible) { IsVisible = isVisible; }
+        public bool IsVisible { get; private set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    public sealed class AggregatedAttribute : Attribute { }
+
+    [AttributeUsage(AttributeTargets.Property)]
+    public sealed class PersistentAliasAttribute : Attribute
+    {
+        public PersistentAliasAttribute(string aliasExpression) { AliasExpression = aliasExpression; }
+        public string AliasExpression { get; private set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    public sealed class FetchOnlyAttribute : Attribute { }
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    public sealed class DelayedAttribute : Attribute
+    {
+        public DelayedAttribute() { }
+        public DelayedAttribute(bool updateModifiedOnly) { UpdateModifiedOnly = updateModifiedOnly; }
+        public bool UpdateModifiedOnly { get; private set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    public sealed class ValueConverterAttribute : Attribute
+    {
+        public ValueConverterAttribute(Type converterType) { ConverterType = converterType; }
+        public Type ConverterType { get; private set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class DeferredDeletionAttribute : Attribute
+    {
+        public DeferredDeletionAttribute() : this(true) { }
+        public DeferredDeletionAttribute(bool enabled) { Enabled = enabled; }
+        public bool Enabled { get; private set; }
+    }
+
+    #endregion
+
+    #region Persistent objects
+
+    /// <summary>Base of the persistent classes: keeps its session, raises change notification.</summary>
+    public abstract class PersistentBase : INotifyPropertyChanged, IEditableObject, IKeyedObject
+    {
+        readonly Session session;
+        readonly Dictionary<string, object> delayedValues = new Dictionary<string, object>();
+        readonly Dictionary<string, XPBaseCollection> collections = new Dictionary<string, XPBaseCollection>();
+
+        protected PersistentBase() : this(null) { }
+
+        protected PersistentBase(Session session)
+        {
+            this.session = session ?? XpoDefault.Session;
+            this.session.RegisterNew(this);
+            ClassMeta.Get(GetType()).AssignNewGuidKey(this);
+            AfterConstruction();
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        [Browsable(false), NonPersistent]
+        public Session Session { get { return session; } }
+        [Browsable(false), NonPersistent]
+        public bool IsLoading { get; internal set; }
+        [Browsable(false), NonPersistent]
+        public bool IsSaving { get; internal set; }
+        [Browsable(false), NonPersistent]
+        public bool IsDeleted { get; internal set; }
+
+        object IKeyedObject.KeyValue { get { return ClassMeta.Get(GetType()).GetKey(this); } }
+
+        public virtual void AfterConstruction() { }
+        protected virtual void OnSaving() { }
+        protected virtual void OnSaved() { }
+        protected virtual void OnDeleting() { }
+        protected virtual void OnDeleted() { }
+        protected virtual void OnChanged(string propertyName, object oldValue, object newValue)
+        {
+            if (!IsLoading)
+                session.MarkModified(this);
+            var handler = PropertyChanged;
+            if (handler != null)
+                handler(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected void OnChanged(string propertyName) { OnChanged(propertyName, null, null); }
+
+        internal void DoSaving() { IsSaving = true; try { OnSaving(); } finally { IsSaving = false; } }
+        internal void DoSaved() { OnSaved(); }
+        internal void DoDeleting() { OnDeleting(); }
+        internal void DoDeleted() { OnDeleted(); }
+
+        protected bool SetPropertyValue<T>(string propertyName, ref T propertyValueHolder, T newValue)
+        {
+            if (EqualityComparer<T>.Default.Equals(propertyValueHolder, newValue))
+                return false;
+            T oldValue = propertyValueHolder;
+            propertyValueHolder = newValue;
+            OnChanged(propertyName, oldValue, newValue);
+            return true;
+        }
+
+        protected bool SetPropertyValue(string propertyName, object newValue)
+        {
+            var prop = GetType().GetProperty(propertyName);
+            object old = prop.GetValue(this, null);
+            if (Equals(old, newValue)) return false;
+            prop.SetValue(this, newValue, null);
+            return true;
+        }
+
+        public object GetMemberValue(string propertyName)
+        {
+            return CriteriaEvaluatorAccess.GetPath(this, propertyName);
+        }
+
+        public void SetMemberValue(string propertyName, object newValue)
+        {
+            GetType().GetProperty(propertyName).SetValue(this, newValue, null);
+        }
+
+        protected T GetDelayedPropertyValue<T>(string propertyName)
+        {
+            object v;
+            return delayedValues.TryGetValue(propertyName, out v) ? (T)v : default(T);
+        }
+
+        protected bool SetDelayedPropertyValue<T>(string propertyName, T newValue)
+        {
+            object old;
+            delayedValues.TryGetValue(propertyName, out old);
+            if (Equals(old, newValue)) return false;
+            delayedValues[propertyName] = newValue;
+            OnChanged(propertyName, old, newValue);
+            return true;
+        }
+
+        /// <summary>The objects of type T whose association property (the one paired with <paramref name="propertyName"/>) points at this object.</summary>
+        protected XPCollection<T> GetCollection<T>(string propertyName)
+        {
+            XPBaseCollection existing;
+            if (!collections.TryGetValue(propertyName, out existing))
+            {
+                var prop = ClassMeta.Get(typeof(T)).FindAssociationReference(GetType(), propertyName);
+                existing = new XPCollection<T>(session, this, prop);
+                collections[propertyName] = existing;
+            }
+            return (XPCollection<T>)existing;
+        }
+
+        protected XPCollection GetCollection(string propertyName)
+        {
+            throw new NotSupportedException("Use GetCollection<T>");
+        }
+
+        public void Delete() { session.Delete(this); }
+        public void Save() { session.Save(this); }
+        public void Reload() { }
+
+        public void BeginEdit() { }
+        public void EndEdit() { }
+        public void CancelEdit() { }
+
+        public override string ToString()
+        {
+            object key = ClassMeta.Get(GetType()).GetKey(this);
+            return key == null ? base.ToString() : key.ToString();
+        }
+    }
+
+    public abstract class XPBaseObject : PersistentBase
+    {
+        protected XPBaseObject() { }
+        protected XPBaseObject(Session session) : base(session) { }
+    }
+
+    public abstract class XPLiteObject : XPBaseObject
+    {
+        protected XPLiteObject() { }
+        protected XPLiteObject(Session session) : base(session) { }
+    }
+
+    public abstract class XPCustomObject : XPBaseObject
+    {
+        protected XPCustomObject() { }
+        protected XPCustomObject(Session session) : base(session) { }
+    }
+
+    public abstract class XPObject : XPCustomObject
+    {
+        int oid;
+        protected XPObject() { }
+        protected XPObject(Session session) : base(session) { }
+        [Key(true)]
+        public int Oid { get { return oid; } set { SetPropertyValue("Oid", ref oid, value); } }
+    }
+
+    internal static class CriteriaEvaluatorAccess
+    {
+        public static object GetPath(object target, string path)
+        {
+            return new OperandProperty(path).Evaluate(target);
+        }
+    }
+
+    /// <summary>What the store knows of a persistent class: its key and its association properties.</summary>
+    internal sealed class ClassMeta
+    {
+        static readonly Dictionary<Type, ClassMeta> cache = new Dictionary<Type, ClassMeta>();
+
+        public readonly Type Type;
+        public readonly PropertyInfo Key;
+        public readonly bool AutoGenerate;
+
+        ClassMeta(Type type)
+        {
+            Type = type;
+            foreach (var p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                var k = (KeyAttribute)Attribute.GetCustomAttribute(p, typeof(KeyAttribute));
+                if (k != null) { Key = p; AutoGenerate = k.AutoGenerate; break; }
+            }
+        }
+
+        public static ClassMeta Get(Type type)
+        {
+            lock (cache)
+            {
+                ClassMeta m;
+                if (!cache.TryGetValue(type, out m))
+                    cache[type] = m = new ClassMeta(type);
+                return m;
+            }
+        }
+
+        public object GetKey(object obj)
+        {
+            return Key == null ? null : Key.GetValue(obj, null);
+        }
+
+        public void AssignNewGuidKey(object obj)
+        {
+            if (Key != null && AutoGenerate && Key.PropertyType == typeof(Guid) && Key.CanWrite && (Guid)Key.GetValue(obj, null) == Guid.Empty)
+                Key.SetValue(obj, XpoDefault.NewGuid(), null);
+        }
+
+        public bool NeedsIdentity(object obj)
+        {
+            if (Key == null || !AutoGenerate || !Key.CanWrite) return false;
+            var t = Key.PropertyType;
+            if (t != typeof(int) && t != typeof(long) && t != typeof(short)) return false;
+            return Convert.ToInt64(Key.GetValue(obj, null)) == 0;
+        }
+
+        /// <summary>The reference property of this (child) class that pairs with the owner's collection property.</summary>
+        public PropertyInfo FindAssociationReference(Type ownerType, string collectionProperty)
+        {
+            var ownerProp = ownerType.GetProperty(collectionProperty);
+            var assoc = ownerProp == null ? null : (AssociationAttribute)Attribute.GetCustomAttribute(ownerProp, typeof(AssociationAttribute));
+            var candidates = Type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.PropertyType.IsAssignableFrom(ownerType) && p.CanWrite).ToList();
+            if (assoc != null && !string.IsNullOrEmpty(assoc.Name))
+            {
+                var named = candidates.FirstOrDefault(p =>
+                {
+                    var a = (AssociationAttribute)Attribute.GetCustomAttribute(p, typeof(AssociationAttribute));
+                    return a != null && a.Name == assoc.Name;
+                });
+                if (named != null) return named;
+            }
+            var withAssoc = candidates.Where(p => Attribute.IsDefined(p, typeof(AssociationAttribute))).ToList();
+            if (withAssoc.Count == 1) return withAssoc[0];
+            if (candidates.Count == 1) return candidates[0];
+            throw new InvalidOperationException("Association '" + collectionProperty + "' of " + ownerType.Name + " not found in " + Type.Name);
+        }
+    }
+
+    #endregion
+
+    #region Data layer and store
+
+    /// <summary>The objects kept for one data layer, per class.</summary>
+    internal sealed class ObjectStore
+    {
+        readonly Dictionary<Type, List<object>> objects = new Dictionary<Type, List<object>>();
+        readonly Dictionary<Type, long> lastIdentity = new Dictionary<Type, long>();
+
+        public void Add(object obj)
+        {
+            lock (this)
+            {
+                var meta = ClassMeta.Get(obj.GetType());
+                if (meta.NeedsIdentity(obj))
+                {
+                    long last;
+                    lastIdentity.TryGetValue(obj.GetType(), out last);
+                    foreach (var o in Of(obj.GetType()))
+                        last = Math.Max(last, Convert.ToInt64(meta.GetKey(o)));
+                    last++;
+                    lastIdentity[obj.GetType()] = last;
+                    meta.Key.SetValue(obj, Convert.ChangeType(last, meta.Key.PropertyType), null);
+                }
+                List<object> list;
+                if (!objects.TryGetValue(obj.GetType(), out list))
+                    objects[obj.GetType()] = list = new List<object>();
+                if (!list.Contains(obj))
+                    list.Add(obj);
+            }
+        }
+
+        public void Remove(object obj)
+        {
+            lock (this)
+            {
+                List<object> list;
+                if (objects.TryGetValue(obj.GetType(), out list))
+                    list.Remove(obj);
+            }
+        }
+
+        public bool Contains(object obj)
+        {
+            lock (this)
+            {
+                List<object> list;
+                return objects.TryGetValue(obj.GetType(), out list) && list.Contains(obj);
+            }
+        }
+
+        /// <summary>The kept objects of the type and of its subclasses.</summary>
+        public List<object> Of(Type type)
+        {
+            lock (this)
+            {
+                var result = new List<object>();
+                foreach (var pair in objects)
+                    if (type.IsAssignableFrom(pair.Key))
+                        result.AddRange(pair.Value);
+                return result;
+            }
+        }
+    }
+
+    public interface IDataLayer : IDisposable
+    {
+        IDataStore ConnectionProvider { get; }
+        AutoCreateOption AutoCreateOption { get; }
+    }
+
+    public class SimpleDataLayer : IDataLayer
+    {
+        static readonly Dictionary<string, ObjectStore> stores = new Dictionary<string, ObjectStore>();
+        readonly IDataStore provider;
+
+        public SimpleDataLayer(IDataStore provider)
+        {
+            this.provider = provider;
+            string key = ConnectionString ?? string.Empty;
+            lock (stores)
+            {
+                ObjectStore s;
+                if (!stores.TryGetValue(key, out s))
+                    stores[key] = s = new ObjectStore();
+                Store = s;
+            }
+        }
+
+        public IDataStore ConnectionProvider { get { return provider; } }
+        public AutoCreateOption AutoCreateOption { get { return provider == null ? AutoCreateOption.None : provider.AutoCreateOption; } }
+        internal ObjectStore Store { get; private set; }
+        internal string ConnectionString
+        {
+            get { var p = provider as ConnectionProviderSql; return p == null ? null : p.ConnectionString; }
+        }
+
+        public void Dispose() { }
+    }
+
+    public class ThreadSafeDataLayer : SimpleDataLayer
+    {
+        public ThreadSafeDataLayer(IDataStore provider) : base(provider) { }
+    }
+
+    public static class XpoDefault
+    {
+        static IDataLayer dataLayer;
+        static Session session;
+
+        public static string ConnectionString { get; set; }
+
+        public static IDataLayer DataLayer
+        {
+            get { return dataLayer; }
+            set { dataLayer = value; }
+        }
+
+        public static Session Session
+        {
+            get
+            {
+                if (session == null)
+                    session = new Session();
+                return session;
+            }
+            set { session = value; }
+        }
+
+        public static Guid NewGuid() { return Guid.NewGuid(); }
+
+        public static IDataStore GetConnectionProvider(string connectionString, AutoCreateOption autoCreateOption)
+        {
+            return new ConnectionProviderSql(connectionString, autoCreateOption);
+        }
+
+        public static IDataStore GetConnectionProvider(string connectionString, AutoCreateOption autoCreateOption, out IDisposable[] objectsToDisposeOnDisconnect)
+        {
+            objectsToDisposeOnDisconnect = new IDisposable[0];
+            return GetConnectionProvider(connectionString, autoCreateOption);
+        }
+
+        public static IDataLayer GetDataLayer(string connectionString, AutoCreateOption autoCreateOption)
+        {
+            return new SimpleDataLayer(GetConnectionProvider(connectionString, autoCreateOption));
+        }
+
+        public static IDataLayer GetDataLayer(IDataStore provider)
+        {
+            return new SimpleDataLayer(provider);
+        }
+
+        internal static IDataLayer GetDefaultDataLayer()
+        {
+            if (dataLayer == null)
+                dataLayer = GetDataLayer(ConnectionString ?? string.Empty, AutoCreateOption.SchemaAlreadyExists);
+            return dataLayer;
+        }
+    }
+
+    #endregion
+
+    #region Sessions
+
+    public enum PersistentCriteriaEvaluationBehavior { BeforeTransaction, InTransaction }
+
+    public class Session : Component
+    {
+        IDataLayer dataLayer;
+        internal readonly List<PersistentBase> newObjects = new List<PersistentBase>();
+        internal readonly List<PersistentBase> deletedObjects = new List<PersistentBase>();
+        internal readonly List<PersistentBase> modifiedObjects = new List<PersistentBase>();
+
+        public Session() { }
+        public Session(IDataLayer layer) { dataLayer = layer; }
+        public Session(IContainer container) { if (container != null) container.Add(this); }
+
+        public IDataLayer DataLayer
+        {
+            get { return dataLayer ?? (dataLayer = XpoDefault.GetDefaultDataLayer()); }
+        }
+
+        public string ConnectionString
+        {
+            get { var p = DataLayer.ConnectionProvider as ConnectionProviderSql; return p == null ? null : p.ConnectionString; }
+            set { dataLayer = XpoDefault.GetDataLayer(value, AutoCreateOption.SchemaAlreadyExists); }
+        }
+
+        public bool TrackPropertiesModifications { get; set; }
+        public bool IsObjectModifiedOnNonPersistentPropertyChange { get; set; }
+        public bool InTransaction { get; private set; }
+
+        internal ObjectStore Store { get { return ((SimpleDataLayer)DataLayer).Store; } }
+
+        /// <summary>A plain session keeps new objects in the store at once; a unit of work on commit.</summary>
+        protected virtual bool KeepsChangesUntilCommit { get { return InTransaction; } }
+
+        internal void RegisterNew(PersistentBase obj)
+        {
+            newObjects.Add(obj);
+            if (!KeepsChangesUntilCommit)
+                Store.Add(obj);
+        }
+
+        internal void MarkModified(PersistentBase obj)
+        {
+            if (!modifiedObjects.Contains(obj) && !newObjects.Contains(obj))
+                modifiedObjects.Add(obj);
+        }
+
+        public bool IsNewObject(object theObject)
+        {
+            return theObject is PersistentBase && newObjects.Contains((PersistentBase)theObject);
+        }
+
+        public bool IsObjectToDelete(object theObject)
+        {
+            return theObject is PersistentBase && deletedObjects.Contains((PersistentBase)theObject);
+        }
+
+        public void Save(object theObject)
+        {
+            var obj = theObject as PersistentBase;
+            if (obj == null) return;
+            if (KeepsChangesUntilCommit)
+            {
+                MarkModified(obj);
+                return;
+            }
+            obj.DoSaving();
+            Store.Add(obj);
+            newObjects.Remove(obj);
+            modifiedObjects.Remove(obj);
+            obj.DoSaved();
+        }
+
+        public void Delete(object theObject)
+        {
+            var obj = theObject as PersistentBase;
+            if (obj == null || obj.IsDeleted) return;
+            obj.DoDeleting();
+            obj.IsDeleted = true;
+            if (newObjects.Remove(obj))
+            {
+                Store.Remove(obj);
+                return;
+            }
+            modifiedObjects.Remove(obj);
+            if (KeepsChangesUntilCommit)
+                deletedObjects.Add(obj);
+            else
+            {
+                Store.Remove(obj);
+                obj.DoDeleted();
+            }
+        }
+
+        public void Delete(ICollection objects)
+        {
+            foreach (object o in objects.Cast<object>().ToList())
+                Delete(o);
+        }
+
+        /// <summary>Kept objects of the type that fit the criteria (the store, as a query to the database would see it).</summary>
+        internal IEnumerable<object> Select(Type type, CriteriaOperator criteria)
+        {
+            return Store.Of(type).Where(o => !((PersistentBase)o).IsDeleted)
+                .Where(o => CriteriaOperator.Fit(criteria, o));
+        }
+
+        public T FindObject<T>(CriteriaOperator criteria)
+        {
+            return (T)FindObject(typeof(T), criteria);
+        }
+
+        public T FindObject<T>(PersistentCriteriaEvaluationBehavior behavior, CriteriaOperator criteria)
+        {
+            if (behavior == PersistentCriteriaEvaluationBehavior.InTransaction)
+            {
+                var found = newObjects.OfType<T>().FirstOrDefault(o => CriteriaOperator.Fit(criteria, o));
+                if (found != null) return found;
+            }
+            return FindObject<T>(criteria);
+        }
+
+        public object FindObject(Type type, CriteriaOperator criteria)
+        {
+            return Select(type, criteria).FirstOrDefault();
+        }
+
+        public T GetObjectByKey<T>(object id)
+        {
+            return (T)GetObjectByKey(typeof(T), id);
+        }
+
+        public object GetObjectByKey(Type type, object id)
+        {
+            if (id == null) return null;
+            var meta = ClassMeta.Get(type);
+            return Store.Of(type).Concat(newObjects.Where(type.IsInstanceOfType))
+                .FirstOrDefault(o => CriteriaOperator.Fit(new BinaryOperator(new OperandValue(meta.GetKey(o)), new OperandValue(id), BinaryOperatorType.Equal), o));
+        }
+
+        public XPQuery<T> Query<T>()
+        {
+            return new XPQuery<T>(this);
+        }
+
+        public ICollection GetObjects(Type type, CriteriaOperator criteria)
+        {
+            return Select(type, criteria).ToList();
+        }
+
+        public virtual void BeginTransaction() { InTransaction = true; }
+
+        public virtual void CommitTransaction()
+        {
+            FlushChanges();
+            InTransaction = false;
+        }
+
+        public virtual void RollbackTransaction()
+        {
+            foreach (var o in deletedObjects) o.IsDeleted = false;
+            newObjects.Clear();
+            deletedObjects.Clear();
+            modifiedObjects.Clear();
+            InTransaction = false;
+        }
+
+        /// <summary>Saves new and changed objects into the store and removes the deleted ones.</summary>
+        internal virtual void FlushChanges()
+        {
+            var toSave = newObjects.Concat(modifiedObjects).Where(o => !o.IsDeleted).ToList();
+            foreach (var o in toSave)
+                o.DoSaving();
+            // OnSaving may create or change more objects.
+            foreach (var o in newObjects.Concat(modifiedObjects).Where(o => !o.IsDeleted && !toSave.Contains(o)).ToList())
+            {
+                o.DoSaving();
+                toSave.Add(o);
+            }
+            foreach (var o in toSave)
+                Store.Add(o);
+            foreach (var o in deletedObjects)
+            {
+                Store.Remove(o);
+                o.DoDeleted();
+            }
+            newObjects.Clear();
+            modifiedObjects.Clear();
+            deletedObjects.Clear();
+            foreach (var o in toSave)
+                o.DoSaved();
+        }
+
+        #region Raw SQL through the data layer's connection (SQL Server)
+
+        internal string SqlConnectionString
+        {
+            get
+            {
+                string cs = ConnectionString;
+                if (string.IsNullOrEmpty(cs))
+                    throw new InvalidOperationException("The session has no connection string.");
+                return ConnectionProviderSql.StripXpoProvider(cs);
+            }
+        }
+
+        T WithCommand<T>(string sql, CommandType type, Func<SqlCommand, T> run)
+        {
+            using (var connection = new SqlConnection(SqlConnectionString))
+            using (var command = new SqlCommand(sql, connection))
+            {
+                command.CommandType = type;
+                command.CommandTimeout = ConnectionProviderSql.GlobalDefaultCommandTimeout;
+                connection.Open();
+                try
+                {
+                    return run(command);
+                }
+                catch (SqlException ex)
+                {
+                    throw new DevExpress.Xpo.DB.Exceptions.SqlExecutionErrorException(sql, string.Empty, ex);
+                }
+            }
+        }
+
+        static SelectedData ReadAll(SqlCommand command, bool withMetadata)
+        {
+            var results = new List<SelectStatementResult>();
+            using (var reader = command.ExecuteReader())
+            {
+                do
+                {
+                    if (withMetadata)
+                    {
+                        var meta = new List<SelectStatementResultRow>();
+                        for (int i = 0; i < reader.FieldCount; i++)
+                            meta.Add(new SelectStatementResultRow(new object[] {
+                                reader.GetName(i), reader.GetDataTypeName(i), DBColumn.GetColumnType(reader.GetFieldType(i)).ToString() }));
+                        results.Add(new SelectStatementResult(meta.ToArray()));
+                    }
+                    var rows = new List<SelectStatementResultRow>();
+                    while (reader.Read())
+                    {
+                        var values = new object[reader.FieldCount];
+                        reader.GetValues(values);
+                        for (int i = 0; i < values.Length; i++)
+                            if (values[i] is DBNull) values[i] = null;
+                        rows.Add(new SelectStatementResultRow(values));
+                    }
+                    results.Add(new SelectStatementResult(rows.ToArray()));
+                } while (reader.NextResult());
+            }
+            return new SelectedData(results.ToArray());
+        }
+
+        static void AddParameters(SqlCommand command, string[] names, object[] values)
+        {
+            if (values == null) return;
+            for (int i = 0; i < values.Length; i++)
+            {
+                string name = names != null && i < names.Length ? names[i] : "p" + i;
+                command.Parameters.AddWithValue(name.StartsWith("@") ? name : "@" + name, values[i] ?? DBNull.Value);
+            }
+        }
+
+        public SelectedData ExecuteQuery(string sql)
+        {
+            return ExecuteQuery(sql, (QueryParameterCollection)null);
+        }
+
+        /// <summary>The parameters take the names @p0, @p1… in order, as the SQL text names them.</summary>
+        public SelectedData ExecuteQuery(string sql, QueryParameterCollection parameters)
+        {
+            return WithCommand(sql, CommandType.Text, c =>
+            {
+                if (parameters != null)
+                    AddParameters(c, null, parameters.Select(p => p.Value).ToArray());
+                return ReadAll(c, false);
+            });
+        }
+
+        public SelectedData ExecuteQuery(string sql, string[] parameterNames, object[] parameterValues)
+        {
+            return WithCommand(sql, CommandType.Text, c => { AddParameters(c, parameterNames, parameterValues); return ReadAll(c, false); });
+        }
+
+        public SelectedData ExecuteQueryWithMetadata(string sql)
+        {
+            return WithCommand(sql, CommandType.Text, c => ReadAll(c, true));
+        }
+
+        public object ExecuteScalar(string sql)
+        {
+            return ExecuteScalar(sql, null, null);
+        }
+
+        public object ExecuteScalar(string sql, string[] parameterNames, object[] parameterValues)
+        {
+            return WithCommand(sql, CommandType.Text, c =>
+            {
+                AddParameters(c, parameterNames, parameterValues);
+                object r = c.ExecuteScalar();
+                return r is DBNull ? null : r;
+            });
+        }
+
+        public int ExecuteNonQuery(string sql)
+        {
+            return WithCommand(sql, CommandType.Text, c => c.ExecuteNonQuery());
+        }
+
+        public SelectedData ExecuteSproc(string sprocName, params OperandValue[] parameters)
+        {
+            return WithCommand(sprocName, CommandType.StoredProcedure, c =>
+            {
+                SqlCommandBuilder.DeriveParameters(c);
+                int i = 0;
+                foreach (SqlParameter p in c.Parameters)
+                    if (p.Direction != ParameterDirection.ReturnValue && i < parameters.Length)
+                        p.Value = parameters[i++].Value ?? DBNull.Value;
+                return ReadAll(c, false);
+            });
+        }
+
+        /// <summary>Runs the procedure; output parameters come back in the last result set, one row (name, value) each.</summary>
+        public SelectedData ExecuteSprocParametrized(string sprocName, params SprocParameter[] parameters)
+        {
+            return WithCommand(sprocName, CommandType.StoredProcedure, c =>
+            {
+                var sqlParams = new List<SqlParameter>();
+                foreach (var p in parameters)
+                {
+                    var sp = new SqlParameter(p.ParameterName.StartsWith("@") ? p.ParameterName : "@" + p.ParameterName, p.Value ?? DBNull.Value);
+                    if (p.DbType.HasValue) sp.DbType = DBColumn.GetDbType(p.DbType.Value);
+                    if (p.Size.HasValue) sp.Size = p.Size.Value;
+                    switch (p.Direction)
+                    {
+                        case SprocParameterDirection.Output: sp.Direction = ParameterDirection.Output; break;
+                        case SprocParameterDirection.InputOutput: sp.Direction = ParameterDirection.InputOutput; break;
+                        default: sp.Direction = ParameterDirection.Input; break;
+                    }
+                    c.Parameters.Add(sp);
+                    sqlParams.Add(sp);
+                }
+                var data = ReadAll(c, false);
+                var outputs = sqlParams.Where(sp => sp.Direction != ParameterDirection.Input).ToList();
+                if (outputs.Count == 0)
+                    return data;
+                var outRows = outputs.Select((sp, i) => new SelectStatementResultRow(new object[] {
+                    parameters.Where(p => p.Direction != SprocParameterDirection.Input).ElementAt(i).ParameterName,
+                    sp.Value is DBNull ? null : sp.Value })).ToArray();
+                return new SelectedData(data.ResultSet.Concat(new[] { new SelectStatementResult(outRows) }).ToArray());
+            });
+        }
+
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            base.Dispose(disposing);
+        }
+    }
+
+    public class UnitOfWork : Session
+    {
+        public UnitOfWork() { }
+        public UnitOfWork(IDataLayer layer) : base(layer) { }
+        public UnitOfWork(IContainer container) : base(container) { }
+
+        protected override bool KeepsChangesUntilCommit { get { return true; } }
+
+        public virtual void CommitChanges()
+        {
+            FlushChanges();
+        }
+
+        public NestedUnitOfWork BeginNestedUnitOfWork()
+        {
+            return new NestedUnitOfWork(this);
+        }
+
+        public T GetNestedObject<T>(T obj) { return obj; }
+        public T GetParentObject<T>(T obj) { return obj; }
+
+        public override void CommitTransaction() { CommitChanges(); }
+    }
+
+    /// <summary>A unit of work inside another: its commit hands the changes to the parent.</summary>
+    public class NestedUnitOfWork : UnitOfWork
+    {
+        readonly Session parent;
+
+        public NestedUnitOfWork(Session parent) : base(parent.DataLayer) { this.parent = parent; }
+
+        public Session Parent { get { return parent; } }
+
+        internal override void FlushChanges()
+        {
+            foreach (var o in newObjects.Where(o => !o.IsDeleted))
+                o.DoSaving();
+            foreach (var o in modifiedObjects.Where(o => !o.IsDeleted))
+                o.DoSaving();
+            if (parent is UnitOfWork)
+            {
+                parent.newObjects.AddRange(newObjects.Where(o => !o.IsDeleted && !parent.newObjects.Contains(o)));
+                foreach (var o in modifiedObjects) parent.MarkModified(o);
+                parent.deletedObjects.AddRange(deletedObjects);
+                newObjects.Clear(); modifiedObjects.Clear(); deletedObjects.Clear();
+            }
+            else
+                base.FlushChanges();
+        }
+    }
+
+    #endregion
+
+    #region Collections
+
+    public class SortProperty
+    {
+        public SortProperty() { }
+        public SortProperty(string propertyName, SortingDirection direction)
+        {
+            Property = new OperandProperty(propertyName);
+            Direction = direction;
+        }
+        public SortProperty(CriteriaOperator property, SortingDirection direction)
+        {
+            Property = property;
+            Direction = direction;
+        }
+        public CriteriaOperator Property { get; set; }
+        public string PropertyName
+        {
+            get { var p = Property as OperandProperty; return ReferenceEquals(p, null) ? null : p.PropertyName; }
+            set { Property = new OperandProperty(value); }
+        }
+        public SortingDirection Direction { get; set; }
+    }
+
+    public class SortingCollection : List<SortProperty>
+    {
+        public SortingCollection() { }
+        public SortingCollection(params SortProperty[] sortProperties) : base(sortProperties) { }
+
+        internal IEnumerable<T> Apply<T>(IEnumerable<T> items)
+        {
+            IOrderedEnumerable<T> ordered = null;
+            foreach (var s in this)
+            {
+                var sp = s;
+                Func<T, object> key = o => sp.Property.Evaluate(o);
+                var comparer = Comparer<object>.Create((a, b) => CriteriaEvaluatorCompare(a, b));
+                if (ordered == null)
+                    ordered = sp.Direction == SortingDirection.Descending ? items.OrderByDescending(key, comparer) : items.OrderBy(key, comparer);
+                else
+                    ordered = sp.Direction == SortingDirection.Descending ? ordered.ThenByDescending(key, comparer) : ordered.ThenBy(key, comparer);
+            }
+            return ordered ?? items;
+        }
+
+        static int CriteriaEvaluatorCompare(object a, object b)
+        {
+            if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
+            var lt = new BinaryOperator(new OperandValue(a), new OperandValue(b), BinaryOperatorType.Less);
+            if ((bool)lt.Evaluate(null)) return -1;
+            var gt = new BinaryOperator(new OperandValue(a), new OperandValue(b), BinaryOperatorType.Greater);
+            return (bool)gt.Evaluate(null) ? 1 : 0;
+        }
+    }
+
+    /// <summary>A list of persistent objects read from a session's store (criteria, filter, sorting), or an association's list.</summary>
+    public abstract class XPBaseCollection : Component, IList, ITypedList, ISupportInitialize
+    {
+        Session session;
+        CriteriaOperator criteria;
+        CriteriaOperator filter;
+        SortingCollection sorting = new SortingCollection();
+        List<object> loaded;
+        readonly List<object> added = new List<object>();
+        readonly List<object> removed = new List<object>();
+        readonly IEnumerable source;
+        readonly object owner;
+        readonly PropertyInfo ownerReference;
+
+        protected XPBaseCollection(Session session, Type objectType, CriteriaOperator criteria)
+        {
+            this.session = session;
+            ObjectType = objectType;
+            this.criteria = criteria;
+        }
+
+        protected XPBaseCollection(Session session, Type objectType, IEnumerable source, CriteriaOperator filter)
+            : this(session, objectType, null)
+        {
+            this.source = source;
+            this.filter = filter;
+        }
+
+        internal XPBaseCollection(Session session, Type objectType, object owner, PropertyInfo ownerReference)
+            : this(session, objectType, null)
+        {
+            this.owner = owner;
+            this.ownerReference = ownerReference;
+        }
+
+        public Type ObjectType { get; protected set; }
+        public bool DeleteObjectOnRemove { get; set; }
+        public bool LoadingEnabled { get; set; } = true;
+        public int TopReturnedObjects { get; set; }
+        public bool IsLoaded { get { return loaded != null; } }
+
+        public Session Session
+        {
+            get { return session ?? (session = XpoDefault.Session); }
+            set { session = value; Reload(); }
+        }
+
+        public CriteriaOperator Criteria
+        {
+            get { return criteria; }
+            set { criteria = value; Reload(); }
+        }
+
+        public CriteriaOperator Filter
+        {
+            get { return filter; }
+            set { filter = value; }
+        }
+
+        public SortingCollection Sorting
+        {
+            get { return sorting; }
+            set { sorting = value ?? new SortingCollection(); }
+        }
+
+        public void Load() { if (loaded == null) Reload(); }
+
+        public void Reload()
+        {
+            loaded = null;
+            added.Clear();
+            removed.Clear();
+        }
+
+        /// <summary>The current members: association lists are read afresh each time, so they follow the references.</summary>
+        protected List<object> Items()
+        {
+            IEnumerable<object> items;
+            if (owner != null)
+            {
+                var ownerSession = ((PersistentBase)owner).Session;
+                items = ownerSession.Store.Of(ObjectType).Concat(ownerSession.newObjects.Where(ObjectType.IsInstanceOfType))
+                    .Distinct()
+                    .Where(o => !((PersistentBase)o).IsDeleted && ReferenceEquals(ownerReference.GetValue(o, null), owner));
+            }
+            else
+            {
+                if (loaded == null)
+                {
+                    if (source != null)
+                        loaded = source.Cast<object>().ToList();
+                    else if (LoadingEnabled)
+                        loaded = Session.Select(ObjectType, criteria).ToList();
+                    else
+                        loaded = new List<object>();
+                }
+                items = loaded.Concat(added).Where(o => !removed.Contains(o) && !(o is PersistentBase && ((PersistentBase)o).IsDeleted));
+            }
+            if (!ReferenceEquals(filter, null))
+                items = items.Where(o => CriteriaOperator.Fit(filter, o));
+            items = sorting.Apply(items);
+            if (TopReturnedObjects > 0)
+                items = items.Take(TopReturnedObjects);
+            return items.ToList();
+        }
+
+        public int BaseAdd(object newObject)
+        {
+            if (owner != null)
+                ownerReference.SetValue(newObject, owner, null);
+            else if (!Items().Contains(newObject))
+            {
+                removed.Remove(newObject);
+                added.Add(newObject);
+            }
+            return Items().IndexOf(newObject);
+        }
+
+        public bool BaseRemove(object theObject)
+        {
+            if (!Items().Contains(theObject)) return false;
+            if (owner != null)
+                ownerReference.SetValue(theObject, null, null);
+            else
+            {
+                added.Remove(theObject);
+                removed.Add(theObject);
+            }
+            if (DeleteObjectOnRemove)
+                Session.Delete(theObject);
+            return true;
+        }
+
+        public int Count { get { return Items().Count; } }
+
+        public object this[int index] { get { return Items()[index]; } set { throw new NotSupportedException(); } }
+        object IList.this[int index] { get { return Items()[index]; } set { throw new NotSupportedException(); } }
+
+        int IList.Add(object value) { return BaseAdd(value); }
+        void IList.Remove(object value) { BaseRemove(value); }
+        public void RemoveAt(int index) { BaseRemove(Items()[index]); }
+        bool IList.Contains(object value) { return Items().Contains(value); }
+        int IList.IndexOf(object value) { return Items().IndexOf(value); }
+        void IList.Insert(int index, object value) { BaseAdd(value); }
+        public void Clear() { foreach (var o in Items()) BaseRemove(o); }
+        bool IList.IsReadOnly { get { return false; } }
+        bool IList.IsFixedSize { get { return false; } }
+        void ICollection.CopyTo(Array array, int index) { ((ICollection)Items()).CopyTo(array, index); }
+        bool ICollection.IsSynchronized { get { return false; } }
+        object ICollection.SyncRoot { get { return this; } }
+        IEnumerator IEnumerable.GetEnumerator() { return Items().GetEnumerator(); }
+
+        PropertyDescriptorCollection ITypedList.GetItemProperties(PropertyDescriptor[] listAccessors)
+        {
+            return TypeDescriptor.GetProperties(ObjectType);
+        }
+
+        string ITypedList.GetListName(PropertyDescriptor[] listAccessors) { return ObjectType.Name; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class XPCollection : XPBaseCollection
+    {
+        public XPCollection() : base(null, typeof(object), null) { }
+        public XPCollection(Type objectType) : base(null, objectType, null) { }
+        public XPCollection(Type objectType, CriteriaOperator criteria) : base(null, objectType, criteria) { }
+        public XPCollection(Session session, Type objectType) : base(session, objectType, null) { }
+        public XPCollection(Session session, Type objectType, CriteriaOperator criteria) : base(session, objectType, criteria) { }
+        public XPCollection(IContainer container) : this() { if (container != null) container.Add(this); }
+
+        public new Type ObjectType { get { return base.ObjectType; } set { base.ObjectType = value; } }
+
+        public int Add(object newObject) { return BaseAdd(newObject); }
+        public void Remove(object theObject) { BaseRemove(theObject); }
+        public IEnumerator GetEnumerator() { return Items().GetEnumerator(); }
+    }
+
+    public class XPCollection<T> : XPBaseCollection, ICollection<T>, IEnumerable<T>
+    {
+        public XPCollection() : base(null, typeof(T), null) { }
+        public XPCollection(Session session) : base(session, typeof(T), null) { }
+        public XPCollection(Session session, CriteriaOperator criteria, params SortProperty[] sortProperties)
+            : base(session, typeof(T), criteria)
+        {
+            if (sortProperties != null) Sorting.AddRange(sortProperties);
+        }
+        public XPCollection(Session session, IEnumerable originalCollection, CriteriaOperator filter)
+            : base(session, typeof(T), originalCollection, filter) { }
+        public XPCollection(XPBaseCollection originalCollection, CriteriaOperator filter)
+            : base(originalCollection.Session, typeof(T), originalCollection, filter) { }
+        public XPCollection(IContainer container) : this() { if (container != null) container.Add(this); }
+        internal XPCollection(Session session, object owner, PropertyInfo ownerReference)
+            : base(session, typeof(T), owner, ownerReference) { }
+
+        public new T this[int index] { get { return (T)Items()[index]; } }
+
+        public void Add(T newObject) { BaseAdd(newObject); }
+        public void AddRange(IEnumerable<T> newObjects) { foreach (var o in newObjects.ToList()) BaseAdd(o); }
+        public bool Remove(T theObject) { return BaseRemove(theObject); }
+        public bool Contains(T theObject) { return Items().Contains(theObject); }
+        public int IndexOf(T theObject) { return Items().IndexOf(theObject); }
+        public T Lookup(object key) { return (T)Session.GetObjectByKey(typeof(T), key); }
+        public void CopyTo(T[] array, int arrayIndex) { Items().Cast<T>().ToList().CopyTo(array, arrayIndex); }
+        bool ICollection<T>.IsReadOnly { get { return false; } }
+        public IEnumerator<T> GetEnumerator() { return Items().Cast<T>().GetEnumerator(); }
+    }
+
+    /// <summary>LINQ over the session's store (the objects kept when the query starts).</summary>
+    public class XPQuery<T> : IOrderedQueryable<T>
+    {
+        readonly IQueryable<T> inner;
+
+        public XPQuery(Session session)
+        {
+            inner = session.Select(typeof(T), null).Cast<T>().ToList().AsQueryable();
+        }
+
+        public Type ElementType { get { return typeof(T); } }
+        public Expression Expression { get { return inner.Expression; } }
+        public IQueryProvider Provider { get { return inner.Provider; } }
+        public IEnumerator<T> GetEnumerator() { return inner.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    #endregion
+}
