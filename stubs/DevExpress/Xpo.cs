@@ -128,7 +128,7 @@ namespace DevExpress.Xpo
     /// <summary>Base of the persistent classes: keeps its session, raises change notification.</summary>
     public abstract class PersistentBase : INotifyPropertyChanged, IEditableObject, IKeyedObject
     {
-        readonly Session session;
+        Session session;
         readonly Dictionary<string, object> delayedValues = new Dictionary<string, object>();
         readonly Dictionary<string, XPBaseCollection> collections = new Dictionary<string, XPBaseCollection>();
 
@@ -146,6 +146,9 @@ namespace DevExpress.Xpo
 
         [Browsable(false), NonPersistent]
         public Session Session { get { return session; } }
+
+        /// <summary>A kept object read by another session belongs to that session from then on.</summary>
+        internal void Adopt(Session reader) { session = reader; }
         [Browsable(false), NonPersistent]
         public bool IsLoading { get; internal set; }
         [Browsable(false), NonPersistent]
@@ -549,6 +552,7 @@ namespace DevExpress.Xpo
             set { dataLayer = XpoDefault.GetDataLayer(value, AutoCreateOption.SchemaAlreadyExists); }
         }
 
+        public AutoCreateOption AutoCreateOption { get; set; }
         public bool TrackPropertiesModifications { get; set; }
         public bool IsObjectModifiedOnNonPersistentPropertyChange { get; set; }
         public bool InTransaction { get; private set; }
@@ -628,7 +632,8 @@ namespace DevExpress.Xpo
         internal IEnumerable<object> Select(Type type, CriteriaOperator criteria)
         {
             return Store.Of(type).Where(o => !((PersistentBase)o).IsDeleted)
-                .Where(o => CriteriaOperator.Fit(criteria, o));
+                .Where(o => CriteriaOperator.Fit(criteria, o))
+                .Select(o => { ((PersistentBase)o).Adopt(this); return o; });
         }
 
         public T FindObject<T>(CriteriaOperator criteria)
@@ -660,8 +665,11 @@ namespace DevExpress.Xpo
         {
             if (id == null) return null;
             var meta = ClassMeta.Get(type);
-            return Store.Of(type).Concat(newObjects.Where(type.IsInstanceOfType))
+            var found = Store.Of(type).Concat(newObjects.Where(type.IsInstanceOfType))
                 .FirstOrDefault(o => CriteriaOperator.Fit(new BinaryOperator(new OperandValue(meta.GetKey(o)), new OperandValue(id), BinaryOperatorType.Equal), o));
+            if (found != null && !newObjects.Contains((PersistentBase)found))
+                ((PersistentBase)found).Adopt(this);
+            return found;
         }
 
         public XPQuery<T> Query<T>()
@@ -1032,13 +1040,14 @@ namespace DevExpress.Xpo
 
         public Type ObjectType { get; protected set; }
         public bool DeleteObjectOnRemove { get; set; }
+        public string DisplayableProperties { get; set; }
         public bool LoadingEnabled { get; set; } = true;
         public int TopReturnedObjects { get; set; }
         public bool IsLoaded { get { return loaded != null; } }
 
         public Session Session
         {
-            get { return session ?? (session = XpoDefault.Session); }
+            get { return owner != null ? ((PersistentBase)owner).Session : session ?? (session = XpoDefault.Session); }
             set { session = value; Reload(); }
         }
 
@@ -1078,7 +1087,8 @@ namespace DevExpress.Xpo
                 var ownerSession = ((PersistentBase)owner).Session;
                 items = ownerSession.Store.Of(ObjectType).Concat(ownerSession.newObjects.Where(ObjectType.IsInstanceOfType))
                     .Distinct()
-                    .Where(o => !((PersistentBase)o).IsDeleted && ReferenceEquals(ownerReference.GetValue(o, null), owner));
+                    .Where(o => !((PersistentBase)o).IsDeleted && ReferenceEquals(ownerReference.GetValue(o, null), owner))
+                    .Select(o => { if (!ownerSession.newObjects.Contains((PersistentBase)o)) ((PersistentBase)o).Adopt(ownerSession); return o; });
             }
             else
             {
@@ -1219,6 +1229,239 @@ namespace DevExpress.Xpo
         public IQueryProvider Provider { get { return inner.Provider; } }
         public IEnumerator<T> GetEnumerator() { return inner.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    #endregion
+
+    #region Views
+
+    public enum SortDirection { None, Ascending, Descending }
+
+    /// <summary>A record of a view: its values by property name (read by criteria and by the grids' property descriptors).</summary>
+    public abstract class ViewRecordBase : IPropertyValueSource
+    {
+        internal readonly object[] values;
+        internal readonly IList<string> names;
+
+        internal ViewRecordBase(IList<string> names, object[] values)
+        {
+            this.names = names;
+            this.values = values;
+        }
+
+        public object this[string name]
+        {
+            get
+            {
+                int i = names.IndexOf(name);
+                if (i < 0) throw new ArgumentException("Property '" + name + "' not found in the view");
+                return values[i];
+            }
+        }
+
+        public object this[int index] { get { return values[index]; } }
+
+        object IPropertyValueSource.GetPropertyValue(string name) { return this[name]; }
+    }
+
+    /// <summary>Shows the records' values as properties (for grids and reports bound to a view).</summary>
+    internal sealed class ViewRecordPropertyDescriptor : PropertyDescriptor
+    {
+        readonly int index;
+        readonly Type type;
+
+        public ViewRecordPropertyDescriptor(string name, int index, Type type) : base(name, null)
+        {
+            this.index = index;
+            this.type = type ?? typeof(object);
+        }
+
+        public override Type ComponentType { get { return typeof(ViewRecordBase); } }
+        public override bool IsReadOnly { get { return true; } }
+        public override Type PropertyType { get { return type; } }
+        public override bool CanResetValue(object component) { return false; }
+        public override object GetValue(object component) { return ((ViewRecordBase)component).values[index]; }
+        public override void ResetValue(object component) { }
+        public override void SetValue(object component, object value) { }
+        public override bool ShouldSerializeValue(object component) { return false; }
+    }
+
+    /// <summary>A list of records read through a filter (criteria); enumeration, indexer and Count show the filtered records.</summary>
+    public abstract class ViewBase<TRecord> : Component, IList, ITypedList, ISupportInitialize where TRecord : ViewRecordBase
+    {
+        protected abstract IList<string> PropertyNames { get; }
+        protected abstract Type PropertyType(int index);
+        protected abstract List<TRecord> AllRecords();
+        protected abstract CriteriaOperator CurrentFilter { get; }
+
+        List<TRecord> Records()
+        {
+            var filter = CurrentFilter;
+            return AllRecords().Where(r => CriteriaOperator.Fit(filter, r)).ToList();
+        }
+
+        public int Count { get { return Records().Count; } }
+        public TRecord this[int index] { get { return Records()[index]; } }
+        object IList.this[int index] { get { return Records()[index]; } set { throw new NotSupportedException(); } }
+        public IEnumerator GetEnumerator() { return Records().GetEnumerator(); }
+
+        int IList.Add(object value) { throw new NotSupportedException(); }
+        void IList.Clear() { throw new NotSupportedException(); }
+        bool IList.Contains(object value) { return Records().Contains(value as TRecord); }
+        int IList.IndexOf(object value) { return Records().IndexOf(value as TRecord); }
+        void IList.Insert(int index, object value) { throw new NotSupportedException(); }
+        void IList.Remove(object value) { throw new NotSupportedException(); }
+        void IList.RemoveAt(int index) { throw new NotSupportedException(); }
+        bool IList.IsReadOnly { get { return true; } }
+        bool IList.IsFixedSize { get { return true; } }
+        void ICollection.CopyTo(Array array, int index) { ((ICollection)Records()).CopyTo(array, index); }
+        bool ICollection.IsSynchronized { get { return false; } }
+        object ICollection.SyncRoot { get { return this; } }
+
+        PropertyDescriptorCollection ITypedList.GetItemProperties(PropertyDescriptor[] listAccessors)
+        {
+            var names = PropertyNames;
+            return new PropertyDescriptorCollection(names.Select((n, i) => (PropertyDescriptor)new ViewRecordPropertyDescriptor(n, i, PropertyType(i))).ToArray());
+        }
+
+        string ITypedList.GetListName(PropertyDescriptor[] listAccessors) { return GetType().Name; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class ViewProperty
+    {
+        public ViewProperty() { }
+        public ViewProperty(string name, SortDirection sorting, string property, bool group, bool fetch)
+            : this(name, sorting, CriteriaOperator.Parse(property), group, fetch) { }
+        public ViewProperty(string name, SortDirection sorting, CriteriaOperator property, bool group, bool fetch)
+        {
+            Name = name; Sorting = sorting; Property = property; Group = group; Fetch = fetch;
+        }
+        public string Name { get; set; }
+        public SortDirection Sorting { get; set; }
+        public CriteriaOperator Property { get; set; }
+        public bool Group { get; set; }
+        public bool Fetch { get; set; }
+    }
+
+    public class ViewPropertiesCollection : List<ViewProperty>
+    {
+        public ViewProperty this[string name] { get { return this.FirstOrDefault(p => p.Name == name); } }
+    }
+
+    public class ViewRecord : ViewRecordBase
+    {
+        internal ViewRecord(IList<string> names, object[] values, object source) : base(names, values) { GetObject = source; }
+        public object GetObject { get; private set; }
+    }
+
+    /// <summary>The chosen properties (criteria over Ref.Prop paths) of the session's objects of ObjectType that fit Criteria.</summary>
+    public class XPView : ViewBase<ViewRecord>
+    {
+        readonly ViewPropertiesCollection properties = new ViewPropertiesCollection();
+        Session session;
+
+        public XPView() { }
+        public XPView(IContainer container) { if (container != null) container.Add(this); }
+        public XPView(Session session, Type objectType) { this.session = session; ObjectType = objectType; }
+
+        public Type ObjectType { get; set; }
+        public CriteriaOperator Criteria { get; set; }
+        public CriteriaOperator Filter { get; set; }
+        public ViewPropertiesCollection Properties { get { return properties; } }
+        public Session Session { get { return session ?? (session = XpoDefault.Session); } set { session = value; } }
+
+        public void Reload() { }
+
+        protected override IList<string> PropertyNames { get { return properties.Select(p => p.Name).ToList(); } }
+        protected override Type PropertyType(int index) { return typeof(object); }
+        protected override CriteriaOperator CurrentFilter { get { return Filter; } }
+
+        protected override List<ViewRecord> AllRecords()
+        {
+            if (ObjectType == null) return new List<ViewRecord>();
+            var names = PropertyNames;
+            IEnumerable<ViewRecord> records = Session.Select(ObjectType, Criteria)
+                .Select(o => new ViewRecord(names, properties.Select(p => p.Property.Evaluate(o)).ToArray(), o));
+            var sorting = new SortingCollection();
+            for (int i = 0; i < properties.Count; i++)
+                if (properties[i].Sorting != SortDirection.None)
+                    sorting.Add(new SortProperty(new OperandProperty(properties[i].Name),
+                        properties[i].Sorting == SortDirection.Descending ? SortingDirection.Descending : SortingDirection.Ascending));
+            return sorting.Apply(records).ToList();
+        }
+    }
+
+    public class DataViewProperty
+    {
+        public DataViewProperty(string name, Type valueType) { Name = name; ValueType = valueType; }
+        public string Name { get; private set; }
+        public Type ValueType { get; private set; }
+    }
+
+    public class DataViewPropertiesCollection : List<DataViewProperty>
+    {
+        /// <summary>The property of that name, or null.</summary>
+        public DataViewProperty this[string name] { get { return this.FirstOrDefault(p => p.Name == name); } }
+    }
+
+    public class DataViewRecord : ViewRecordBase
+    {
+        internal DataViewRecord(IList<string> names, object[] values) : base(names, values) { }
+    }
+
+    /// <summary>Records loaded from a result set (SelectedData), with named, typed properties and a criteria filter.</summary>
+    public class XPDataView : ViewBase<DataViewRecord>
+    {
+        readonly DataViewPropertiesCollection properties = new DataViewPropertiesCollection();
+        readonly List<DataViewRecord> records = new List<DataViewRecord>();
+        string filterString;
+        CriteriaOperator filter;
+
+        public XPDataView() { }
+        public XPDataView(IContainer container) { if (container != null) container.Add(this); }
+
+        public DataViewPropertiesCollection Properties { get { return properties; } }
+
+        public string FilterString
+        {
+            get { return filterString; }
+            set { filterString = value; filter = CriteriaOperator.Parse(value); }
+        }
+
+        public CriteriaOperator Filter
+        {
+            get { return filter; }
+            set { filter = value; filterString = ReferenceEquals(value, null) ? null : value.ToString(); }
+        }
+
+        public DataViewProperty AddProperty(string name, Type valueType)
+        {
+            var p = new DataViewProperty(name, valueType);
+            properties.Add(p);
+            return p;
+        }
+
+        /// <summary>Takes the rows of the first result set: one value per property, in the order the properties were added.</summary>
+        public void LoadData(SelectedData data)
+        {
+            records.Clear();
+            var names = properties.Select(p => p.Name).ToList();
+            if (data == null || data.ResultSet == null || data.ResultSet.Length == 0) return;
+            foreach (var row in data.ResultSet[0].Rows)
+            {
+                var values = new object[names.Count];
+                Array.Copy(row.Values, values, Math.Min(values.Length, row.Values.Length));
+                records.Add(new DataViewRecord(names, values));
+            }
+        }
+
+        protected override IList<string> PropertyNames { get { return properties.Select(p => p.Name).ToList(); } }
+        protected override Type PropertyType(int index) { return properties[index].ValueType; }
+        protected override CriteriaOperator CurrentFilter { get { return filter; } }
+        protected override List<DataViewRecord> AllRecords() { return records; }
     }
 
     #endregion
