@@ -889,8 +889,11 @@ namespace DevExpress.Xpo
 
         #endregion
 
+        /// <summary>Changes not committed are dropped: objects deleted in this session come back.</summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && KeepsChangesUntilCommit)
+                RollbackTransaction();
             base.Dispose(disposing);
         }
     }
