@@ -117,8 +117,9 @@ namespace DevExpress.Data.Filtering
             object l = LeftOperand.Evaluate(target), r = RightOperand.Evaluate(target);
             switch (OperatorType)
             {
-                case BinaryOperatorType.Equal: return CriteriaEvaluator.AreEqual(l, r);
-                case BinaryOperatorType.NotEqual: return l != null && r != null && !CriteriaEvaluator.AreEqual(l, r);
+                // A comparison with a null value reads as Is [Not] Null; otherwise a null side never fits (as in SQL).
+                case BinaryOperatorType.Equal: return IsNullValue(r) ? IsNullValue(l) : CriteriaEvaluator.AreEqual(l, r);
+                case BinaryOperatorType.NotEqual: return IsNullValue(r) ? !IsNullValue(l) : !IsNullValue(l) && !CriteriaEvaluator.AreEqual(l, r);
                 case BinaryOperatorType.Like: return CriteriaEvaluator.Like(l, r);
                 case BinaryOperatorType.Plus:
                 case BinaryOperatorType.Minus:
@@ -136,6 +137,8 @@ namespace DevExpress.Data.Filtering
                 default: return c >= 0;
             }
         }
+
+        static bool IsNullValue(object v) { return v == null || v is DBNull; }
 
         public override string ToString()
         {

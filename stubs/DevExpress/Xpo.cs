@@ -575,6 +575,9 @@ namespace DevExpress.Xpo
                 modifiedObjects.Add(obj);
         }
 
+        /// <summary>Every query reads the store afresh, so there is no cache to drop.</summary>
+        public void DropCache() { }
+
         public bool IsNewObject(object theObject)
         {
             return theObject is PersistentBase && newObjects.Contains((PersistentBase)theObject);
@@ -1178,9 +1181,10 @@ namespace DevExpress.Xpo
         public XPCollection(Type objectType, CriteriaOperator criteria) : base(null, objectType, criteria) { }
         public XPCollection(Session session, Type objectType) : base(session, objectType, null) { }
         public XPCollection(Session session, Type objectType, CriteriaOperator criteria) : base(session, objectType, criteria) { }
+        public XPCollection(Session session, Type objectType, bool loadingEnabled) : base(session, objectType, null) { LoadingEnabled = loadingEnabled; }
         public XPCollection(IContainer container) : this() { if (container != null) container.Add(this); }
 
-        public new Type ObjectType { get { return base.ObjectType; } set { base.ObjectType = value; } }
+        public new Type ObjectType { get { return base.ObjectType; } set { base.ObjectType = value; Reload(); } }
 
         public int Add(object newObject) { return BaseAdd(newObject); }
         public void Remove(object theObject) { BaseRemove(theObject); }
