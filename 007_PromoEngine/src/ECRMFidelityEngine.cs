@@ -102,7 +102,8 @@ namespace PromoEngine
 
             int availablePoints = Int32.MinValue;
 
-            int.TryParse(response, out availablePoints);
+            if (!int.TryParse(response, out availablePoints))
+                availablePoints = Int32.MinValue;
 
             if (availablePoints != Int32.MinValue)
             {

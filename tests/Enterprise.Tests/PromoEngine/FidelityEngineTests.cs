@@ -156,5 +156,27 @@ namespace Enterprise.Tests.PromoEngineTests
                 Assert.Throws<Exception>(() => engine.GetCardInfo("778"));
             }
         }
+
+        [Fact]
+        public void Ecrm_GetCardInfo_ReadsThePoints_AndRefusesAnAnswerThatIsNoNumber()
+        {
+            using (var server = new LocalHttp((method, path, body) =>
+                Reply(path.EndsWith("cardNumber=0481111111111") ? "250" : "carta non valida")))
+            {
+                var engine = new ECRMFidelityEngine(NoDatabase, 1, 1);
+                SetField(engine, "wsAddress", server.Url.TrimEnd('/'));
+                SetField(engine, "username", "cassa");
+                SetField(engine, "password", "pwd");
+
+                FidelityResponse found = engine.GetCardInfo("0481111111111");
+                Assert.Equal(250, found.CardInfo.AvailablePointsAmount);
+                Assert.Equal(CardStatus.Active, found.CardInfo.CardStatus);
+                Assert.Equal("GET /CustomerLoyaltyPoints?username=cassa&password=cHdk&cardNumber=0481111111111", server.Requests[0]);
+
+                FidelityResponse invalid = engine.GetCardInfo("0482222222222");
+                Assert.Equal("UNEXPECTED", invalid.Error.Code);
+                Assert.Contains("0482222222222", invalid.Error.SystemErrorMessage);
+            }
+        }
     }
 }
