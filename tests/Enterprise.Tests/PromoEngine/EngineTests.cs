@@ -297,6 +297,30 @@ namespace Enterprise.Tests.PromoEngineTests
         }
 
         [Fact]
+        public void ItemTemplate_PricesTheKitRows_AndKeepsTheRoundingOnOneRow()
+        {
+            var run = new PromoRun();
+            var template = run.Loaded.ItemTemplates.NewItemTemplatesRow();
+            template.ItemTemplateId = 1;
+            template.Code = "KIT1";
+            template.Name = "Kit occhiale";
+            template.Price = 20;
+            template.IsEnabled = true;
+            run.Loaded.ItemTemplates.AddItemTemplatesRow(template);
+            var cart = Cart(Item(1, 99, 5), Item(2, 10, 10), Item(3, 20, 10), Item(4, 30, 10));
+            foreach (CartItem item in cart.Items.Skip(1))
+                item.ItemTemplateCode = "KIT1";
+
+            run.Apply(cart);
+
+            Assert.Empty(cart.Items[0].Effects);
+            Assert.Equal("KT", cart.Items[1].Effects.Single().EffectCategory);
+            foreach (CartItem item in cart.Items)
+                Assert.Equal(Discount(item), item.RowDiscountValue);
+            Assert.Equal(25m, cart.TotalNetValueVatIncluded);
+        }
+
+        [Fact]
         public void RoundApplyDiscountAndRandomCode()
         {
             Assert.Equal(2.35m, Engine.Round(2.345m));
