@@ -1,3 +1,4 @@
+namespace WcfRmsService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class RmsServiceClient : System.ServiceModel.ClientBase<IRmsService>, IRmsService {
@@ -537,3 +538,4 @@
             this.GetEqHolNetPositionExAsync(sExchange, userinfo, UserName, null);
         }
     }
+}

@@ -71,7 +71,7 @@ namespace BackOffice
             #endregion
 
             if (style.ProductId.SeasonId != null)
-                movement.SeasonId = style.ProductId.SeasonId.SeasonId;
+                movement.SeasonId = style.ProductId.SeasonId;
             if (orderDetail.HasValue)
                 movement.OrderDetailId = orderDetail.Value;
 

@@ -232,7 +232,7 @@ END RMSTRIGGER_DEMAT ;";
                         try
                         {
                             Database D = new Database();
-                            D.sDatabaseName = i.Dbname;
+                            D.sDatabaseName = i.DbName;
                             D.sPassword = i.passwd;
                             listBox1.Items.Add(D.sDatabaseName);
                             DatabaseList.Add(D);

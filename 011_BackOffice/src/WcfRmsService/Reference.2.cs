@@ -154,6 +154,7 @@ namespace WcfRmsService {
 }
 
 
+namespace WcfRmsService {
 public partial class RmsServiceClient : System.ServiceModel.ClientBase<IRmsService>, IRmsService {
     
     private void OnGetHoldingCompleted(object state) {
@@ -338,4 +339,5 @@ public partial class RmsServiceClient : System.ServiceModel.ClientBase<IRmsServi
                     userinfo,
                     UserName}, this.onEndGetHoldingValueExDelegate, this.onGetHoldingValueExCompletedDelegate, userState);
     }
+}
 }

@@ -4,13 +4,11 @@ namespace WcfRmsService {
     using System.ServiceModel;
     using System.CodeDom.Compiler;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class RmsServiceClient : System.ServiceModel.ClientBase<WcfRmsService.IRmsService>, WcfRmsService.IRmsService {
+    public partial class RmsServiceClient : System.ServiceModel.ClientBase<IRmsService>, IRmsService {
         
         private void OnGetTradeFoClientCompleted(object state) {
             if ((this.GetTradeFoClientCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetTradeFoClientCompleted(this, new GetTradeFoClientCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -21,10 +19,10 @@ namespace WcfRmsService {
         
         public void GetTradeFoClientAsync(string sExchange, string sClient, object userState) {
             if ((this.onBeginGetTradeFoClientDelegate == null)) {
-                this.onBeginGetTradeFoClientDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetTradeFoClient);
+                this.onBeginGetTradeFoClientDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetTradeFoClient);
             }
             if ((this.onEndGetTradeFoClientDelegate == null)) {
-                this.onEndGetTradeFoClientDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetTradeFoClient);
+                this.onEndGetTradeFoClientDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetTradeFoClient);
             }
             if ((this.onGetTradeFoClientCompletedDelegate == null)) {
                 this.onGetTradeFoClientCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetTradeFoClientCompleted);
@@ -62,7 +60,7 @@ namespace WcfRmsService {
         
         private void OnGetTradeFoTerminalCompleted(object state) {
             if ((this.GetTradeFoTerminalCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetTradeFoTerminalCompleted(this, new GetTradeFoTerminalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -73,10 +71,10 @@ namespace WcfRmsService {
         
         public void GetTradeFoTerminalAsync(string sExchange, string sTerminal, object userState) {
             if ((this.onBeginGetTradeFoTerminalDelegate == null)) {
-                this.onBeginGetTradeFoTerminalDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetTradeFoTerminal);
+                this.onBeginGetTradeFoTerminalDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetTradeFoTerminal);
             }
             if ((this.onEndGetTradeFoTerminalDelegate == null)) {
-                this.onEndGetTradeFoTerminalDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetTradeFoTerminal);
+                this.onEndGetTradeFoTerminalDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetTradeFoTerminal);
             }
             if ((this.onGetTradeFoTerminalCompletedDelegate == null)) {
                 this.onGetTradeFoTerminalCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetTradeFoTerminalCompleted);
@@ -114,7 +112,7 @@ namespace WcfRmsService {
         
         private void OnGetTradeFoClientModifyCompleted(object state) {
             if ((this.GetTradeFoClientModifyCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetTradeFoClientModifyCompleted(this, new GetTradeFoClientModifyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -125,10 +123,10 @@ namespace WcfRmsService {
         
         public void GetTradeFoClientModifyAsync(string sExchange, string sClient, object userState) {
             if ((this.onBeginGetTradeFoClientModifyDelegate == null)) {
-                this.onBeginGetTradeFoClientModifyDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetTradeFoClientModify);
+                this.onBeginGetTradeFoClientModifyDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetTradeFoClientModify);
             }
             if ((this.onEndGetTradeFoClientModifyDelegate == null)) {
-                this.onEndGetTradeFoClientModifyDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetTradeFoClientModify);
+                this.onEndGetTradeFoClientModifyDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetTradeFoClientModify);
             }
             if ((this.onGetTradeFoClientModifyCompletedDelegate == null)) {
                 this.onGetTradeFoClientModifyCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetTradeFoClientModifyCompleted);
@@ -166,7 +164,7 @@ namespace WcfRmsService {
         
         private void OnGetTradeEqClientModifyCompleted(object state) {
             if ((this.GetTradeEqClientModifyCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetTradeEqClientModifyCompleted(this, new GetTradeEqClientModifyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -177,10 +175,10 @@ namespace WcfRmsService {
         
         public void GetTradeEqClientModifyAsync(string sExchange, string sClient, object userState) {
             if ((this.onBeginGetTradeEqClientModifyDelegate == null)) {
-                this.onBeginGetTradeEqClientModifyDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetTradeEqClientModify);
+                this.onBeginGetTradeEqClientModifyDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetTradeEqClientModify);
             }
             if ((this.onEndGetTradeEqClientModifyDelegate == null)) {
-                this.onEndGetTradeEqClientModifyDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetTradeEqClientModify);
+                this.onEndGetTradeEqClientModifyDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetTradeEqClientModify);
             }
             if ((this.onGetTradeEqClientModifyCompletedDelegate == null)) {
                 this.onGetTradeEqClientModifyCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetTradeEqClientModifyCompleted);
@@ -217,7 +215,7 @@ namespace WcfRmsService {
         
         private void OnGetMarginClientCompleted(object state) {
             if ((this.GetMarginClientCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMarginClientCompleted(this, new GetMarginClientCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -228,10 +226,10 @@ namespace WcfRmsService {
         
         public void GetMarginClientAsync(string sClient, object userState) {
             if ((this.onBeginGetMarginClientDelegate == null)) {
-                this.onBeginGetMarginClientDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetMarginClient);
+                this.onBeginGetMarginClientDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetMarginClient);
             }
             if ((this.onEndGetMarginClientDelegate == null)) {
-                this.onEndGetMarginClientDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetMarginClient);
+                this.onEndGetMarginClientDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetMarginClient);
             }
             if ((this.onGetMarginClientCompletedDelegate == null)) {
                 this.onGetMarginClientCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMarginClientCompleted);
@@ -267,7 +265,7 @@ namespace WcfRmsService {
         
         private void OnGetMarginUciClientCompleted(object state) {
             if ((this.GetMarginUciClientCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMarginUciClientCompleted(this, new GetMarginUciClientCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -278,10 +276,10 @@ namespace WcfRmsService {
         
         public void GetMarginUciClientAsync(string sClient, object userState) {
             if ((this.onBeginGetMarginUciClientDelegate == null)) {
-                this.onBeginGetMarginUciClientDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetMarginUciClient);
+                this.onBeginGetMarginUciClientDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetMarginUciClient);
             }
             if ((this.onEndGetMarginUciClientDelegate == null)) {
-                this.onEndGetMarginUciClientDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetMarginUciClient);
+                this.onEndGetMarginUciClientDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetMarginUciClient);
             }
             if ((this.onGetMarginUciClientCompletedDelegate == null)) {
                 this.onGetMarginUciClientCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMarginUciClientCompleted);
@@ -317,7 +315,7 @@ namespace WcfRmsService {
         
         private void OnGetEqNetPositionClientCompleted(object state) {
             if ((this.GetEqNetPositionClientCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetEqNetPositionClientCompleted(this, new GetEqNetPositionClientCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -328,10 +326,10 @@ namespace WcfRmsService {
         
         public void GetEqNetPositionClientAsync(string sClient, object userState) {
             if ((this.onBeginGetEqNetPositionClientDelegate == null)) {
-                this.onBeginGetEqNetPositionClientDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetEqNetPositionClient);
+                this.onBeginGetEqNetPositionClientDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetEqNetPositionClient);
             }
             if ((this.onEndGetEqNetPositionClientDelegate == null)) {
-                this.onEndGetEqNetPositionClientDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetEqNetPositionClient);
+                this.onEndGetEqNetPositionClientDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetEqNetPositionClient);
             }
             if ((this.onGetEqNetPositionClientCompletedDelegate == null)) {
                 this.onGetEqNetPositionClientCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetEqNetPositionClientCompleted);
@@ -367,7 +365,7 @@ namespace WcfRmsService {
         
         private void OnGetFoNetPositionClientCompleted(object state) {
             if ((this.GetFoNetPositionClientCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetFoNetPositionClientCompleted(this, new GetFoNetPositionClientCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -378,10 +376,10 @@ namespace WcfRmsService {
         
         public void GetFoNetPositionClientAsync(string sClient, object userState) {
             if ((this.onBeginGetFoNetPositionClientDelegate == null)) {
-                this.onBeginGetFoNetPositionClientDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetFoNetPositionClient);
+                this.onBeginGetFoNetPositionClientDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetFoNetPositionClient);
             }
             if ((this.onEndGetFoNetPositionClientDelegate == null)) {
-                this.onEndGetFoNetPositionClientDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetFoNetPositionClient);
+                this.onEndGetFoNetPositionClientDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetFoNetPositionClient);
             }
             if ((this.onGetFoNetPositionClientCompletedDelegate == null)) {
                 this.onGetFoNetPositionClientCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetFoNetPositionClientCompleted);
@@ -418,7 +416,7 @@ namespace WcfRmsService {
         
         private void OnGetFoNetPositionClientExCompleted(object state) {
             if ((this.GetFoNetPositionClientExCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetFoNetPositionClientExCompleted(this, new GetFoNetPositionClientExCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -429,10 +427,10 @@ namespace WcfRmsService {
         
         public void GetFoNetPositionClientExAsync(string sClient, string sExchange, object userState) {
             if ((this.onBeginGetFoNetPositionClientExDelegate == null)) {
-                this.onBeginGetFoNetPositionClientExDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetFoNetPositionClientEx);
+                this.onBeginGetFoNetPositionClientExDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetFoNetPositionClientEx);
             }
             if ((this.onEndGetFoNetPositionClientExDelegate == null)) {
-                this.onEndGetFoNetPositionClientExDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetFoNetPositionClientEx);
+                this.onEndGetFoNetPositionClientExDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetFoNetPositionClientEx);
             }
             if ((this.onGetFoNetPositionClientExCompletedDelegate == null)) {
                 this.onGetFoNetPositionClientExCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetFoNetPositionClientExCompleted);
@@ -470,7 +468,7 @@ namespace WcfRmsService {
         
         private void OnGetTradeEqClientCompleted(object state) {
             if ((this.GetTradeEqClientCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetTradeEqClientCompleted(this, new GetTradeEqClientCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -481,10 +479,10 @@ namespace WcfRmsService {
         
         public void GetTradeEqClientAsync(string sExchange, string sClient, object userState) {
             if ((this.onBeginGetTradeEqClientDelegate == null)) {
-                this.onBeginGetTradeEqClientDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetTradeEqClient);
+                this.onBeginGetTradeEqClientDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetTradeEqClient);
             }
             if ((this.onEndGetTradeEqClientDelegate == null)) {
-                this.onEndGetTradeEqClientDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetTradeEqClient);
+                this.onEndGetTradeEqClientDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetTradeEqClient);
             }
             if ((this.onGetTradeEqClientCompletedDelegate == null)) {
                 this.onGetTradeEqClientCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetTradeEqClientCompleted);
@@ -522,7 +520,7 @@ namespace WcfRmsService {
         
         private void OnGetTradeEqTerminalCompleted(object state) {
             if ((this.GetTradeEqTerminalCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetTradeEqTerminalCompleted(this, new GetTradeEqTerminalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -533,10 +531,10 @@ namespace WcfRmsService {
         
         public void GetTradeEqTerminalAsync(string sExchange, string sTerminal, object userState) {
             if ((this.onBeginGetTradeEqTerminalDelegate == null)) {
-                this.onBeginGetTradeEqTerminalDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetTradeEqTerminal);
+                this.onBeginGetTradeEqTerminalDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetTradeEqTerminal);
             }
             if ((this.onEndGetTradeEqTerminalDelegate == null)) {
-                this.onEndGetTradeEqTerminalDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetTradeEqTerminal);
+                this.onEndGetTradeEqTerminalDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetTradeEqTerminal);
             }
             if ((this.onGetTradeEqTerminalCompletedDelegate == null)) {
                 this.onGetTradeEqTerminalCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetTradeEqTerminalCompleted);

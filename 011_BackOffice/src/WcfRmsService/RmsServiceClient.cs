@@ -48,7 +48,7 @@ namespace WcfRmsService {
 
         private void OnGetLargeTradeFOCompleted(object state) {
             if ((this.GetLargeTradeFOCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetLargeTradeFOCompleted(this, new GetLargeTradeFOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -102,7 +102,7 @@ namespace WcfRmsService {
 
         private void OnGetAwayfrommarketpriceEQCompleted(object state) {
             if ((this.GetAwayfrommarketpriceEQCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetAwayfrommarketpriceEQCompleted(this, new GetAwayfrommarketpriceEQCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -156,7 +156,7 @@ namespace WcfRmsService {
 
         private void OnGetAwayfrommarketpriceFOCompleted(object state) {
             if ((this.GetAwayfrommarketpriceFOCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetAwayfrommarketpriceFOCompleted(this, new GetAwayfrommarketpriceFOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -209,7 +209,7 @@ namespace WcfRmsService {
 
         private void OnGetTradeFoCtclCompleted(object state) {
             if ((this.GetTradeFoCtclCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetTradeFoCtclCompleted(this, new GetTradeFoCtclCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -261,7 +261,7 @@ namespace WcfRmsService {
 
         private void OnGetTradeEqCtclCompleted(object state) {
             if ((this.GetTradeEqCtclCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetTradeEqCtclCompleted(this, new GetTradeEqCtclCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -314,7 +314,7 @@ namespace WcfRmsService {
 
         private void OnGetCtclWiseEqCompleted(object state) {
             if ((this.GetCtclWiseEqCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetCtclWiseEqCompleted(this, new GetCtclWiseEqCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -368,7 +368,7 @@ namespace WcfRmsService {
 
         private void OnGetCtclWiseFoCompleted(object state) {
             if ((this.GetCtclWiseFoCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetCtclWiseFoCompleted(this, new GetCtclWiseFoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -421,7 +421,7 @@ namespace WcfRmsService {
 
         private void OnGetCtclWiseEqNetCompleted(object state) {
             if ((this.GetCtclWiseEqNetCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetCtclWiseEqNetCompleted(this, new GetCtclWiseEqNetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -473,7 +473,7 @@ namespace WcfRmsService {
 
         private void OnGetCtclWiseFoNetCompleted(object state) {
             if ((this.GetCtclWiseFoNetCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetCtclWiseFoNetCompleted(this, new GetCtclWiseFoNetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -524,7 +524,7 @@ namespace WcfRmsService {
 
         private void OnGetExchangemarginDetailCompleted(object state) {
             if ((this.GetExchangemarginDetailCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetExchangemarginDetailCompleted(this, new GetExchangemarginDetailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

@@ -4,10 +4,8 @@ using System.ServiceModel;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 
-namespace BackOffice.ServiceReference {
-    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [DebuggerStepThroughAttribute()]
-    public partial class RmsServiceClient : System.ServiceModel.ClientBase<BackOffice.ServiceReference.IRmsService>, BackOffice.ServiceReference.IRmsService {
+namespace WcfRmsService {
+    public partial class RmsServiceClient : System.ServiceModel.ClientBase<IRmsService>, IRmsService {
         
         private BeginOperationDelegate onBeginGetScripMasterDelegate;
         

@@ -1,6 +1,6 @@
-namespace BackOffice.WcfRmsService {
+namespace WcfRmsService {
     
-    public partial class RmsServiceClient : System.ServiceModel.ClientBase<WcfRmsService.IRmsService>, WcfRmsService.IRmsService {
+    public partial class RmsServiceClient : System.ServiceModel.ClientBase<IRmsService>, IRmsService {
         
         public event System.EventHandler<GetAwayfrommarketpriceFOCompletedEventArgs> GetAwayfrommarketpriceFOCompleted;
         
@@ -187,7 +187,7 @@ namespace BackOffice.WcfRmsService {
         
         private void OnGetScripMasterCompleted(object state) {
             if ((this.GetScripMasterCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetScripMasterCompleted(this, new GetScripMasterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -202,10 +202,10 @@ namespace BackOffice.WcfRmsService {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
         public void GetScripMasterAsync(string sSegment, object userState) {
             if ((this.onBeginGetScripMasterDelegate == null)) {
-                this.onBeginGetScripMasterDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetScripMaster);
+                this.onBeginGetScripMasterDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetScripMaster);
             }
             if ((this.onEndGetScripMasterDelegate == null)) {
-                this.onEndGetScripMasterDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetScripMaster);
+                this.onEndGetScripMasterDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetScripMaster);
             }
             if ((this.onGetScripMasterCompletedDelegate == null)) {
                 this.onGetScripMasterCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetScripMasterCompleted);
@@ -249,7 +249,7 @@ namespace BackOffice.WcfRmsService {
         
         private void OnGetMainViewFoExCompleted(object state) {
             if ((this.GetMainViewFoExCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMainViewFoExCompleted(this, new GetMainViewFoExCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -264,10 +264,10 @@ namespace BackOffice.WcfRmsService {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
         public void GetMainViewFoExAsync(string sExchange, string userinfo, string UserName, object userState) {
             if ((this.onBeginGetMainViewFoExDelegate == null)) {
-                this.onBeginGetMainViewFoExDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetMainViewFoEx);
+                this.onBeginGetMainViewFoExDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetMainViewFoEx);
             }
             if ((this.onEndGetMainViewFoExDelegate == null)) {
-                this.onEndGetMainViewFoExDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetMainViewFoEx);
+                this.onEndGetMainViewFoExDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetMainViewFoEx);
             }
             if ((this.onGetMainViewFoExCompletedDelegate == null)) {
                 this.onGetMainViewFoExCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMainViewFoExCompleted);
@@ -313,7 +313,7 @@ namespace BackOffice.WcfRmsService {
         
         private void OnGetMainViewEqExCompleted(object state) {
             if ((this.GetMainViewEqExCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetMainViewEqExCompleted(this, new GetMainViewEqExCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -328,10 +328,10 @@ namespace BackOffice.WcfRmsService {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
         public void GetMainViewEqExAsync(string sExchange, string userinfo, string UserName, object userState) {
             if ((this.onBeginGetMainViewEqExDelegate == null)) {
-                this.onBeginGetMainViewEqExDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetMainViewEqEx);
+                this.onBeginGetMainViewEqExDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetMainViewEqEx);
             }
             if ((this.onEndGetMainViewEqExDelegate == null)) {
-                this.onEndGetMainViewEqExDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetMainViewEqEx);
+                this.onEndGetMainViewEqExDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetMainViewEqEx);
             }
             if ((this.onGetMainViewEqExCompletedDelegate == null)) {
                 this.onGetMainViewEqExCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetMainViewEqExCompleted);
@@ -376,7 +376,7 @@ namespace BackOffice.WcfRmsService {
         
         private void OnGetGraphDataFoCompleted(object state) {
             if ((this.GetGraphDataFoCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetGraphDataFoCompleted(this, new GetGraphDataFoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -391,10 +391,10 @@ namespace BackOffice.WcfRmsService {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
         public void GetGraphDataFoAsync(string sExchange, string sClient, object userState) {
             if ((this.onBeginGetGraphDataFoDelegate == null)) {
-                this.onBeginGetGraphDataFoDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetGraphDataFo);
+                this.onBeginGetGraphDataFoDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetGraphDataFo);
             }
             if ((this.onEndGetGraphDataFoDelegate == null)) {
-                this.onEndGetGraphDataFoDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetGraphDataFo);
+                this.onEndGetGraphDataFoDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetGraphDataFo);
             }
             if ((this.onGetGraphDataFoCompletedDelegate == null)) {
                 this.onGetGraphDataFoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetGraphDataFoCompleted);
@@ -439,7 +439,7 @@ namespace BackOffice.WcfRmsService {
         
         private void OnGetSameTradeNumberFOCompleted(object state) {
             if ((this.GetSameTradeNumberFOCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetSameTradeNumberFOCompleted(this, new GetSameTradeNumberFOCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -454,10 +454,10 @@ namespace BackOffice.WcfRmsService {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
         public void GetSameTradeNumberFOAsync(string sExchange, string userinfo, string UserName, object userState) {
             if ((this.onBeginGetSameTradeNumberFODelegate == null)) {
-                this.onBeginGetSameTradeNumberFODelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetSameTradeNumberFO);
+                this.onBeginGetSameTradeNumberFODelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetSameTradeNumberFO);
             }
             if ((this.onEndGetSameTradeNumberFODelegate == null)) {
-                this.onEndGetSameTradeNumberFODelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetSameTradeNumberFO);
+                this.onEndGetSameTradeNumberFODelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetSameTradeNumberFO);
             }
             if ((this.onGetSameTradeNumberFOCompletedDelegate == null)) {
                 this.onGetSameTradeNumberFOCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSameTradeNumberFOCompleted);
@@ -503,7 +503,7 @@ namespace BackOffice.WcfRmsService {
         
         private void OnGetVolumeToMarketPerCompleted(object state) {
             if ((this.GetVolumeToMarketPerCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetVolumeToMarketPerCompleted(this, new GetVolumeToMarketPerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -518,10 +518,10 @@ namespace BackOffice.WcfRmsService {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
         public void GetVolumeToMarketPerAsync(string sExchange, string userinfo, string UserName, object userState) {
             if ((this.onBeginGetVolumeToMarketPerDelegate == null)) {
-                this.onBeginGetVolumeToMarketPerDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetVolumeToMarketPer);
+                this.onBeginGetVolumeToMarketPerDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetVolumeToMarketPer);
             }
             if ((this.onEndGetVolumeToMarketPerDelegate == null)) {
-                this.onEndGetVolumeToMarketPerDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetVolumeToMarketPer);
+                this.onEndGetVolumeToMarketPerDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetVolumeToMarketPer);
             }
             if ((this.onGetVolumeToMarketPerCompletedDelegate == null)) {
                 this.onGetVolumeToMarketPerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetVolumeToMarketPerCompleted);
@@ -567,7 +567,7 @@ namespace BackOffice.WcfRmsService {
         
         private void OnGetSameTradeNumberEQCompleted(object state) {
             if ((this.GetSameTradeNumberEQCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetSameTradeNumberEQCompleted(this, new GetSameTradeNumberEQCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -582,10 +582,10 @@ namespace BackOffice.WcfRmsService {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
         public void GetSameTradeNumberEQAsync(string sExchange, string userinfo, string UserName, object userState) {
             if ((this.onBeginGetSameTradeNumberEQDelegate == null)) {
-                this.onBeginGetSameTradeNumberEQDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.BeginOperationDelegate(this.OnBeginGetSameTradeNumberEQ);
+                this.onBeginGetSameTradeNumberEQDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.BeginOperationDelegate(this.OnBeginGetSameTradeNumberEQ);
             }
             if ((this.onEndGetSameTradeNumberEQDelegate == null)) {
-                this.onEndGetSameTradeNumberEQDelegate = new System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.EndOperationDelegate(this.OnEndGetSameTradeNumberEQ);
+                this.onEndGetSameTradeNumberEQDelegate = new System.ServiceModel.ClientBase<global::IRmsService>.EndOperationDelegate(this.OnEndGetSameTradeNumberEQ);
             }
             if ((this.onGetSameTradeNumberEQCompletedDelegate == null)) {
                 this.onGetSameTradeNumberEQCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSameTradeNumberEQCompleted);
@@ -631,7 +631,7 @@ namespace BackOffice.WcfRmsService {
         
         private void OnGetLargeTradeEQCompleted(object state) {
             if ((this.GetLargeTradeEQCompleted != null)) {
-                System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WcfRmsService.IRmsService>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<global::IRmsService>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetLargeTradeEQCompleted(this, new GetLargeTradeEQCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }

@@ -1,6 +1,5 @@
 using System.ServiceModel;
-using WinAdmin.WcfOuchService;
-namespace WinAdmin.WcfOuchService {
+namespace WcfRmsService {
     public partial class RmsServiceClient : System.ServiceModel.ClientBase<IRmsService>, IRmsService {
         private object[] OnEndGetLogin(System.IAsyncResult result) {
             string retVal = this.EndGetLogin(result);
