@@ -59,6 +59,7 @@ namespace DevExpress.XtraBars
         public string Hint { get; set; }
         public object Tag { get; set; }
         public bool CausesValidation { get; set; }
+        public bool ShowCaptionOnBar { get; set; } = true;
         public Image Glyph { get => ImageOptions.Image; set { ImageOptions.Image = value; Update(); } }
         public Image LargeGlyph { get => ImageOptions.LargeImage; set { ImageOptions.LargeImage = value; Update(); } }
         public string Caption { get => caption; set { caption = value ?? ""; Update(); } }

@@ -1,4 +1,5 @@
-// Stand-in for DevExpress.XtraEditors (+ .Controls, .Repository, .Mask, .DXErrorProvider): the editors, buttons,
+// Stand-in for DevExpress.XtraEditors (+ .Controls, .Repository, .Mask, .DXErrorProvider; the using-only namespaces
+// DevExpress.XtraEditors.Implementations, DevExpress.LookAndFeel, DevExpress.XtraDataLayout): the editors, buttons,
 // labels and panels, each built on the nearest System.Windows.Forms control. Editors keep their value in EditValue
 // and raise EditValueChanged when it changes; Properties are plain settings. Only the members the project's files use.
 using System;
@@ -69,6 +70,11 @@ namespace DevExpress.XtraEditors
     {
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
+        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
+        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
+        public bool AllowFocus { get => TabStop; set => TabStop = value; }
+        public object StyleController { get; set; }
+        public SuperToolTip SuperTip { get; set; }
         public new Image Image { get => base.Image ?? ImageOptions.Image; set => base.Image = ImageOptions.Image = value; }
     }
 
@@ -76,6 +82,7 @@ namespace DevExpress.XtraEditors
     public class CheckButton : CheckBox
     {
         public CheckButton() { base.Appearance = System.Windows.Forms.Appearance.Button; }
+        public BorderStyles ButtonStyle { get; set; }
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
     }
@@ -258,10 +265,17 @@ namespace DevExpress.XtraEditors
             if (Properties.Mask.MaskType == MaskType.Numeric)
             {
                 if (string.IsNullOrEmpty(text)) return null;
-                return decimal.TryParse(text, out var d) ? (object)d : text;
+                if (decimal.TryParse(text, out var d)) return d;
+                var e = new InvalidValueExceptionEventArgs(text, "Invalid value");
+                InvalidValue?.Invoke(this, e);
+                return EditValue;
             }
             return text;
         }
+
+        /// <summary>The text box the value is typed in.</summary>
+        public TextBox MaskBox => InnerControl as TextBox;
+        public event InvalidValueExceptionEventHandler InvalidValue;
 
         public void SelectAll() => TextBox?.SelectAll();
         public int SelectionStart { get => TextBox?.SelectionStart ?? 0; set { if (TextBox != null) TextBox.SelectionStart = value; } }
@@ -762,6 +776,7 @@ namespace DevExpress.XtraEditors
         }
 
         public object GetSelectedDataRow() => LookUpProperties.GetDataSourceRowByKeyValue(EditValue);
+        public object GetColumnValue(LookUpColumnInfo column) => GetColumnValue(column?.FieldName);
         public object GetColumnValue(string fieldName) { var row = GetSelectedDataRow(); return row == null ? null : RepositoryItemLookUpEditBase.GetMemberValue(row, fieldName); }
 
         protected internal override void ShowValue()
@@ -882,7 +897,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum ExceptionMode { Default, DisplayError, ThrowException, NoAction, Ignore }
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
     public enum PopupCloseMode { Normal, Cancel, Immediate, CloseUpKey, ButtonClick }
-    public enum HorzAlignment { Default, Near, Center, Far }
 
     public class EditorButton
     {
@@ -910,6 +924,17 @@ namespace DevExpress.XtraEditors.Controls
         protected override void OnClearComplete() => Changed?.Invoke(this, EventArgs.Empty);
         internal event EventHandler Changed;
     }
+
+    public class InvalidValueExceptionEventArgs : EventArgs
+    {
+        public InvalidValueExceptionEventArgs(object value, string errorText) { Value = value; ErrorText = errorText; }
+        public object Value { get; }
+        public string ErrorText { get; set; }
+        public string WindowCaption { get; set; }
+        public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
+    }
+
+    public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
 
     public class ButtonPressedEventArgs : EventArgs
     {
@@ -1066,6 +1091,9 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public RadioGroupItem(object value, string description, bool enabled) : this(value, description) { Enabled = enabled; }
+        public RadioGroupItem(object value, string description, bool enabled, object tag, string name) : this(value, description, enabled) { Tag = tag; Name = name; }
+        public object Tag { get; set; }
+        public string Name { get; set; }
         public object Value { get; set; }
         public string Description { get; set; }
         public bool Enabled { get; set; } = true;
@@ -1076,6 +1104,7 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem this[int index] => (RadioGroupItem)List[index];
         public int Add(RadioGroupItem item) { int i = List.Add(item); Changed?.Invoke(this, EventArgs.Empty); return i; }
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) Add(i); }
+        public int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value)) return i; return -1; }
         protected override void OnClearComplete() => Changed?.Invoke(this, EventArgs.Empty);
         internal event EventHandler Changed;
     }
@@ -1122,7 +1151,7 @@ namespace DevExpress.XtraEditors.Repository
         public char PasswordChar { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
         public string NullValuePrompt { get; set; }
-        public bool AllowNullInput { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; }
     }
 
     /// <summary>Mask settings stored by name (e.g. "MaskManagerType", "mask").</summary>
@@ -1188,6 +1217,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemRadioGroup : RepositoryItem
     {
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public int Columns { get; set; }
+        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
@@ -1201,6 +1232,7 @@ namespace DevExpress.XtraEditors.Repository
         public int Minimum { get; set; }
         public int Maximum { get; set; } = 100;
         public bool ShowTitle { get; set; }
+        public bool PercentView { get; set; } = true;
     }
 
     public class RepositoryItemColorEdit : RepositoryItemPopupBase
@@ -1231,6 +1263,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
         public bool SelectAllItemVisible { get; set; } = true;
+        public bool IncrementalSearch { get; set; }
     }
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
@@ -1246,7 +1279,6 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get; set; }
         public string DisplayMember { get; set; } = "";
         public string ValueMember { get; set; } = "";
-        public bool AllowNullInput { get; set; } = true;
         public BestFitMode BestFitMode { get; set; }
         public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyleLookUp { get => TextEditStyle; set => TextEditStyle = value; }
 
@@ -1473,4 +1505,21 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public event ValidationFailedEventHandler ValidationFailed;
         public event ValidationSucceededEventHandler ValidationSucceeded;
     }
+}
+
+// Namespaces that the project's files name only in using directives; a namespace shows in the built assembly only
+// through a type in it.
+namespace DevExpress.XtraEditors.Implementations
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace DevExpress.XtraDataLayout
+{
+    internal static class NamespaceMarker { }
 }

@@ -84,7 +84,7 @@ namespace DevExpress.XtraGrid
     /// The grid: a DataGridView showing DataSource (a DataTable, DataView, BindingSource or list) with the columns of
     /// MainView; the views read rows and cells from it.
     /// </summary>
-    public class GridControl : UserControl, ISupportInitialize
+    public class GridControl : UserControl, ISupportInitialize, DevExpress.XtraPrinting.IPrintable
     {
         object dataSource;
         string dataMember = "";
@@ -146,6 +146,7 @@ namespace DevExpress.XtraGrid
         public BaseView DefaultView => mainView;
         public BaseView FocusedView => mainView;
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public ViewRepositoryCollection Views => ViewCollection;
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public EmbeddedNavigator EmbeddedNavigator { get; } = new EmbeddedNavigator();
@@ -217,7 +218,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; }
         public bool AllowGroup { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
@@ -226,6 +227,11 @@ namespace DevExpress.XtraGrid.Columns
         public bool ShowCaption { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
         public bool TabStop { get; set; } = true;
+    }
+
+    public class OptionsColumnEditForm
+    {
+        public DefaultBoolean Visible { get; set; }
     }
 
     public class OptionsColumnFilter
@@ -261,6 +267,7 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public UnboundColumnType UnboundType { get; set; }
@@ -367,8 +374,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; }
+        public DefaultBoolean AllowDeleteRows { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; }
         public DevExpress.Utils.EditorShowMode EditorShowMode { get; set; }
@@ -648,8 +655,8 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual void ApplyOptions(DataGridView g)
         {
             g.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
-            g.AllowUserToAddRows = OptionsBehavior.AllowAddRows && !g.ReadOnly && List is IBindingList bl && bl.AllowNew;
-            g.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows && !g.ReadOnly;
+            g.AllowUserToAddRows = OptionsBehavior.AllowAddRows == DefaultBoolean.True && !g.ReadOnly && List is IBindingList bl && bl.AllowNew;
+            g.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True && !g.ReadOnly;
             g.MultiSelect = OptionsSelection.MultiSelect;
         }
 
@@ -673,7 +680,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (column.MinWidth > 0) gc.MinimumWidth = column.MinWidth;
                 gc.Tag = column;
                 gc.ReadOnly = !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly || column.ColumnEdit?.ReadOnly == true;
-                gc.SortMode = column.OptionsColumn.AllowSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
+                gc.SortMode = column.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                 if (column.IsUnbound || type == null) gc.DataPropertyName = "";
                 else gc.DataPropertyName = column.FieldName;
                 g.Columns.Add(gc);
@@ -960,6 +967,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool EnableMasterViewMode { get; set; } = true;
         public bool EnableDetailToolTip { get; set; }
+        public bool AllowExpandEmptyDetails { get; set; }
         public bool ShowDetailTabs { get; set; } = true;
     }
 

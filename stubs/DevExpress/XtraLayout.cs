@@ -118,9 +118,9 @@ namespace DevExpress.XtraLayout
     {
         public LayoutGroup() { Items = new LayoutGroupItemCollection(this); }
         public LayoutGroupItemCollection Items { get; }
-        public bool EnableIndentsWithoutBorders { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
-        public bool MoveFocusRightToLeft { get; set; }
+        public DefaultBoolean MoveFocusRightToLeft { get; set; }
         public LayoutMode LayoutMode { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();

@@ -19,7 +19,7 @@ namespace DevExpress.XtraPivotGrid
 
     public class PivotGridFieldOptions
     {
-        public bool AllowSort { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; }
         public bool AllowEdit { get; set; } = true;
         public bool AllowDrag { get; set; } = true;
         public bool ReadOnly { get; set; }
@@ -165,4 +165,3 @@ namespace DevExpress.XtraPivotGrid
     }
 }
 
-namespace DevExpress.PivotGrid.DataSources { }
