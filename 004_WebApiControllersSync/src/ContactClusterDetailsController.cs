@@ -4,8 +4,8 @@ using AutoMapper.QueryableExtensions;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
-using WebApi.Dtos;
-using WebApi.Models;
+using Dtos;
+using Models;
 using System;
 
 namespace WebApi.Controllers.Sync;

@@ -3,8 +3,8 @@ using AutoMapper;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
-using WebApi.Dtos;
-using WebApi.Models;
+using Dtos;
+using Models;
 
 namespace WebApi.Controllers.Sync;
 

@@ -7,7 +7,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using System.Text.Json;
 using WebApi.Helper;
-using WebApi.Models;
+using Models;
 
 namespace WebApi.Controllers.Sync
 {

@@ -7,7 +7,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using System.Text.Json;
 using WebApi.Helper;
-using WebApi.Models;
+using Models;
 
 namespace WebApi.Controllers.Sync
 {
@@ -92,10 +92,10 @@ namespace WebApi.Controllers.Sync
 
         foreach (var snDto in detailDto.DeliveryDocumentSns)
         {
-            await _context.UpsertEntityAsync<MovementSn, MovementSnDto>(
+            await _context.UpsertEntityAsync<DeliveryDocumentSn, DeliveryDocumentSnDto>(
                 _mapper,
                 snDto,
-                dto => dto.MovementSnid
+                dto => dto.DeliveryDocumentSnid
             );
         }
 

@@ -2,7 +2,7 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using Entities.Entities;
-using WebApi.Models;
+using Models;
 using AutoMapper;
 using Dtos;
 

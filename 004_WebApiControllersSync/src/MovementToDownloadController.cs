@@ -2,11 +2,11 @@ using AutoMapper;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
-using WebApi.Models;
+using Models;
 using WebApi.Helper;
-using WebApi.Entities;
-using WebApi.Entities.Entities;
-using WebApi.Dtos;
+using Entities.Entities;
+using Entities.Entities;
+using Dtos;
 
 namespace WebApi.Controllers.Sync
 {
@@ -28,7 +28,7 @@ namespace WebApi.Controllers.Sync
         [ProducesResponseType(404)]
         public async Task<IActionResult> PostMovementToDownload([FromBody] MovementsToDownloadDto movementsToDownloadDto)
         {
-            var movement = await _context.UpsertEntityAsync(_mapper, movementsToDownloadDto, dto => dto.MovementToDownloadId);
+            var movement = await _context.UpsertEntityAsync<MovementsToDownload, MovementsToDownloadDto>(_mapper, movementsToDownloadDto, dto => dto.MovementToDownloadId);
             movement.DownloadTime = DateTime.Now;
             await _context.SaveChangesAsync();
             return Ok();

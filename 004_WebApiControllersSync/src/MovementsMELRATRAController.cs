@@ -2,11 +2,11 @@ using AutoMapper;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
-using WebApi.Models;
+using Models;
 using WebApi.Helper;
-using WebApi.Entities;
-using WebApi.Entities.Entities;
-using WebApi.Dtos;
+using Entities.Entities;
+using Entities.Entities;
+using Dtos;
 
 namespace WebApi.Controllers.Sync
 {
@@ -27,19 +27,19 @@ namespace WebApi.Controllers.Sync
         [HttpPost]
         public async Task<IActionResult> PostMovement([FromBody] MovementDto movementDto)
         {
-            var movement = await _context.UpsertEntityAsync(_mapper, movementDto, dto => dto.MovementId);
+            var movement = await _context.UpsertEntityAsync<Movement, MovementDto>(_mapper, movementDto, dto => dto.MovementId);
             if (movementDto.MovementDiscounts != null)
             {
                 foreach (var dtoDisconut in movementDto.MovementDiscounts)
                 {
-                    var movementDiscount = await _context.UpsertEntityAsync(_mapper, dtoDisconut, d => d.MovementDiscountId);
+                    var movementDiscount = await _context.UpsertEntityAsync<MovementDiscount, MovementDiscountDto>(_mapper, dtoDisconut, d => d.MovementDiscountId);
                 }
             }
             if (movementDto.MovementSns != null)
             {
                 foreach (var dtoSn in movementDto.MovementSns)
                 {
-                    var movementSn = await _context.UpsertEntityAsync(_mapper, dtoSn, d => d.MovementSnid);
+                    var movementSn = await _context.UpsertEntityAsync<MovementSn, MovementSnDto>(_mapper, dtoSn, d => d.MovementSnid);
                 }
             }
 

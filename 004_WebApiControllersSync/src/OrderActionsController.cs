@@ -2,9 +2,9 @@ using AutoMapper.QueryableExtensions;
 using AutoMapper;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
-using WebApi.Dtos;
-using WebApi.Entities.Entities;
-using WebApi.Models;
+using Dtos;
+using Entities.Entities;
+using Models;
 
 namespace WebApi.Controllers.Sync;
 

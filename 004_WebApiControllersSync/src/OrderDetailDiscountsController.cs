@@ -2,9 +2,9 @@ using AutoMapper.QueryableExtensions;
 using AutoMapper;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
-using WebApi.Models;
-using WebApi.Entities.Entities;
-using WebApi.Dtos;
+using Models;
+using Entities.Entities;
+using Dtos;
 
 namespace WebApi.Controllers.Sync;
 

@@ -4,7 +4,7 @@ using Dtos;
 using Entities.Entities;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
-using WebApi.Models;
+using Models;
 
 namespace WebApi.Controllers.Sync
 {
@@ -28,7 +28,7 @@ namespace WebApi.Controllers.Sync
                         foreach (var orderDetail in order.OrderDetails)
                         {
                             orderDetail.OrderDetailDiscounts = orderDetail.OrderDetailDiscounts.Where(x => x.OrderDetailId == orderDetail.OrderDetailId).ToList();
-                            orderDetail.OrderDetailGlasses = orderDetail.OrderDetailGlasses.Where(x => x.OrderDetailId == orderDetail.OrderDetailId).ToList();
+                            if (orderDetail.OrderDetailGlass?.OrderDetailId != orderDetail.OrderDetailId) orderDetail.OrderDetailGlass = null;
                         }
                     }
                 }
@@ -123,7 +123,7 @@ namespace WebApi.Controllers.Sync
                         _ = await _context.SaveChangesAsync();
                     }
 
-                    foreach (var orderDetailGlass in orderDetail.OrderDetailGlasses)
+                    if (orderDetail.OrderDetailGlass is { } orderDetailGlass)
                     {
                         var existingOrderDetailGlass = await _context.Set<OrderDetailGlass>().FindAsync(orderDetailGlass.OrderDetailId);
                         if (existingOrderDetailGlass == null)

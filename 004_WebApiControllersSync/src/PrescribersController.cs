@@ -5,7 +5,7 @@ using Entities.Entities;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using WebApi.Helper;
-using WebApi.Models;
+using Models;
 
 namespace WebApi.Controllers.Sync
 {

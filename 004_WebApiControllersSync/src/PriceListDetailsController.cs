@@ -4,7 +4,7 @@ using Dtos;
 using Entities.Entities;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
-using WebApi.Models;
+using Models;
 
 namespace WebApi.Controllers.Sync
 {

@@ -4,7 +4,7 @@ using Dtos;
 using Entities.Entities;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
-using WebApi.Models;
+using Models;
 
 namespace WebApi.Controllers.Sync
 {
@@ -19,7 +19,7 @@ namespace WebApi.Controllers.Sync
             try
             {
                 var companyId = _context.Set<Store>().Where(s => s.StoreId == storeId).Select(s => s.CompanyId).First();
-                var stores = await GetStoresForCompany(storeId: storeId);
+                var stores = await GetStoresForCompany(companyId, storeId);
                 var priceListsFromB2B = new List<int> { };
                 if (companyId != 1)
                 {
@@ -30,7 +30,7 @@ namespace WebApi.Controllers.Sync
                                         .ToList();
                 }
                 var priceListsFromB2C = _context.Set<B2cpriceList>()
-                    .Where(b2c => stores.Contains(storeId))
+                    .Where(b2c => stores.Contains(b2c.StoreId))
                     .Where(b2c => b2c.EndDate > DateOnly.FromDateTime(DateTime.Now))
                 .Select(b2b => b2b.PriceListId)
                 .ToList();

@@ -3,7 +3,7 @@ using AutoMapper.QueryableExtensions;
 using Dtos;
 using Entities.Entities;
 using Microsoft.EntityFrameworkCore;
-using WebApi.Models;
+using Models;
 
 namespace WebApi.Controllers.Sync
 {

@@ -1,5 +1,5 @@
 using Microsoft.AspNetCore.Mvc;
-using WebApi.Models;
+using Models;
 using AutoMapper;
 using Dtos;
 using Microsoft.EntityFrameworkCore;

@@ -1,6 +1,6 @@
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Authorization;
-using WebApi.Models;
+using Models;
 using AutoMapper;
 using Dtos;
 using Microsoft.EntityFrameworkCore;

@@ -1,6 +1,6 @@
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
-using WebApi.Models;
+using Models;
 using AutoMapper;
 using Dtos;
 using Entities.Entities;

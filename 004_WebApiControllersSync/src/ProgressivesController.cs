@@ -1,5 +1,5 @@
 using Microsoft.AspNetCore.Mvc;
-using WebApi.Models;
+using Models;
 using AutoMapper;
 using Dtos;
 using Entities.Entities;
@@ -44,7 +44,7 @@ namespace WebApi.Controllers.Sync
                     });
             }
     
-            var progressive = await _context.UpsertEntityAsync(_mapper, progressiveDto, dto => dto.ProgressiveId);
+            var progressive = await _context.UpsertEntityAsync<Progressive, ProgressiveDto>(_mapper, progressiveDto, dto => dto.ProgressiveId);
             
             // Set IDENTITY_INSERT ON and save
             await _context.Database.OpenConnectionAsync();

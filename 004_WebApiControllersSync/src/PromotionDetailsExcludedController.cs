@@ -1,4 +1,4 @@
-using WebApi.Models;
+using Models;
 using AutoMapper;
 using Dtos;
 using Entities.Entities;

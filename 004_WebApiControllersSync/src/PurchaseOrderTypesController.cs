@@ -1,7 +1,7 @@
 using AutoMapper;
 using Dtos;
 using Entities.Entities;
-using WebApi.Models;
+using Models;
 
 namespace WebApi.Controllers.Sync
 {

@@ -8,7 +8,6 @@ using Microsoft.AspNetCore.Mvc.RazorPages;
 using Microsoft.EntityFrameworkCore;
 using Models;
 using System.Collections.Generic;
-using WebApi.Controllers.Books;
 using WebApi.Helper;
 
 namespace WebApi.Controllers.Sync

@@ -7,7 +7,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
-using WebApi.Models;
+using Models;
 
 namespace WebApi.Controllers.Sync;
 

@@ -4,7 +4,7 @@ using Entities.Entities;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using WebApi.Helper;
-using WebApi.Models;
+using Models;
 
 namespace WebApi.Controllers.Sync;
 

@@ -8,13 +8,14 @@ using Models;
 
 namespace WebApi;
 
-class Program
+public class Program
 {
     static void Main(string[] args)
     {
         var configuration = new ConfigurationBuilder()
             .SetBasePath(Directory.GetCurrentDirectory())
             .AddJsonFile("appsettings.json")
+            .AddCommandLine(args)
             .Build();
 
         var builder = WebApplication.CreateBuilder(args);
@@ -23,6 +24,9 @@ class Program
         {
             throw new Exception("Cannot find database connection string 'LocalDatabase' in appsettings.json");
         }
+
+        // DatabaseProvider: SqlServer (default) or Sqlite (schema created from the model at start)
+        var useSqlite = string.Equals(configuration["DatabaseProvider"], "Sqlite", StringComparison.OrdinalIgnoreCase);
 
         // Add authentication services
         builder.Services.AddAuthentication("BasicAuthentication")
@@ -39,7 +43,7 @@ class Program
         builder.Services.AddSwaggerGen();
 
         builder.Services.AddDbContext<Models.AppDbContext>(options =>
-            options.UseSqlServer(connectionString, sqlOptions =>
+            _ = useSqlite ? options.UseSqlite(connectionString) : options.UseSqlServer(connectionString, sqlOptions =>
             {
                 sqlOptions.CommandTimeout(3600); // Increase command timeout to 3600 seconds
                 sqlOptions.EnableRetryOnFailure();
@@ -62,6 +66,12 @@ class Program
         builder.Services.AddSingleton(mapper32);
 
         var app = builder.Build();
+
+        if (useSqlite)
+        {
+            using var scope = app.Services.CreateScope();
+            scope.ServiceProvider.GetRequiredService<Models.AppDbContext>().Database.EnsureCreated();
+        }
 
         // Configure the HTTP request pipeline.
         if (app.Environment.IsDevelopment())

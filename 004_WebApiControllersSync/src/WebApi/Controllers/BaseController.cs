@@ -4,7 +4,6 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using Models;
-using Entities.Interfaces;
 using Entities.Entities;
 using Dtos;
 using System.Linq.Expressions;

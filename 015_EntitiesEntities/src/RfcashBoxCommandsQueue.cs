@@ -1,0 +1,6 @@
+namespace Entities.Entities;
+
+public partial class RfcashBoxCommandsQueue
+{
+    public int RfcashBoxCommandsQueueId { get; set; }
+}

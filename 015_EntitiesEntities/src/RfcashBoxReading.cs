@@ -1,0 +1,6 @@
+namespace Entities.Entities;
+
+public partial class RfcashBoxReading
+{
+    public int RfcashBoxReadingId { get; set; }
+}

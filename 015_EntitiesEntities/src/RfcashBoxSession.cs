@@ -1,0 +1,6 @@
+namespace Entities.Entities;
+
+public partial class RfcashBoxSession
+{
+    public int RfcashBoxSessionId { get; set; }
+}

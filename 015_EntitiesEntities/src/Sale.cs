@@ -1,0 +1,6 @@
+namespace Entities.Entities;
+
+public partial class Sale
+{
+    public Guid SaleId { get; set; }
+}

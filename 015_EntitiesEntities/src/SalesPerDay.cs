@@ -1,0 +1,8 @@
+namespace Entities.Entities;
+
+public partial class SalesPerDay
+{
+    public int StoreId { get; set; }
+
+    public DateOnly Day { get; set; }
+}
