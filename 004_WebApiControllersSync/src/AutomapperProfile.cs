@@ -1,4 +1,5 @@
 using AutoMapper;
+using AutoMapper.Internal;
 using Entities.Entities;
 using Dtos;
 using System.Linq.Expressions;
@@ -123,7 +124,6 @@ public class AutomapperProfile : Profile
         CreateMap<B2bpriceList, B2bpriceListDto>();
         CreateMap<B2bpriceListDetail, B2bpriceListDetailDto>();
         CreateMap<ProductImage, ProductImageDto>();
-        CreateMap<Progressive, ProgressiveDto>();
         CreateMap<Translation, TranslationDto>();
         CreateMap<PromotionDetail, PromotionDetailDto>();
         CreateMap<PromotionStore, PromotionStoreDto>();
@@ -207,6 +207,49 @@ public class AutomapperProfile : Profile
         CreateMap<FidelityTransaction, FidelityTransactionDto>().ReverseMap();
         CreateMap<Attachment, AttachmentDto>().ReverseMap();
         CreateMap<Prospect, ProspectDto>().ReverseMap();
+        CreateMap<InvoiceNumberRule, InvoiceNumberRuleDto>();
+        CreateMap<StoreWarehouse, StoreWarehouseDto>();
+        CreateMap<WarehouseType, WarehouseTypeDto>();
+        CreateMap<SyncStore, SyncStoreDto>();
+        CreateMap<ApplicationLogDto, ApplicationLog>();
+        CreateMap<VoucherDto, Voucher>();
+        CreateMap<VoucherMovementDto, VoucherMovement>();
+        CreateMap<OrderDetailDiscount, OrderDetailDiscount>();
+        CreateMap<OrderDetailGlass, OrderDetailGlass>();
+        CreateMap<OrderDetailGlassDto, OrderDetailGlass>();
+        CreateMap<OrderDetailDiscountDto, OrderDetailDiscount>();
+        CreateMap<OrderDetailCustomization, OrderDetailCustomizationDto>().ReverseMap();
+        CreateMap<OrderActionDetail, OrderActionDetailDto>().ReverseMap();
+
+        // ProjectTo reads the related rows only for the trees the stores download (an order with its
+        // details, a delivery document with its rows...); the other DTO members are expanded on request.
+        this.Internal().ForAllMaps((typeMap, map) =>
+        {
+            if (typeMap.SourceType.Namespace != "Entities.Entities")
+            {
+                return;
+            }
+            foreach (var member in typeMap.DestinationType.GetProperties())
+            {
+                var memberType = member.PropertyType.IsGenericType ? member.PropertyType.GetGenericArguments()[0] : member.PropertyType;
+                if (memberType.Namespace == "Dtos" && !ProjectedTrees.Contains(typeMap.DestinationType.Name + "." + member.Name))
+                {
+                    map.ForMember(member.Name, opt => opt.ExplicitExpansion());
+                }
+            }
+        });
     }
+
+    private static readonly HashSet<string> ProjectedTrees = new()
+    {
+        "OrderDto.OrderDetails", "OrderDto.OrderActions", "OrderActionDto.OrderActionDetails",
+        "OrderDetailDto.OrderDetailDiscounts", "OrderDetailDto.OrderDetailCustomizations", "OrderDetailDto.OrderDetailGlass",
+        "DeliveryDocumentDto.DeliveryDocumentDetails", "DeliveryDocumentDto.EntranceGoods",
+        "DeliveryDocumentDetailDto.MovementDeliveryDocumentDetails",
+        "PurchaseOrderDto.PurchaseOrderProducts", "PurchaseOrderProductDto.PurchaseOrderStyles",
+        "ProductContainerDto.ProductContainerDetails", "ProductContainerDetailDto.ProductContainersSns",
+        "StoreOrderDto.StoreOrderDetails", "InventoryDto.InventoryDetails", "ItemTemplateDto.ItemTemplateDetails",
+        "MovementDto.MovementDiscounts", "MovementDto.MovementSns",
+    };
 
 }

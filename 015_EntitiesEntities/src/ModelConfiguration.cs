@@ -51,7 +51,6 @@ internal static class ModelConfiguration
         [typeof(PromotionStore)] = ["PromotionId", "StoreId"],
         [typeof(SecuritySystemPermissionsCategory)] = ["CategoryId"],
         [typeof(StoreSetup)] = ["ParameterId"],
-        [typeof(StoreWarehouse)] = ["ZoneId"],
         [typeof(StyleAttribute)] = ["AttributeId"],
         [typeof(StyleBarcode)] = ["Barcode"],
         [typeof(SyncStore)] = ["StoreId"],
@@ -61,7 +60,6 @@ internal static class ModelConfiguration
         [typeof(UpdateCommandStore)] = ["StoreId", "CashRegister", "UpdateCommandId"],
         [typeof(Voucher)] = ["VoucherCode"],
         [typeof(VoucherMovement)] = ["MovementNumber"],
-        [typeof(WarehouseType)] = ["ZoneId"],
         [typeof(WorkBofilterRequest)] = ["RequestId"],
     };
 

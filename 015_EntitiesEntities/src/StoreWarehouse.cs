@@ -5,11 +5,15 @@ namespace Entities.Entities;
 
 public partial class StoreWarehouse
 {
-    public int ZoneId { get; set; }
+    public int StoreWarehouseId { get; set; }
+
+    public int StoreId { get; set; }
+
+    public int WarehouseTypeId { get; set; }
 
     public string? Code { get; set; }
 
     public string? Name { get; set; }
 
-    public virtual ICollection<Company> Companies { get; set; } = new List<Company>();
+    public virtual WarehouseType WarehouseType { get; set; } = null!;
 }

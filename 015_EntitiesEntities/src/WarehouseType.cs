@@ -2,11 +2,13 @@ namespace Entities.Entities;
 
 public partial class WarehouseType
 {
-    public int ZoneId { get; set; }
+    public int WarehouseTypeId { get; set; }
 
     public string Code { get; set; } = null!;
 
     public string Name { get; set; } = null!;
 
-    public virtual ICollection<Company> Companies { get; set; } = new List<Company>();
+    public short? OutputOrder { get; set; }
+
+    public virtual ICollection<StoreWarehouse> StoreWarehouses { get; set; } = new List<StoreWarehouse>();
 }

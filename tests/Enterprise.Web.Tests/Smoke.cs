@@ -1,2 +1,0 @@
-namespace Enterprise.Web.Tests;
-public class Smoke { [Xunit.Fact] public void Ok() { } }
