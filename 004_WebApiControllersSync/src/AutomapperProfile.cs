@@ -214,6 +214,7 @@ public class AutomapperProfile : Profile
         CreateMap<ApplicationLogDto, ApplicationLog>();
         CreateMap<VoucherDto, Voucher>();
         CreateMap<VoucherMovementDto, VoucherMovement>();
+        CreateMap<SharedContactDto, SharedContact>();
         CreateMap<OrderDetailDiscount, OrderDetailDiscount>();
         CreateMap<OrderDetailGlass, OrderDetailGlass>();
         CreateMap<OrderDetailGlassDto, OrderDetailGlass>();

@@ -58,6 +58,7 @@ public class ContactClusterDetailsController(AppDbContext context, IMapper mappe
     {
 
         var contactClusterDetailData = await _context.UpsertEntityAsync<Entities.Entities.ContactClusterDetail, ContactClusterDetailDto>(_mapper, contactClusterDetail, dto => dto.ContactClusterDetailId);
+        await _context.SaveChangesAsync();
 
         return Ok(new { message = "ProductContainer synced successfully" });
     }

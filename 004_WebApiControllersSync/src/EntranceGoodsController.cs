@@ -69,7 +69,7 @@ namespace WebApi.Controllers.Sync
                     var detail = await _context.UpsertEntityAsync<DeliveryDocumentDetail, DeliveryDocumentDetailDto>(
                         _mapper,
                         detailDto,
-                        dto => dto.DeliveryDocumentId
+                        dto => dto.DeliveryDocumentDetailsId
                     );
 
                     // 3. Movement (EntranceGoodsDeliveryDetailId)

@@ -49,6 +49,9 @@ internal static class ModelConfiguration
         [typeof(ProductContainerDetail)] = ["ProductContainerRowId"],
         [typeof(Progressife)] = ["ProgressiveId"],
         [typeof(PromotionStore)] = ["PromotionId", "StoreId"],
+        [typeof(PurchaseOrder)] = ["PurchaseOrderGuid"],
+        [typeof(PurchaseOrderProduct)] = ["PurchaseOrderProductGuid"],
+        [typeof(PurchaseOrderStyle)] = ["PurchaseOrderStyleGuid"],
         [typeof(SecuritySystemPermissionsCategory)] = ["CategoryId"],
         [typeof(StoreSetup)] = ["ParameterId"],
         [typeof(StyleAttribute)] = ["AttributeId"],
@@ -91,6 +94,19 @@ internal static class ModelConfiguration
             {
                 ConfigureNavigationPairs(modelBuilder, dependent, principal);
             }
+        }
+
+        if (entityTypes.Contains(typeof(PurchaseOrder)))
+        {
+            // purchase orders are keyed and joined by their guids (the ids are identities inserted as they come)
+            modelBuilder.Entity<PurchaseOrderProduct>().HasOne(p => p.PurchaseOrder).WithMany(o => o.PurchaseOrderProducts)
+                .HasForeignKey(p => p.PurchaseOrderGuid);
+            modelBuilder.Entity<PurchaseOrderStyle>().HasOne(s => s.PurchaseOrderProduct).WithMany(p => p.PurchaseOrderStyles)
+                .HasForeignKey(s => s.PurchaseOrderProductGuid);
+            modelBuilder.Entity<Movement>().HasOne(m => m.PurchaseOrderStyle).WithMany(s => s.Movements)
+                .HasForeignKey(m => m.PurchaseOrderStyleGuid);
+            modelBuilder.Entity<EntranceGoodsOrderDetail>().HasOne(d => d.PurchaseOrderStyle).WithMany(s => s.EntranceGoodsOrderDetails)
+                .HasForeignKey(d => d.PurchaseOrderStyleGuid);
         }
     }
 

@@ -40,6 +40,17 @@ public sealed class WebApiFactory : WebApplicationFactory<global::WebApi.Program
     {
         using var scope = Services.CreateScope();
         var context = scope.ServiceProvider.GetRequiredService<Models.AppDbContext>();
+        foreach (var entity in entities)
+        {
+            // required text and binary columns the test leaves unset
+            foreach (var property in context.Model.FindEntityType(entity.GetType())!.GetProperties())
+            {
+                if (!property.IsNullable && property.PropertyInfo?.GetValue(entity) == null)
+                {
+                    property.PropertyInfo?.SetValue(entity, property.ClrType == typeof(string) ? "" : property.ClrType == typeof(byte[]) ? Array.Empty<byte>() : null);
+                }
+            }
+        }
         context.AddRange(entities);
         await context.SaveChangesAsync();
     }

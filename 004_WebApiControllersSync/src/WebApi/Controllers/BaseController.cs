@@ -74,6 +74,7 @@ namespace WebApi.Controllers
                 var company = await _context.Set<Company>().FindAsync(companyId);
                 if (company != null)
                 {
+                    await _context.Entry(company).Collection(c => c.StoreCompanies).LoadAsync();
                     return company.StoreCompanies
                                 .Select(s => s.StoreId)
                                 .ToList();
