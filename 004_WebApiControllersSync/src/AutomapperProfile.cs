@@ -224,18 +224,21 @@ public class AutomapperProfile : Profile
 
         // ProjectTo reads the related rows only for the trees the stores download (an order with its
         // details, a delivery document with its rows...); the other DTO members are expanded on request.
+        // The controllers upsert the rows of a tree one by one (UpsertEntityAsync), so a DTO's related DTOs
+        // are not mapped onto the entity's navigations.
         this.Internal().ForAllMaps((typeMap, map) =>
         {
-            if (typeMap.SourceType.Namespace != "Entities.Entities")
-            {
-                return;
-            }
             foreach (var member in typeMap.DestinationType.GetProperties())
             {
                 var memberType = member.PropertyType.IsGenericType ? member.PropertyType.GetGenericArguments()[0] : member.PropertyType;
-                if (memberType.Namespace == "Dtos" && !ProjectedTrees.Contains(typeMap.DestinationType.Name + "." + member.Name))
+                if (typeMap.SourceType.Namespace == "Entities.Entities" && memberType.Namespace == "Dtos"
+                    && !ProjectedTrees.Contains(typeMap.DestinationType.Name + "." + member.Name))
                 {
                     map.ForMember(member.Name, opt => opt.ExplicitExpansion());
+                }
+                else if (typeMap.SourceType.Namespace == "Dtos" && memberType.Namespace == "Entities.Entities")
+                {
+                    map.ForMember(member.Name, opt => opt.Ignore());
                 }
             }
         });
