@@ -215,6 +215,10 @@ public class AutomapperProfile : Profile
         CreateMap<VoucherDto, Voucher>();
         CreateMap<VoucherMovementDto, VoucherMovement>();
         CreateMap<SharedContactDto, SharedContact>();
+        CreateMap<License, LicenseDto>();
+        CreateMap<Authorization, AuthorizationDto>();
+        CreateMap<UpdateCommand, UpdateCommandDto>();
+        CreateMap<UpdateCommandStore, UpdateCommandStoreDto>().ReverseMap();
         CreateMap<OrderDetailDiscount, OrderDetailDiscount>();
         CreateMap<OrderDetailGlass, OrderDetailGlass>();
         CreateMap<OrderDetailGlassDto, OrderDetailGlass>();

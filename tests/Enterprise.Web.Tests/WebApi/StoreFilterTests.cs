@@ -137,4 +137,28 @@ public class StoreFilterTests
         var styles = await client.GetFromJsonAsync<List<StyleDto>>($"api/Styles?distributionStoreClusterId=7&companyId=1&top=10&skip=0&lastUpdateTime={T0:s}");
         Assert.Equal(new[] { 1 }, styles!.Select(s => s.StyleId));
     }
+
+    [Fact]
+    public async Task UpdateCommandsReachTheirCashRegisterWhichReportsTheOutcome()
+    {
+        using var api = new WebApiFactory();
+        await api.SeedAsync(new UpdateCommand { UpdateCommandId = 1, CommandText = "UPDATE A SET B = 1" },
+            new UpdateCommand { UpdateCommandId = 2, CommandText = "UPDATE A SET B = 2" },
+            new UpdateCommandStore { UpdateCommandId = 1, StoreId = 1, CashRegister = 1 },
+            new UpdateCommandStore { UpdateCommandId = 2, StoreId = 1, CashRegister = 2 },
+            new License { LicenseId = 1, StoreId = 1, CashRegister = 1 }, new License { LicenseId = 2, StoreId = 2, CashRegister = 1 });
+        var client = api.Client();
+
+        var commands = await client.GetFromJsonAsync<List<UpdateCommandDto>>("api/UpdateCommands?storeId=1&cashRegister=1");
+        Assert.Equal(new[] { 1 }, commands!.Select(c => c.UpdateCommandId));
+        var pending = await client.GetFromJsonAsync<List<UpdateCommandStoreDto>>("api/UpdateCommandStores?storeId=1&cashRegister=1");
+        var outcome = Assert.Single(pending!);
+        outcome.ExecuteTime = DateTime.Now;
+        outcome.IsOk = true;
+        Assert.True((await client.PostAsJsonAsync("api/UpdateCommandStores", outcome)).IsSuccessStatusCode);
+        Assert.True(api.Read(c => c.UpdateCommandStores.Single(s => s.UpdateCommandId == 1).IsOk));
+
+        var licenses = await client.GetFromJsonAsync<List<LicenseDto>>("api/Licenses?storeId=1&cashRegister=1");
+        Assert.Equal(new[] { 1 }, licenses!.Select(l => l.LicenseId));
+    }
 }
