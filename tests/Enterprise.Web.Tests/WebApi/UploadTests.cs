@@ -107,6 +107,26 @@ public class UploadTests
     }
 
     [Fact]
+    public async Task EntranceGoodSentAgainUpdatesItsDeliveryRows()
+    {
+        using var api = new WebApiFactory();
+        Guid documentId = Guid.NewGuid(), detailId = Guid.NewGuid();
+        var detail = Full(new DeliveryDocumentDetailDto { DeliveryDocumentId = documentId, DeliveryDocumentDetailsId = detailId, StyleId = 1, Quantity = 2 });
+        var entranceGood = Full(new EntranceGoodDto
+        {
+            EntranceGoodsId = Guid.NewGuid(), StoreId = 1, DeliveryDocumentId = documentId,
+            DeliveryDocument = Full(new DeliveryDocumentDto { DeliveryDocumentId = documentId, DeliveryDocumentDetails = [detail] }),
+        });
+        var client = api.Client();
+
+        await PostAsync(client, "api/EntranceGoods", entranceGood);
+        detail.RevealedQuantity = 2;
+        await PostAsync(client, "api/EntranceGoods", entranceGood);
+
+        Assert.Equal(2, api.Read(c => c.DeliveryDocumentDetails.Single(d => d.DeliveryDocumentDetailsId == detailId).RevealedQuantity));
+    }
+
+    [Fact]
     public async Task VoucherAndItsMovementsAreUpserted()
     {
         using var api = new WebApiFactory();
