@@ -4,8 +4,8 @@ using AutoMapper.QueryableExtensions;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
-using WebApi.Dtos;
-using WebApi.Models;
+using Dtos;
+using Models;
 using System;
 
 namespace WebApi.Controllers.Sync;
@@ -58,6 +58,7 @@ public class ContactClusterDetailsController(AppDbContext context, IMapper mappe
     {
 
         var contactClusterDetailData = await _context.UpsertEntityAsync<Entities.Entities.ContactClusterDetail, ContactClusterDetailDto>(_mapper, contactClusterDetail, dto => dto.ContactClusterDetailId);
+        await _context.SaveChangesAsync();
 
         return Ok(new { message = "ProductContainer synced successfully" });
     }

@@ -4,7 +4,6 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using Models;
-using Entities.Interfaces;
 using Entities.Entities;
 using Dtos;
 using System.Linq.Expressions;
@@ -75,6 +74,7 @@ namespace WebApi.Controllers
                 var company = await _context.Set<Company>().FindAsync(companyId);
                 if (company != null)
                 {
+                    await _context.Entry(company).Collection(c => c.StoreCompanies).LoadAsync();
                     return company.StoreCompanies
                                 .Select(s => s.StoreId)
                                 .ToList();
