@@ -7,7 +7,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 using System.Text.Json;
 using WebApi.Helper;
-using WebApi.Models;
+using Models;
 
 namespace WebApi.Controllers.Sync
 {
@@ -69,7 +69,7 @@ namespace WebApi.Controllers.Sync
                     var detail = await _context.UpsertEntityAsync<DeliveryDocumentDetail, DeliveryDocumentDetailDto>(
                         _mapper,
                         detailDto,
-                        dto => dto.DeliveryDocumentId
+                        dto => dto.DeliveryDocumentDetailsId
                     );
 
                     // 3. Movement (EntranceGoodsDeliveryDetailId)
