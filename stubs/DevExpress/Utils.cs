@@ -79,8 +79,10 @@ namespace DevExpress.Utils
     public class ImageCollectionStreamer { }
 
     /// <summary>A component holding images; the designer's serialized stream holds none here.</summary>
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public List<Image> Images { get; } = new List<Image>();
@@ -99,8 +101,10 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Behaviors
 {
-    public class BehaviorManager : Component
+    public class BehaviorManager : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
     }

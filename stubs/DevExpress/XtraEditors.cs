@@ -142,8 +142,10 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -816,8 +818,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>The panel a PopupContainerEdit drops down.</summary>
-    public class PopupContainerControl : Panel
+    public class PopupContainerControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         internal PopupContainerEdit OwnerEdit { get; set; }
     }
 
@@ -1008,7 +1012,7 @@ namespace DevExpress.XtraEditors.Controls
         public bool Visible { get; set; } = true;
         public DevExpress.Utils.HorzAlignment Alignment { get; set; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
-        public DefaultBoolean AllowSort { get; set; }
+        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
     }
 
     public class LookUpColumnInfoCollection : CollectionBase
@@ -1113,8 +1117,11 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>The settings of an editor (its Properties), also used as an in-place editor of grid columns.</summary>
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() => OwnerEdit?.ShowValue();
+
         public string Name { get; set; }
         public bool AutoHeight { get; set; } = true;
         public bool ReadOnly { get; set; }
@@ -1151,7 +1158,7 @@ namespace DevExpress.XtraEditors.Repository
         public char PasswordChar { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
         public string NullValuePrompt { get; set; }
-        public DefaultBoolean AllowNullInput { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
     }
 
     /// <summary>Mask settings stored by name (e.g. "MaskManagerType", "mask").</summary>
@@ -1276,9 +1283,11 @@ namespace DevExpress.XtraEditors.Repository
     /// <summary>Look-up settings: the rows of DataSource, shown by DisplayMember and chosen by ValueMember.</summary>
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; } = "";
-        public string ValueMember { get; set; } = "";
+        object dataSource;
+        string displayMember = "", valueMember = "";
+        public object DataSource { get => dataSource; set { dataSource = value; OwnerEdit?.ShowValue(); } }
+        public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; OwnerEdit?.ShowValue(); } }
+        public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OwnerEdit?.ShowValue(); } }
         public BestFitMode BestFitMode { get; set; }
         public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyleLookUp { get => TextEditStyle; set => TextEditStyle = value; }
 

@@ -218,7 +218,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
-        public DefaultBoolean AllowSort { get; set; }
+        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
         public bool AllowGroup { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
@@ -231,7 +231,7 @@ namespace DevExpress.XtraGrid.Columns
 
     public class OptionsColumnEditForm
     {
-        public DefaultBoolean Visible { get; set; }
+        public DefaultBoolean Visible { get; set; } = DefaultBoolean.Default;
     }
 
     public class OptionsColumnFilter
@@ -374,12 +374,12 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public DefaultBoolean AllowAddRows { get; set; }
-        public DefaultBoolean AllowDeleteRows { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; }
         public DevExpress.Utils.EditorShowMode EditorShowMode { get; set; }
-        public DefaultBoolean AllowFixedGroups { get; set; }
+        public DefaultBoolean AllowFixedGroups { get; set; } = DefaultBoolean.Default;
     }
 
     public class OptionsSelection
@@ -652,11 +652,13 @@ namespace DevExpress.XtraGrid.Views.Base
             UpdateFocusedRow();
         }
 
+        protected virtual bool AllowsNewItemRow => false;
+
         protected virtual void ApplyOptions(DataGridView g)
         {
             g.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
-            g.AllowUserToAddRows = OptionsBehavior.AllowAddRows == DefaultBoolean.True && !g.ReadOnly && List is IBindingList bl && bl.AllowNew;
-            g.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True && !g.ReadOnly;
+            g.AllowUserToAddRows = AllowsNewItemRow && OptionsBehavior.AllowAddRows != DefaultBoolean.False && !g.ReadOnly && List is IBindingList bl && bl.AllowNew;
+            g.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows != DefaultBoolean.False && !g.ReadOnly;
             g.MultiSelect = OptionsSelection.MultiSelect;
         }
 
@@ -1037,6 +1039,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int GroupCount => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0);
         public DevExpress.XtraTab.TabHeaderLocation DetailTabHeaderLocation { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
+
+        protected override bool AllowsNewItemRow => OptionsView.NewItemRowPosition != NewItemRowPosition.None;
 
         protected override void ApplyOptions(DataGridView g)
         {

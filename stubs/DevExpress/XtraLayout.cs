@@ -41,8 +41,11 @@ namespace DevExpress.XtraLayout
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
 
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         LayoutVisibility visibility;
         public string Name { get; set; }
         public string Text { get; set; }
@@ -118,9 +121,9 @@ namespace DevExpress.XtraLayout
     {
         public LayoutGroup() { Items = new LayoutGroupItemCollection(this); }
         public LayoutGroupItemCollection Items { get; }
-        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
         public bool GroupBordersVisible { get; set; } = true;
-        public DefaultBoolean MoveFocusRightToLeft { get; set; }
+        public DefaultBoolean MoveFocusRightToLeft { get; set; } = DefaultBoolean.Default;
         public LayoutMode LayoutMode { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();

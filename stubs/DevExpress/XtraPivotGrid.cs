@@ -19,7 +19,7 @@ namespace DevExpress.XtraPivotGrid
 
     public class PivotGridFieldOptions
     {
-        public DefaultBoolean AllowSort { get; set; }
+        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
         public bool AllowEdit { get; set; } = true;
         public bool AllowDrag { get; set; } = true;
         public bool ReadOnly { get; set; }
