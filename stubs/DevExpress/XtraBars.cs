@@ -61,7 +61,6 @@ namespace DevExpress.XtraBars
         public bool CausesValidation { get; set; }
         public bool ShowCaptionOnBar { get; set; } = true;
         public Image Glyph { get => ImageOptions.Image; set { ImageOptions.Image = value; Update(); } }
-        public Image LargeGlyph { get => ImageOptions.LargeImage; set { ImageOptions.LargeImage = value; Update(); } }
         public string Caption { get => caption; set { caption = value ?? ""; Update(); } }
         public bool Enabled { get => enabled; set { enabled = value; Update(); } }
         public BarItemVisibility Visibility { get => visibility; set { visibility = value; Update(); } }
@@ -107,7 +106,6 @@ namespace DevExpress.XtraBars
     }
 
     public class BarLargeButtonItem : BarButtonItem { }
-    public class BarStaticItem : BarItem { }
 
     public class LinkPersistInfo
     {
@@ -134,7 +132,6 @@ namespace DevExpress.XtraBars
         public bool DrawDragBorder { get; set; } = true;
         public bool MultiLine { get; set; }
         public bool UseWholeRow { get; set; }
-        public bool DrawSizeGrip { get; set; }
     }
 
     public class Bar
@@ -269,8 +266,6 @@ namespace DevExpress.XtraBars.Docking
         public Guid ID { get; set; }
         public Size OriginalSize { get; set; }
         public bool FloatVertical { get; set; }
-        public Point FloatLocation { get; set; }
-        public Size FloatSize { get; set; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
 
@@ -287,10 +282,6 @@ namespace DevExpress.XtraBars.Docking
 
     public class DockPanelOptions
     {
-        public bool ShowCloseButton { get; set; } = true;
-        public bool ShowAutoHideButton { get; set; } = true;
-        public bool ShowMaximizeButton { get; set; } = true;
-        public bool AllowFloating { get; set; } = true;
     }
 
     public class DockPanelCollection : CollectionBase
@@ -333,7 +324,6 @@ namespace DevExpress.XtraBars.Navigation
         public ExpandElementMode ExpandElementMode { get; set; }
         public ScrollBarMode ScrollBarMode { get; set; }
         public void ExpandAll() { }
-        public void CollapseAll() { }
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -28,7 +28,6 @@ namespace DevExpress.XtraEditors
     public class LookAndFeelSettings
     {
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public string SkinName { get; set; }
     }
 
     public class ImageOptions
@@ -240,7 +239,6 @@ namespace DevExpress.XtraEditors
             ModifiedChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        public bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -365,7 +363,6 @@ namespace DevExpress.XtraEditors
             Closed?.Invoke(this, new ClosedEventArgs(accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel));
         }
 
-        public void CancelPopup() => ClosePopup(false);
 
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Popup;
@@ -717,7 +714,6 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Checks the items whose values EditValue lists.</summary>
-        public void SetEditValue(object value) => EditValue = value;
 
         public void CheckAll() { foreach (CheckedListBoxItem i in Properties.Items) i.CheckState = CheckState.Checked; RefreshEditValue(); }
 
@@ -1125,12 +1121,8 @@ namespace DevExpress.XtraEditors.Repository
         public string Name { get; set; }
         public bool AutoHeight { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowFocused { get; set; } = true;
         public string NullText { get; set; } = "";
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public LookAndFeelSettings LookAndFeel { get; } = new LookAndFeelSettings();
@@ -1155,7 +1147,6 @@ namespace DevExpress.XtraEditors.Repository
         public MaskSettings MaskSettings { get; } = new MaskSettings();
         public int MaxLength { get; set; }
         public bool UseMaskAsDisplayFormat { get => Mask.UseMaskAsDisplayFormat; set => Mask.UseMaskAsDisplayFormat = value; }
-        public char PasswordChar { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
         public string NullValuePrompt { get; set; }
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
@@ -1186,7 +1177,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
         public Size PopupFormSize { get; set; }
-        public Size PopupFormMinSize { get; set; }
         public bool ShowDropDown { get; set; } = true;
         public PopupWidthMode PopupWidthMode { get; set; }
         public int PopupWidth { get; set; }
@@ -1207,7 +1197,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
-        public decimal Increment { get; set; } = 1;
         public bool IsFloatValue { get; set; } = true;
     }
 
@@ -1215,8 +1204,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         string caption = "";
         public string Caption { get => caption; set { caption = value; CaptionChanged?.Invoke(this, EventArgs.Empty); } }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
         internal event EventHandler CaptionChanged;
     }
@@ -1231,7 +1218,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public PictureSizeMode SizeMode { get; set; }
-        public bool ShowMenu { get; set; } = true;
     }
 
     public class RepositoryItemProgressBar : RepositoryItem
@@ -1269,14 +1255,12 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get; set; }
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
-        public bool SelectAllItemVisible { get; set; } = true;
         public bool IncrementalSearch { get; set; }
     }
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public PopupContainerControl PopupControl { get; set; }
-        public bool CloseOnOuterMouseClick { get; set; } = true;
         public event QueryDisplayTextEventHandler QueryDisplayText;
     }
 
@@ -1289,7 +1273,6 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; OwnerEdit?.ShowValue(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OwnerEdit?.ShowValue(); } }
         public BestFitMode BestFitMode { get; set; }
-        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyleLookUp { get => TextEditStyle; set => TextEditStyle = value; }
 
         /// <summary>The rows of DataSource (a DataTable's or DataView's rows, a BindingSource's or list's items).</summary>
         public IList GetRows()
@@ -1330,11 +1313,6 @@ namespace DevExpress.XtraEditors.Repository
             return null;
         }
 
-        public object GetDataSourceValue(string fieldName, int rowIndex)
-        {
-            var rows = GetRows();
-            return rowIndex >= 0 && rowIndex < rows.Count ? GetMemberValue(rows[rowIndex], fieldName) : null;
-        }
 
         public override string GetDisplayText(object value)
         {
@@ -1346,7 +1324,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
         public int SortColumnIndex { get; set; }
@@ -1476,7 +1453,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (rule == null) rules.Remove(control); else rules[control] = rule;
         }
 
-        public ValidationRule GetValidationRule(Control control) => rules.TryGetValue(control, out var r) ? r : null;
 
         public void RemoveControlError(Control control) { errorProvider.SetError(control, ""); invalid.Remove(control); }
 

@@ -76,7 +76,6 @@ namespace DevExpress.XtraGrid
         public string Name { get; set; }
         public GridColumn Column { get; set; }
         public GridColumn ColumnApplyTo { get; set; }
-        public bool ApplyToRow { get; set; }
         public object Rule { get; set; }
     }
 
@@ -144,13 +143,11 @@ namespace DevExpress.XtraGrid
         }
 
         public BaseView DefaultView => mainView;
-        public BaseView FocusedView => mainView;
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public ViewRepositoryCollection Views => ViewCollection;
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public EmbeddedNavigator EmbeddedNavigator { get; } = new EmbeddedNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
         public object MenuManager { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -212,33 +209,19 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum FixedStyle { None, Left, Right }
-
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
         public bool AllowGroup { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool FixedWidth { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
         public bool TabStop { get; set; } = true;
     }
 
     public class OptionsColumnEditForm
     {
         public DefaultBoolean Visible { get; set; } = DefaultBoolean.Default;
-    }
-
-    public class OptionsColumnFilter
-    {
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowAutoFilter { get; set; } = true;
-        public DevExpress.XtraGrid.Views.Grid.AutoFilterCondition AutoFilterCondition { get; set; }
     }
 
     public class GridColumnSummaryItemCollection : CollectionBase
@@ -258,7 +241,6 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; }
         public string FieldName { get; set; } = "";
         public string Caption { get; set; } = "";
-        public string CustomizationCaption { get; set; }
         public string ToolTip { get; set; }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; }
@@ -266,21 +248,16 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem ColumnEdit { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
         public ColumnSortMode SortMode { get; set; }
         public int SortIndex { get; set; } = -1;
         public int GroupIndex { get; set; } = -1;
-        public FixedStyle Fixed { get; set; }
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
-        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public ColumnView View { get; internal set; }
-        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
         public Type ColumnType { get; internal set; } = typeof(object);
         public object Tag { get; set; }
 
@@ -379,7 +356,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; }
         public DevExpress.Utils.EditorShowMode EditorShowMode { get; set; }
-        public DefaultBoolean AllowFixedGroups { get; set; } = DefaultBoolean.Default;
     }
 
     public class OptionsSelection
@@ -387,14 +363,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool MultiSelect { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode MultiSelectMode { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
     }
 
     public class OptionsLayoutGrid
     {
         public string LayoutVersion { get; set; } = "";
-        public bool StoreAllOptions { get; set; }
     }
 
     public class OptionsCustomization
@@ -402,22 +375,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool AllowGroup { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
     }
 
     public class ViewAppearances
     {
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
     }
 
@@ -437,7 +400,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; }
-        public bool IsForGroupRow => false;
     }
 
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
@@ -450,7 +412,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; }
         public object Value { get; set; }
         public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
     }
 
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
@@ -517,14 +478,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndInit() { }
         public void BeginUpdate() { }
         public void EndUpdate() { }
-        public void BeginDataUpdate() { }
-        public void EndDataUpdate() { }
-        public void SaveLayoutToXml(string path) { }
-        public void RestoreLayoutFromXml(string path)
-        {
-            var e = new LayoutAllowEventArgs("");
-            BeforeLoadLayout?.Invoke(this, e);
-        }
 
         internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
         internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
@@ -562,7 +515,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public OptionsCustomization OptionsCustomization { get; } = new OptionsCustomization();
         public GridColumn FocusedColumn { get; set; }
         public string ActiveFilterString { get; set; } = "";
-        public bool ActiveFilterEnabled { get; set; } = true;
 
         public object ActiveFilterCriteria
         {
@@ -774,11 +726,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public int RowCount => List?.Count ?? 0;
-        public int DataRowCount => RowCount;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
-        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
-        public int GetDataSourceRowIndex(int rowHandle) => rowHandle;
-        public int GetRowHandle(int listSourceRowIndex) => listSourceRowIndex;
 
         public int FocusedRowHandle
         {
@@ -862,7 +810,6 @@ namespace DevExpress.XtraGrid.Views.Base
             SetRowCellValue(rowHandle, column, value);
         }
 
-        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
 
         public int[] GetSelectedRows()
         {
@@ -878,24 +825,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public int SelectedRowsCount => GetSelectedRows().Length;
         public void SelectAll() => Grid?.SelectAll();
         public void ClearSelection() => Grid?.ClearSelection();
-        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.Rows[rowHandle].Selected = false; }
 
-        public void DeleteRow(int rowHandle)
-        {
-            var list = List;
-            if (list != null && IsValidRowHandle(rowHandle)) list.RemoveAt(rowHandle);
-        }
 
-        public void DeleteSelectedRows() { foreach (var r in GetSelectedRows().OrderByDescending(i => i)) DeleteRow(r); }
 
-        public void AddNewRow()
-        {
-            if (List is IBindingList list && list.AllowNew) { list.AddNew(); FocusedRowHandle = list.Count - 1; }
-        }
 
         public bool CloseEditor() => Grid == null || Grid.EndEdit();
-        public bool PostEditor() => CloseEditor();
 
         public bool UpdateCurrentRow()
         {
@@ -905,17 +839,9 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
-        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.InvalidateRow(rowHandle); }
-        public void BestFitColumns() => Grid?.AutoResizeColumns();
-        public void ClearColumnsFilter() => ActiveFilterCriteria = null;
-        public void ClearSorting() { SortInfo.Clear(); foreach (GridColumn c in Columns) c.SortOrder = ColumnSortOrder.None; }
         public void PopulateColumns() { Columns.ClearSilently(); PrepareColumns(); ColumnsChanged(); }
-        public void MoveFirst() => FocusedRowHandle = 0;
         public void MoveLast() => FocusedRowHandle = RowCount - 1;
         public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
-        public void MovePrev() => FocusedRowHandle = FocusedRowHandle - 1;
-        public void ShowEditor() => Grid?.BeginEdit(true);
-        public void HideEditor() => Grid?.CancelEdit();
         public void SetColumnError(GridColumn column, string errorText)
         {
             var g = Grid;
@@ -929,7 +855,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
         public event ValidateRowEventHandler ValidateRow;
         public event InvalidRowExceptionEventHandler InvalidRowException;
         public event CancelEventHandler ShowingEditor;
@@ -956,11 +881,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ColumnAutoWidth { get; set; } = true;
         public bool RowAutoHeight { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool ShowGroupedColumns { get; set; }
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
     }
@@ -970,7 +890,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableMasterViewMode { get; set; } = true;
         public bool EnableDetailToolTip { get; set; }
         public bool AllowExpandEmptyDetails { get; set; }
-        public bool ShowDetailTabs { get; set; } = true;
     }
 
     public class GridOptionsEditForm
@@ -1035,7 +954,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int ColumnPanelRowHeight { get; set; }
-        public int RowHeight { get; set; }
         public int GroupCount => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0);
         public DevExpress.XtraTab.TabHeaderLocation DetailTabHeaderLocation { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
@@ -1072,9 +990,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return info;
         }
 
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ShowCustomization() { }
 
         public event RowStyleEventHandler RowStyle;
         public event RowCellStyleEventHandler RowCellStyle;
@@ -1091,7 +1006,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRow { get; internal set; }
         public bool InRowCell { get; internal set; }
         public bool InColumn { get; internal set; }
-        public bool InDataRow => InRow && RowHandle >= 0;
     }
 }
 
@@ -1102,8 +1016,6 @@ namespace DevExpress.XtraGrid.Views.Layout
     public class LayoutViewOptionsView
     {
         public LayoutViewMode ViewMode { get; set; }
-        public bool ShowCardCaption { get; set; } = true;
-        public bool ShowHeaderPanel { get; set; } = true;
     }
 
     public class LayoutViewField : DevExpress.XtraLayout.LayoutControlItem

@@ -60,10 +60,8 @@ namespace DevExpress.XtraLayout
         public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public Utils.Padding Padding { get; set; }
-        public Utils.Padding Spacing { get; set; }
         public bool StartNewLine { get; set; }
         public bool Enabled { get; set; } = true;
-        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public LayoutGroup Parent { get; internal set; }
         public object Tag { get; set; }
 
@@ -102,9 +100,6 @@ namespace DevExpress.XtraLayout
     }
 
     public class EmptySpaceItem : BaseLayoutItem { }
-    public class SimpleSeparator : BaseLayoutItem { }
-    public class SimpleLabelItem : BaseLayoutItem { }
-    public class SplitterItem : BaseLayoutItem { }
 
     public class LayoutGroupItemCollection : CollectionBase
     {
@@ -126,7 +121,6 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean MoveFocusRightToLeft { get; set; } = DefaultBoolean.Default;
         public LayoutMode LayoutMode { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
-        public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public GroupElementLocation HeaderButtonsLocation { get; set; }
 
         protected override void OnVisibilityChanged()
@@ -135,12 +129,6 @@ namespace DevExpress.XtraLayout
             foreach (BaseLayoutItem item in Items) if (item is LayoutControlItem lci && lci.Control != null) lci.Control.Visible = Visible && lci.Visible;
         }
 
-        public LayoutControlItem AddItem(string text, Control control)
-        {
-            var item = new LayoutControlItem { Text = text, Control = control };
-            Items.Add(item);
-            return item;
-        }
     }
 
     public class LayoutControlGroup : LayoutGroup { }

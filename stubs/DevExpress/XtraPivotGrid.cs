@@ -21,7 +21,6 @@ namespace DevExpress.XtraPivotGrid
     {
         public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
         public bool AllowEdit { get; set; } = true;
-        public bool AllowDrag { get; set; } = true;
         public bool ReadOnly { get; set; }
     }
 

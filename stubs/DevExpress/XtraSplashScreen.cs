@@ -10,18 +10,8 @@ namespace DevExpress.XtraWaitForm
         public WaitForm() { ShowInTaskbar = false; StartPosition = FormStartPosition.CenterParent; FormBorderStyle = FormBorderStyle.None; }
         public virtual void SetCaption(string caption) => Text = caption;
         public virtual void SetDescription(string description) { }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 
-    public class ProgressPanel : Panel
-    {
-        public string Caption { get; set; }
-        public string Description { get; set; }
-        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.Utils.AppearanceObject AppearanceCaption { get; } = new DevExpress.Utils.AppearanceObject();
-        public DevExpress.Utils.AppearanceObject AppearanceDescription { get; } = new DevExpress.Utils.AppearanceObject();
-        public bool ShowDescription { get; set; } = true;
-    }
 }
 
 namespace DevExpress.XtraSplashScreen
@@ -58,7 +48,5 @@ namespace DevExpress.XtraSplashScreen
             form = null;
         }
 
-        public void SetWaitFormCaption(string caption) => (form as DevExpress.XtraWaitForm.WaitForm)?.SetCaption(caption);
-        public void SetWaitFormDescription(string description) => (form as DevExpress.XtraWaitForm.WaitForm)?.SetDescription(description);
     }
 }

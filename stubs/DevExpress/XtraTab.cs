@@ -1,15 +1,6 @@
-// Stand-in for DevExpress.XtraTab: the tab control and its pages over System.Windows.Forms.TabControl; only the
-// members the project's files use.
-using System.Windows.Forms;
-
+// Stand-in for DevExpress.XtraTab: the tab header location a grid view's detail tabs take; only the members the
+// project's files use.
 namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation { Top, Bottom, Left, Right }
-
-    public class XtraTabPage : TabPage { }
-
-    public class XtraTabControl : TabControl
-    {
-        public TabHeaderLocation HeaderLocation { get; set; }
-    }
 }

@@ -60,8 +60,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeList TreeList { get; }
         public int Id => Node.Index;
         public int Level => Node.Level;
-        public TreeListNode ParentNode => Node.Parent?.Tag as TreeListNode;
-        public bool HasChildren => Node.Nodes.Count > 0;
         public IEnumerable<TreeListNode> Nodes => Node.Nodes.Cast<TreeNode>().Select(n => (TreeListNode)n.Tag);
         public bool Checked { get => Node.Checked; set => Node.Checked = value; }
         public CheckState CheckState { get => Node.Checked ? CheckState.Checked : CheckState.Unchecked; set => Node.Checked = value == CheckState.Checked; }
@@ -83,7 +81,6 @@ namespace DevExpress.XtraTreeList
         public bool AllowRecursiveNodeChecking { get; set; }
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool PopulateServiceColumns { get; set; }
     }
 
     public class TreeListOptionsView
@@ -91,8 +88,6 @@ namespace DevExpress.XtraTreeList
         public bool ShowCheckBoxes { get; set; }
         public bool ShowColumns { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
     }
 
     public class TreeListOptionsSelection
@@ -130,11 +125,9 @@ namespace DevExpress.XtraTreeList
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
-        public object RootValue { get; set; } = 0;
         public int MinWidth { get; set; }
         public int TreeLevelWidth { get; set; }
         public object MenuManager { get; set; }
-        public TreeListNode FocusedNode => SelectedNode?.Tag as TreeListNode;
 
         public object DataSource
         {
@@ -229,7 +222,6 @@ namespace DevExpress.XtraTreeList
 
         public void UncheckAll() { building = true; try { foreach (var n in AllNodes(Nodes)) n.Checked = false; } finally { building = false; } }
         public void CheckAll() { building = true; try { foreach (var n in AllNodes(Nodes)) n.Checked = true; } finally { building = false; } }
-        public object GetDataRecordByNode(TreeListNode node) => node?.Row;
         public void BeginInit() { }
         public void EndInit() => RefreshDataSource();
 
