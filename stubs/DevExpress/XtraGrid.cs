@@ -343,8 +343,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         readonly ColumnView view;
         internal ViewFilter(ColumnView view) { this.view = view; }
-        public bool IsEmpty => view.ActiveFilterCriteria == null && string.IsNullOrEmpty(view.ActiveFilterString);
-        public void Clear() => view.ActiveFilterCriteria = null;
+        public bool IsEmpty => string.IsNullOrEmpty(view.ActiveFilterString);
     }
 
     public class OptionsBehavior
@@ -514,12 +513,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public OptionsSelection OptionsSelection { get; } = new OptionsSelection();
         public OptionsCustomization OptionsCustomization { get; } = new OptionsCustomization();
         public GridColumn FocusedColumn { get; set; }
-        public string ActiveFilterString { get; set; } = "";
+        public string ActiveFilterString => Convert.ToString(activeFilterCriteria) ?? "";
 
         public object ActiveFilterCriteria
         {
             get => activeFilterCriteria;
-            set { activeFilterCriteria = value; ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
+            set { activeFilterCriteria = value; ApplyFilter(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         }
 
         protected DataGridView Grid => GridControl?.Grid;
@@ -601,6 +600,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             BuildGridColumns();
             ApplySort();
+            if (activeFilterCriteria != null) ApplyFilter();
             UpdateFocusedRow();
         }
 
@@ -639,6 +639,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 else gc.DataPropertyName = column.FieldName;
                 g.Columns.Add(gc);
             }
+        }
+
+        /// <summary>Filters a DataView source by the criteria's text (the forms "[A] = 'x'", Or/And groups, Is Null).</summary>
+        void ApplyFilter()
+        {
+            if (!(List is DataView view)) return;
+            try { view.RowFilter = ActiveFilterString; }
+            catch (Exception e) when (e is EvaluateException || e is SyntaxErrorException) { view.RowFilter = ""; }
+            UpdateFocusedRow();
         }
 
         /// <summary>Sorts a DataView source by SortInfo and the columns' SortOrder.</summary>
