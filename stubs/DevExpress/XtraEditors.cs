@@ -988,7 +988,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void CustomDisplayTextEventHandler(object sender, CustomDisplayTextEventArgs e);
 
-    public class LookUpColumnInfo
+    public partial class LookUpColumnInfo
     {
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }

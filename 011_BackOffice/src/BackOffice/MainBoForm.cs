@@ -36,6 +36,7 @@ namespace BackOffice
         private void AddScreens()
         {
             AddScreen("Lock", () => new LockForm());
+            AddScreen("New manual movement", () => new NewManualMovementForm());
         }
 
         private void AddScreen(string title, Func<Form> create)

@@ -11,6 +11,8 @@ namespace BackOffice
         {
             InitializeComponent();
             SetCaptions();
+            barLargeButtonItemPrint.ItemClick += barLargeButtonItemPrint_ItemClick;
+            productContainerUserControl1.serialNumberListEditor.ListChanged += serialNumberListEditor_ListChanged;
         }
 
         private void serialNumberListEditor_ListChanged(object sender, EventArgs e)
