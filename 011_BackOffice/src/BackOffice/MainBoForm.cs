@@ -35,6 +35,7 @@ namespace BackOffice
 
         private void AddScreens()
         {
+            AddScreen("Promotions", () => new PromoEditorForm());
             AddScreen("Lock", () => new LockForm());
             AddScreen("New manual movement", () => new NewManualMovementForm());
         }

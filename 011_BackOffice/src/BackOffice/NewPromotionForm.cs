@@ -283,6 +283,7 @@ namespace BackOffice {
             #region Promo main data
 
             textEditPromotionName.Text = promoRow.Name;
+            PromoHeader.CountyId = promoRow.IsCountryIdNull() ? (int?)null : promoRow.CountryId;
 
             // A duplicate keeps the code already in the box instead of the source code. The
             // uniqueness check in validation runs for duplicates, so reusing the source code would
@@ -798,14 +799,14 @@ namespace BackOffice {
         private DevExpress.XtraEditors.LabelControl lcTotalQuantity;
 
         private System.Windows.Forms.BindingSource countriesBindingSource;
-        private PromotionsEditorDataSetTableAdapters.CountriesTableAdapter countriesTableAdapter;
+        private DataSources.PromotionsEditorDataSetTableAdapters.CountriesTableAdapter countriesTableAdapter;
         private DevExpress.XtraEditors.SpinEdit spinEditTotalQty;
         private DevExpress.XtraEditors.SpinEdit spinEditPromoQty;
         private DevExpress.XtraEditors.LabelControl lcStores;
         private DevExpress.XtraEditors.SimpleButton simpleButtonOk;
         private DevExpress.XtraEditors.SimpleButton simpleButtonCancel;
         private System.Windows.Forms.BindingSource promotionTypesBindingSource;
-        private PromotionsEditorDataSetTableAdapters.PromotionTypesTableAdapter promotionTypesTableAdapter;
+        private DataSources.PromotionsEditorDataSetTableAdapters.PromotionTypesTableAdapter promotionTypesTableAdapter;
         private System.Windows.Forms.BindingSource fidelityCardTypesBindingSource;
         private DevExpress.XtraEditors.LabelControl lcCardType;
         private DevExpress.XtraEditors.LookUpEdit lookUpEditCardTypes;
@@ -818,7 +819,7 @@ namespace BackOffice {
         private DevExpress.XtraEditors.TextEdit textEditPromotionName;
         private DevExpress.XtraEditors.LabelControl lcDescription;
         private PromotionsEditorDataSet promotionsEditorDataSet;
-        private PromotionsEditorDataSetTableAdapters.FidelityCardTypesTableAdapter fidelityCardTypesTableAdapter;
+        private DataSources.PromotionsEditorDataSetTableAdapters.FidelityCardTypesTableAdapter fidelityCardTypesTableAdapter;
         private UserControls.StorePopupSelector storePopupSelector1;
         private DevExpress.XtraEditors.PanelControl pcGeneral;
         private DevExpress.XtraEditors.PanelControl pcPromoNxM;
@@ -851,13 +852,13 @@ namespace BackOffice {
         private DevExpress.XtraEditors.TextEdit teTriggerQuantity;
         private DevExpress.XtraEditors.LabelControl lcTriggerQuantity;
         private System.Windows.Forms.BindingSource bOPromoEditorGetVoucherGeneratorsBindingSource;
-        private PromotionsEditorDataSetTableAdapters.BOPromoEditorGetVoucherGeneratorsTableAdapter bOPromoEditorGetVoucherGeneratorsTableAdapter;
+        private DataSources.PromotionsEditorDataSetTableAdapters.BOPromoEditorGetVoucherGeneratorsTableAdapter bOPromoEditorGetVoucherGeneratorsTableAdapter;
         private DevExpress.XtraEditors.TextEdit tePriorityIndex;
         private DevExpress.XtraEditors.LabelControl lcPriorityIndex;
         private DevExpress.XtraEditors.LookUpEdit lueTriggerVoucherGenerator;
         private DevExpress.XtraEditors.LabelControl lcTriggerVoucherGenerator;
         private System.Windows.Forms.BindingSource bOPromoEditorGetVoucherGeneratorsByCategoryBindingSource;
-        private PromotionsEditorDataSetTableAdapters.BOPromoEditorGetVoucherGeneratorsByCategoryTableAdapter bOPromoEditorGetVoucherGeneratorsByCategoryTableAdapter;
+        private DataSources.PromotionsEditorDataSetTableAdapters.BOPromoEditorGetVoucherGeneratorsByCategoryTableAdapter bOPromoEditorGetVoucherGeneratorsByCategoryTableAdapter;
         private DevExpress.XtraEditors.LabelControl lcIssueVoucherForTotalDiscountValue;
         private DevExpress.XtraEditors.LookUpEdit lueIssueVoucherForTotalDiscountValue;
         private DevExpress.XtraEditors.TextEdit teComboFidelityPoints;

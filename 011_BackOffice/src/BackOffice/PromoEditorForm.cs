@@ -316,7 +316,7 @@ namespace BackOffice
             command.Parameters.AddWithValue("@StartDate", promoHeader.StartDate);
             command.Parameters.AddWithValue("@EndDate", promoHeader.EndDate);
             command.Parameters.AddWithValue("@CardTypeId", promoHeader.CardTypeId);
-            command.Parameters.AddWithValue("@ProductCount", null);
+            command.Parameters.AddWithValue("@ProductCount", DBNull.Value);
             command.Parameters.AddWithValue("@NxMTotalProductQty", promoHeader.NxMTotalProductQty);
             command.Parameters.AddWithValue("@NxMPromoProductQty", promoHeader.NxMPromoProductQty);
             command.Parameters.AddWithValue("@PromoMessage", promoHeader.PromoMessage);
@@ -331,23 +331,23 @@ namespace BackOffice
             command.Parameters.AddWithValue("@ComboPrice", promoHeader.ComboPrice);
             command.Parameters.AddWithValue("@ComboDiscountValue", promoHeader.ComboDiscountValue);
             command.Parameters.AddWithValue("@TriggerQuantity", promoHeader.TriggerQuantity);
-            command.Parameters.AddWithValue("@TriggerVoucherGeneratorId ", promoHeader.TriggerVoucherGeneratorId);
-            command.Parameters.AddWithValue("@IssueVoucherForTotalDiscountValue ", promoHeader.IssueVoucherForTotalDiscountValue);
-            command.Parameters.AddWithValue("@ComboFidelityPoints ", promoHeader.ComboFidelityPoints);
-            command.Parameters.AddWithValue("@Code ", promoHeader.PromotionCode);
-            command.Parameters.AddWithValue("@ApplyEffectMultipleTimes ", promoHeader.ApplyEffectMultipleTimes);
-            command.Parameters.AddWithValue("@TriggerValue1 ", promoHeader.TriggerValue1);
-            command.Parameters.AddWithValue("@TriggerValue2 ", promoHeader.TriggerValue2);
-            command.Parameters.AddWithValue("@TriggerValue3 ", promoHeader.TriggerValue3);
-            command.Parameters.AddWithValue("@TriggerValue4 ", promoHeader.TriggerValue4);
-            command.Parameters.AddWithValue("@TriggerValue5 ", promoHeader.TriggerValue5);
-            command.Parameters.AddWithValue("@TriggerValue6 ", promoHeader.TriggerValue6);
-            command.Parameters.AddWithValue("@EffectValue1 ", promoHeader.EffectValue1);
-            command.Parameters.AddWithValue("@EffectValue2 ", promoHeader.EffectValue2);
-            command.Parameters.AddWithValue("@EffectValue3 ", promoHeader.EffectValue3);
-            command.Parameters.AddWithValue("@EffectValue4 ", promoHeader.EffectValue4);
-            command.Parameters.AddWithValue("@EffectValue5 ", promoHeader.EffectValue5);
-            command.Parameters.AddWithValue("@EffectValue6 ", promoHeader.EffectValue6);
+            command.Parameters.AddWithValue("@TriggerVoucherGeneratorId", promoHeader.TriggerVoucherGeneratorId);
+            command.Parameters.AddWithValue("@IssueVoucherForTotalDiscountValue", promoHeader.IssueVoucherForTotalDiscountValue);
+            command.Parameters.AddWithValue("@ComboFidelityPoints", promoHeader.ComboFidelityPoints);
+            command.Parameters.AddWithValue("@Code", promoHeader.PromotionCode);
+            command.Parameters.AddWithValue("@ApplyEffectMultipleTimes", promoHeader.ApplyEffectMultipleTimes);
+            command.Parameters.AddWithValue("@TriggerValue1", promoHeader.TriggerValue1);
+            command.Parameters.AddWithValue("@TriggerValue2", promoHeader.TriggerValue2);
+            command.Parameters.AddWithValue("@TriggerValue3", promoHeader.TriggerValue3);
+            command.Parameters.AddWithValue("@TriggerValue4", promoHeader.TriggerValue4);
+            command.Parameters.AddWithValue("@TriggerValue5", promoHeader.TriggerValue5);
+            command.Parameters.AddWithValue("@TriggerValue6", promoHeader.TriggerValue6);
+            command.Parameters.AddWithValue("@EffectValue1", promoHeader.EffectValue1);
+            command.Parameters.AddWithValue("@EffectValue2", promoHeader.EffectValue2);
+            command.Parameters.AddWithValue("@EffectValue3", promoHeader.EffectValue3);
+            command.Parameters.AddWithValue("@EffectValue4", promoHeader.EffectValue4);
+            command.Parameters.AddWithValue("@EffectValue5", promoHeader.EffectValue5);
+            command.Parameters.AddWithValue("@EffectValue6", promoHeader.EffectValue6);
             // The procedure returns the id of the inserted promotion as a scalar. That id is what
             // the store and duplicate steps key on.
             return Convert.ToInt32(DatabaseOperations.SqlExecuteScalar(command));
@@ -361,7 +361,7 @@ namespace BackOffice
             command.CommandType = CommandType.StoredProcedure;
             command.Parameters.AddWithValue("@PromotionId", promotionId);
             command.Parameters.AddWithValue("@StartDate", promoHeader.StartDate);
-            command.Parameters.AddWithValue("EndDate", promoHeader.EndDate);
+            command.Parameters.AddWithValue("@EndDate", promoHeader.EndDate);
             command.Parameters.Add("@StoreId", SqlDbType.Int);
 
             // One call per chosen store, all with the header's dates. An empty store list leaves
@@ -488,23 +488,23 @@ namespace BackOffice
             command.Parameters.AddWithValue("@ComboPrice", promoHeader.ComboPrice);
             command.Parameters.AddWithValue("@ComboDiscountValue", promoHeader.ComboDiscountValue);
             command.Parameters.AddWithValue("@TriggerQuantity", promoHeader.TriggerQuantity);
-            command.Parameters.AddWithValue("@TriggerVoucherGeneratorId ", promoHeader.TriggerVoucherGeneratorId);
-            command.Parameters.AddWithValue("@IssueVoucherForTotalDiscountValue ", promoHeader.IssueVoucherForTotalDiscountValue);
+            command.Parameters.AddWithValue("@TriggerVoucherGeneratorId", promoHeader.TriggerVoucherGeneratorId);
+            command.Parameters.AddWithValue("@IssueVoucherForTotalDiscountValue", promoHeader.IssueVoucherForTotalDiscountValue);
             command.Parameters.AddWithValue("@ComboFidelityPoints", promoHeader.ComboFidelityPoints);
             command.Parameters.AddWithValue("@Code", promoHeader.PromotionCode);
             command.Parameters.AddWithValue("@ApplyEffectMultipleTimes", promoHeader.ApplyEffectMultipleTimes);
-            command.Parameters.AddWithValue("@TriggerValue1 ", promoHeader.TriggerValue1);
-            command.Parameters.AddWithValue("@TriggerValue2 ", promoHeader.TriggerValue2);
-            command.Parameters.AddWithValue("@TriggerValue3 ", promoHeader.TriggerValue3);
-            command.Parameters.AddWithValue("@TriggerValue4 ", promoHeader.TriggerValue4);
-            command.Parameters.AddWithValue("@TriggerValue5 ", promoHeader.TriggerValue5);
-            command.Parameters.AddWithValue("@TriggerValue6 ", promoHeader.TriggerValue6);
-            command.Parameters.AddWithValue("@EffectValue1 ", promoHeader.EffectValue1);
-            command.Parameters.AddWithValue("@EffectValue2 ", promoHeader.EffectValue2);
-            command.Parameters.AddWithValue("@EffectValue3 ", promoHeader.EffectValue3);
-            command.Parameters.AddWithValue("@EffectValue4 ", promoHeader.EffectValue4);
-            command.Parameters.AddWithValue("@EffectValue5 ", promoHeader.EffectValue5);
-            command.Parameters.AddWithValue("@EffectValue6 ", promoHeader.EffectValue6);
+            command.Parameters.AddWithValue("@TriggerValue1", promoHeader.TriggerValue1);
+            command.Parameters.AddWithValue("@TriggerValue2", promoHeader.TriggerValue2);
+            command.Parameters.AddWithValue("@TriggerValue3", promoHeader.TriggerValue3);
+            command.Parameters.AddWithValue("@TriggerValue4", promoHeader.TriggerValue4);
+            command.Parameters.AddWithValue("@TriggerValue5", promoHeader.TriggerValue5);
+            command.Parameters.AddWithValue("@TriggerValue6", promoHeader.TriggerValue6);
+            command.Parameters.AddWithValue("@EffectValue1", promoHeader.EffectValue1);
+            command.Parameters.AddWithValue("@EffectValue2", promoHeader.EffectValue2);
+            command.Parameters.AddWithValue("@EffectValue3", promoHeader.EffectValue3);
+            command.Parameters.AddWithValue("@EffectValue4", promoHeader.EffectValue4);
+            command.Parameters.AddWithValue("@EffectValue5", promoHeader.EffectValue5);
+            command.Parameters.AddWithValue("@EffectValue6", promoHeader.EffectValue6);
             DatabaseOperations.SqlExecuteNonQuery(command);
         }
 
