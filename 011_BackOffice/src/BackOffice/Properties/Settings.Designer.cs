@@ -46,7 +46,7 @@ namespace BackOffice.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Initial Catalog=IPosCentral;Integrated Security=True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Initial Catalog=IPosCentral;Integrated Security=True;Connect Timeout=3")]
         public string CentralServerConnectionString {
             get {
                 return ((string)(this["CentralServerConnectionString"]));
@@ -54,7 +54,7 @@ namespace BackOffice.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Initial Catalog=IPosCentral;Integrated Security=True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Initial Catalog=IPosCentral;Integrated Security=True;Connect Timeout=3")]
         public string RemoteConnectionString {
             get {
                 return ((string)(this["RemoteConnectionString"]));
@@ -62,7 +62,7 @@ namespace BackOffice.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Initial Catalog=IPos;Integrated Security=True")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Initial Catalog=IPos;Integrated Security=True;Connect Timeout=3")]
         public string LocalConnectionString {
             get {
                 return ((string)(this["LocalConnectionString"]));

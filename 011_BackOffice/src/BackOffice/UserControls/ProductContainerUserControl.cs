@@ -20,6 +20,7 @@ namespace BackOffice.UserControls
         public SerialNumberListEditor serialNumberListEditor;
         public PivotGridControl pivotGridControlSizes;
         private readonly BindingSource detailsBindingSource;
+        private ProductContainerDataSet.PCProductContainerDetailsRow addedRow;
         private bool isEditable;
         private bool isPriceVisible;
 
@@ -35,6 +36,11 @@ namespace BackOffice.UserControls
             Controls.Add(serialNumberListEditor);
             Controls.Add(pivotGridControlSizes);
             gvDetails.FocusedRowChanged += (s, e) => serialNumberListEditor.DetailRow = CurrentDetailRow;
+            productContainerDataSet.PCProductContainerDetails.RowChanged += (s, e) =>
+            {
+                if (e.Action == DataRowAction.Add)
+                    serialNumberListEditor.DetailRow = (ProductContainerDataSet.PCProductContainerDetailsRow)e.Row;
+            };
             productContainerDataSet.PCProductContainerDetails.ProductContainerDetailIdColumn.DefaultValue = null;
             productContainerDataSet.PCProductContainerDetails.TableNewRow += (s, e) =>
             {
@@ -72,7 +78,7 @@ namespace BackOffice.UserControls
 
         public ProductContainerDataSet.PCProductContainerDetailsRow CurrentDetailRow
         {
-            get { return gvDetails.GetFocusedDataRow() as ProductContainerDataSet.PCProductContainerDetailsRow; }
+            get { return (gvDetails.GetFocusedDataRow() as ProductContainerDataSet.PCProductContainerDetailsRow) ?? addedRow; }
         }
 
         /// <summary>The product line of the focused detail: a container holds one line per product style.</summary>
@@ -88,6 +94,7 @@ namespace BackOffice.UserControls
                 return;
             ProductContainerDataSet.PCProductContainerDetailsRow row = productContainerDataSet.PCProductContainerDetails.NewPCProductContainerDetailsRow();
             productContainerDataSet.PCProductContainerDetails.AddPCProductContainerDetailsRow(row);
+            addedRow = row;
             gridControlDetails.RefreshDataSource();
             gvDetails.FocusedRowHandle = productContainerDataSet.PCProductContainerDetails.Rows.IndexOf(row);
         }
@@ -101,6 +108,7 @@ namespace BackOffice.UserControls
                 snRow.Delete();
             row.Delete();
             productContainerDataSet.AcceptChanges();
+            addedRow = null;
             gridControlDetails.RefreshDataSource();
         }
 
