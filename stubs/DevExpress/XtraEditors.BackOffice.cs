@@ -6,3 +6,28 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption, width) { }
     }
 }
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A button that drops down DropDownControl (a control shown under it) when clicked.</summary>
+    public class DropDownButton : SimpleButton
+    {
+        private System.Windows.Forms.ToolStripDropDown dropDown;
+
+        public DropDownArrowStyle DropDownArrowStyle { get; set; }
+        public ImageLocation ImageLocation { get; set; }
+        public System.Windows.Forms.Control DropDownControl { get; set; }
+
+        protected override void OnClick(System.EventArgs e)
+        {
+            base.OnClick(e);
+            if (DropDownControl == null) return;
+            if (dropDown == null)
+            {
+                dropDown = new System.Windows.Forms.ToolStripDropDown { Padding = System.Windows.Forms.Padding.Empty };
+                dropDown.Items.Add(new System.Windows.Forms.ToolStripControlHost(DropDownControl) { AutoSize = false, Size = DropDownControl.Size });
+            }
+            dropDown.Show(this, 0, Height);
+        }
+    }
+}

@@ -36,6 +36,7 @@ namespace BackOffice
         private void AddScreens()
         {
             AddScreen("Promotions", () => new PromoEditorForm());
+            AddScreen("Fiscal day closes", () => new CubeForms.FiscalDayClosesForm());
             AddScreen("Lock", () => new LockForm());
             AddScreen("New manual movement", () => new NewManualMovementForm());
         }

@@ -25,7 +25,7 @@ namespace Enterprise.Tests.BackOffice
                     int before = main.MdiChildren.Length;
                     item.PerformClick();
                     Application.DoEvents();
-                    Assert.True(main.MdiChildren.Length == before + 1, item.Name + " did not open");
+                    Assert.True(main.MdiChildren.Length == before + 1, item.Name + " did not open: " + string.Join(" | ", answerer.Messages));
                     Assert.Equal(item.Name, main.MdiChildren.Last().Text);
                 }
                 Assert.Contains(main.MdiChildren, f => f is PromoEditorForm);

@@ -321,6 +321,10 @@ namespace BackOffice.CubeForms {
             resources.ApplyResources(this.memoEditReasonDifferance, "memoEditReasonDifferance");
             this.memoEditReasonDifferance.MenuManager = this.barManager1;
             this.memoEditReasonDifferance.Name = "memoEditReasonDifferance";
+            DevExpress.Utils.SuperToolTip superToolTipReasonDifferance = new DevExpress.Utils.SuperToolTip();
+            superToolTipReasonDifferance.Items.Add(new DevExpress.Utils.ToolTipTitleItem());
+            superToolTipReasonDifferance.Items.Add(new DevExpress.Utils.ToolTipItem());
+            this.memoEditReasonDifferance.SuperTip = superToolTipReasonDifferance;
             this.memoEditReasonDifferance.Properties.ReadOnly = true;
             this.memoEditReasonDifferance.UseOptimizedRendering = true;
             // 

@@ -137,3 +137,33 @@ namespace BackOffice.UserControls
         }
     }
 }
+
+namespace BackOffice.UserControls
+{
+    /// <summary>
+    /// A button that drops down a StoreSelector.
+    /// </summary>
+    public class PopupStoreSelector : DevExpress.XtraEditors.DropDownButton
+    {
+        public PopupStoreSelector()
+        {
+            StoreSelector = new StoreSelector { Width = 300, Height = 250 };
+            DropDownControl = StoreSelector;
+        }
+
+        public StoreSelector StoreSelector { get; private set; }
+
+        protected override void OnClick(System.EventArgs e)
+        {
+            try
+            {
+                StoreSelector.LoadStores();
+            }
+            catch (System.Exception ex)
+            {
+                TelleRen.ErrorHandling.HandleException(ex);
+            }
+            base.OnClick(e);
+        }
+    }
+}
