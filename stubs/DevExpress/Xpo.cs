@@ -530,7 +530,7 @@ namespace DevExpress.Xpo
 
     public enum PersistentCriteriaEvaluationBehavior { BeforeTransaction, InTransaction }
 
-    public class Session : Component
+    public partial class Session : Component
     {
         IDataLayer dataLayer;
         internal readonly List<PersistentBase> newObjects = new List<PersistentBase>();
@@ -554,7 +554,7 @@ namespace DevExpress.Xpo
 
         public AutoCreateOption AutoCreateOption { get; set; }
         public bool TrackPropertiesModifications { get; set; }
-        public bool IsObjectModifiedOnNonPersistentPropertyChange { get; set; }
+        public bool? IsObjectModifiedOnNonPersistentPropertyChange { get; set; }
         public bool InTransaction { get; private set; }
 
         internal ObjectStore Store { get { return ((SimpleDataLayer)DataLayer).Store; } }

@@ -31,3 +31,51 @@ namespace DevExpress.XtraEditors
         }
     }
 }
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>The form's icon options: the icon is the form's own.</summary>
+    public class FormIconOptions
+    {
+        private readonly System.Windows.Forms.Form form;
+
+        public FormIconOptions(System.Windows.Forms.Form form)
+        {
+            this.form = form;
+        }
+
+        public System.Drawing.Icon Icon
+        {
+            get { return form.Icon; }
+            set { if (value != null) form.Icon = value; }
+        }
+    }
+
+    public partial class XtraForm
+    {
+        private FormIconOptions iconOptions;
+
+        public FormIconOptions IconOptions
+        {
+            get { return iconOptions ?? (iconOptions = new FormIconOptions(this)); }
+        }
+    }
+
+    /// <summary>Names the images of an image collection (DevExpress.Utils.ImageCollection.Images).</summary>
+    public static class ImageCollectionImagesExtensions
+    {
+        public static void SetKeyName(this System.Collections.Generic.List<System.Drawing.Image> images, int index, string name)
+        {
+            if (index < images.Count && images[index] != null)
+                images[index].Tag = name;
+        }
+    }
+}
+
+namespace DevExpress.XtraBars
+{
+    /// <summary>A bar item that opens a sub-menu of links.</summary>
+    public class BarSubItem : BarItem
+    {
+    }
+}

@@ -37,7 +37,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A form; Appearance and LookAndFeel are plain settings.</summary>
-    public class XtraForm : Form
+    public partial class XtraForm : Form
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LookAndFeelSettings LookAndFeel { get; } = new LookAndFeelSettings();

@@ -37,6 +37,8 @@ namespace BackOffice
         {
             AddScreen("Promotions", () => new PromoEditorForm());
             AddScreen("Fiscal day closes", () => new CubeForms.FiscalDayClosesForm());
+            AddScreen("Licence details", () => new DetailForms.LicenseDetailsForm(new DevExpress.Xpo.UnitOfWork()));
+            AddScreen("Producers", () => new TablesEditors.ProducersForm());
             AddScreen("Lock", () => new LockForm());
             AddScreen("New manual movement", () => new NewManualMovementForm());
         }

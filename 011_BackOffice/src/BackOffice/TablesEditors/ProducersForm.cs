@@ -94,6 +94,7 @@ namespace BackOffice.TablesEditors
         private GridColumn colDisableTime;
         private XPCollection xpCollectionProducers;
         private UnitOfWork unitOfWorkProducers;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
         /// <summary>
         /// Code is limited to 50 characters and name to 500. The same editors are shared by the
         /// brand and line views.

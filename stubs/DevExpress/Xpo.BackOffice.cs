@@ -1,0 +1,10 @@
+// Stand-in for DevExpress.Xpo members that 011 BackOffice's designer code calls and the XPO stand-in lacks.
+namespace DevExpress.Xpo
+{
+    /// <summary>The designer code initializes a unit of work like its other components: nothing to do here.</summary>
+    public partial class Session : System.ComponentModel.ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
