@@ -382,6 +382,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override bool HasOwnDropDownButton => true;
+        protected override object ParseText(string text) => EditValue;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)PropertiesCore;
         DateTimePicker Picker => (DateTimePicker)InnerControl;
@@ -422,6 +423,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
+        protected override object ParseText(string text) => decimal.TryParse(text, out var d) ? d : EditValue;
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)PropertiesCore;
         NumericUpDown Spin => (NumericUpDown)InnerControl;
 
@@ -577,6 +579,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemColorEdit();
+        protected override object ParseText(string text) => EditValue;
         public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)PropertiesCore;
 
         public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
