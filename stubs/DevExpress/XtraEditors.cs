@@ -59,7 +59,7 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get; set; }
         public LineLocation LineLocation { get; set; }
         public bool LineVisible { get; set; }
@@ -67,7 +67,7 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
@@ -89,7 +89,7 @@ namespace DevExpress.XtraEditors
     public class PanelControl : Panel, ISupportInitialize
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public BorderStyles BorderStyle { get; set; }
+        public new BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -145,7 +145,7 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     /// <summary>
@@ -235,6 +235,7 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanged()
         {
+            properties.RaiseEditValueChanged(this);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             ModifiedChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -320,6 +321,7 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnButtonClick(EditorButton button)
         {
+            ((RepositoryItemButtonEdit)PropertiesCore).RaiseButtonClick(this, new ButtonPressedEventArgs(button));
             ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
             ButtonPressed?.Invoke(this, new ButtonPressedEventArgs(button));
         }
@@ -358,9 +360,13 @@ namespace DevExpress.XtraEditors
             if (!IsPopupOpen) return;
             IsPopupOpen = false;
             var closeUp = new CloseUpEventArgs(EditValue, accept);
+            var settings = (RepositoryItemPopupBase)PropertiesCore;
+            settings.RaiseCloseUp(this, closeUp);
             CloseUp?.Invoke(this, closeUp);
             if (closeUp.AcceptValue && !Equals(closeUp.Value, EditValue)) EditValue = closeUp.Value;
-            Closed?.Invoke(this, new ClosedEventArgs(accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel));
+            var closed = new ClosedEventArgs(accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel);
+            settings.RaiseClosed(this, closed);
+            Closed?.Invoke(this, closed);
         }
 
 
@@ -859,6 +865,7 @@ namespace DevExpress.XtraEditors
         protected internal override void ShowValue()
         {
             var e = new QueryDisplayTextEventArgs(EditValue, Properties.GetDisplayText(EditValue));
+            Properties.RaiseQueryDisplayText(this, e);
             QueryDisplayText?.Invoke(this, e);
             updating = true;
             try { InnerControl.Text = e.DisplayText; }
@@ -1134,11 +1141,21 @@ namespace DevExpress.XtraEditors.Repository
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         internal BaseEdit OwnerEdit { get; set; }
 
-        public virtual string GetDisplayText(object value)
+        protected virtual string FormatDisplayText(object value)
         {
             if (value == null || value == DBNull.Value) return NullText ?? "";
             return DisplayFormat.GetDisplayText(value);
         }
+
+        /// <summary>The text shown for a value; CustomDisplayText may change it.</summary>
+        public string GetDisplayText(object value)
+        {
+            var e = new CustomDisplayTextEventArgs(value, FormatDisplayText(value));
+            CustomDisplayText?.Invoke((object)OwnerEdit ?? this, e);
+            return e.DisplayText;
+        }
+
+        internal void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
 
         public event CustomDisplayTextEventHandler CustomDisplayText;
         public event EventHandler EditValueChanged;
@@ -1174,6 +1191,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get; set; }
+        internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
         public event ButtonPressedEventHandler ButtonClick;
     }
 
@@ -1183,6 +1201,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowDropDown { get; set; } = true;
         public PopupWidthMode PopupWidthMode { get; set; }
         public int PopupWidth { get; set; }
+        internal void RaiseCloseUp(object sender, CloseUpEventArgs e) => CloseUp?.Invoke(sender, e);
+        internal void RaiseClosed(object sender, ClosedEventArgs e) => Closed?.Invoke(sender, e);
         public event CloseUpEventHandler CloseUp;
         public event ClosedEventHandler Closed;
     }
@@ -1192,8 +1212,8 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
-        public override string GetDisplayText(object value)
-            => value is DateTime d ? d.ToString(string.IsNullOrEmpty(DisplayFormat.FormatString) ? "d" : DisplayFormat.FormatString) : base.GetDisplayText(value);
+        protected override string FormatDisplayText(object value)
+            => value is DateTime d ? d.ToString(string.IsNullOrEmpty(DisplayFormat.FormatString) ? "d" : DisplayFormat.FormatString) : base.FormatDisplayText(value);
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
@@ -1248,7 +1268,7 @@ namespace DevExpress.XtraEditors.Repository
         public object SmallImages { get; set; }
         public object LargeImages { get; set; }
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
-        public override string GetDisplayText(object value) => Items.GetItem(value)?.Description ?? base.GetDisplayText(value);
+        protected override string FormatDisplayText(object value) => Items.GetItem(value)?.Description ?? base.FormatDisplayText(value);
     }
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
@@ -1264,6 +1284,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public PopupContainerControl PopupControl { get; set; }
+        internal void RaiseQueryDisplayText(object sender, QueryDisplayTextEventArgs e) => QueryDisplayText?.Invoke(sender, e);
         public event QueryDisplayTextEventHandler QueryDisplayText;
     }
 
@@ -1306,7 +1327,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public object GetKeyValue(object row) => Normalize(GetMemberValue(row, ValueMember));
-        internal string GetDisplayValueText(object row) => base.GetDisplayText(GetMemberValue(row, DisplayMember));
+        internal string GetDisplayValueText(object row) => base.FormatDisplayText(GetMemberValue(row, DisplayMember));
 
         static object Normalize(object value) => value == DBNull.Value ? null : value;
 
@@ -1317,7 +1338,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
 
-        public override string GetDisplayText(object value)
+        protected override string FormatDisplayText(object value)
         {
             var row = GetDataSourceRowByKeyValue(value);
             return row == null ? (value == null || value == DBNull.Value ? NullText ?? "" : Convert.ToString(value)) : GetDisplayValueText(row);

@@ -689,7 +689,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 ApplyStyles(e, column, value);
                 return;
             }
-            string text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value) : column.DisplayFormat.GetDisplayText(value);
+            var editor = EditorFor(e.RowIndex, column);
+            string text = editor != null ? editor.GetDisplayText(value) : column.DisplayFormat.GetDisplayText(value);
             var args = new CustomColumnDisplayTextEventArgs(column, value, text, e.RowIndex);
             CustomColumnDisplayText?.Invoke(this, args);
             e.Value = args.DisplayText;
@@ -712,12 +713,16 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (align == HorzAlignment.Center) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
         }
 
+        /// <summary>The repository item that shows the cell (the column's ColumnEdit unless a view chooses another).</summary>
+        protected virtual RepositoryItem EditorFor(int rowHandle, GridColumn column) => column.ColumnEdit;
+
         protected virtual void OnRowStyle(int rowHandle, GridColumn column, object value, AppearanceObject appearance) { }
 
         void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             var column = ColumnOf(e.ColumnIndex);
             if (column == null || e.RowIndex < 0) return;
+            column.ColumnEdit?.RaiseEditValueChanged(this);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
         }
 
@@ -977,6 +982,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             g.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             g.SelectionMode = OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
+        }
+
+        protected override RepositoryItem EditorFor(int rowHandle, GridColumn column)
+        {
+            if (CustomRowCellEdit == null) return column.ColumnEdit;
+            var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);
+            CustomRowCellEdit(this, e);
+            return e.RepositoryItem;
         }
 
         protected override void OnRowStyle(int rowHandle, GridColumn column, object value, AppearanceObject appearance)
