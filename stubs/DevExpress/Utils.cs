@@ -44,6 +44,14 @@ namespace DevExpress.Utils
         public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
         public Image Image { get; set; }
+
+        /// <summary>Gives a control the font and colors set here.</summary>
+        public void ApplyTo(Control control)
+        {
+            if (Font != null) control.Font = Font;
+            if (!ForeColor.IsEmpty) control.ForeColor = ForeColor;
+            if (!BackColor.IsEmpty) control.BackColor = BackColor;
+        }
     }
 
     public class FormatInfo

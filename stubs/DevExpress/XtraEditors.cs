@@ -39,12 +39,14 @@ namespace DevExpress.XtraEditors
     /// <summary>A form; Appearance and LookAndFeel are plain settings.</summary>
     public class XtraForm : Form
     {
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LookAndFeelSettings LookAndFeel { get; } = new LookAndFeelSettings();
     }
 
     public class XtraUserControl : UserControl
     {
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LookAndFeelSettings LookAndFeel { get; } = new LookAndFeelSettings();
     }
@@ -59,6 +61,7 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get; set; }
         public LineLocation LineLocation { get; set; }
@@ -67,6 +70,7 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
@@ -81,6 +85,8 @@ namespace DevExpress.XtraEditors
     public class CheckButton : CheckBox
     {
         public CheckButton() { base.Appearance = System.Windows.Forms.Appearance.Button; }
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+
         public BorderStyles ButtonStyle { get; set; }
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
@@ -96,6 +102,7 @@ namespace DevExpress.XtraEditors
 
     public class GroupControl : GroupBox, ISupportInitialize
     {
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public void BeginInit() { }
@@ -192,6 +199,14 @@ namespace DevExpress.XtraEditors
         public string ErrorText { get; set; }
         public bool IsModified { get; set; }
         public bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            properties.Appearance.ApplyTo(InnerControl);
+            if (InnerControl is TextBoxBase box) box.ReadOnly = properties.ReadOnly || box.ReadOnly;
+            else if (properties.ReadOnly) InnerControl.Enabled = false;
+        }
 
         public virtual object EditValue
         {

@@ -157,5 +157,25 @@ namespace DevExpress.XtraLayout
         public void EndUpdate() { }
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>Shows each item's caption left of its control, in the item's place.</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            AddCaptions(Root);
+        }
+
+        void AddCaptions(LayoutGroup group)
+        {
+            if (group == null) return;
+            foreach (BaseLayoutItem item in group.Items)
+            {
+                if (item is LayoutGroup inner) { AddCaptions(inner); continue; }
+                if (!(item is LayoutControlItem lci) || lci.Control == null || !lci.TextVisible || string.IsNullOrEmpty(lci.Text) || !lci.Visible) continue;
+                int width = lci.TextSize.Width > 0 ? lci.TextSize.Width : 80;
+                if (lci.Control.Left - width - 5 < 0) continue;
+                Controls.Add(new Label { Text = lci.Text, AutoSize = false, Location = new Point(lci.Control.Left - width - 5, lci.Control.Top), Size = new Size(width, lci.Control.Height), TextAlign = ContentAlignment.MiddleLeft });
+            }
+        }
     }
 }
