@@ -85,6 +85,14 @@ namespace DevExpress.Utils
 
     public class ImageCollectionStreamer { }
 
+    /// <summary>The images of an ImageCollection, with a key name per index.</summary>
+    public class ImageCollectionImages : List<Image>
+    {
+        readonly Dictionary<int, string> keys = new Dictionary<int, string>();
+        public void SetKeyName(int index, string name) => keys[index] = name;
+        public Image this[string name] => keys.Where(k => k.Value == name && k.Key < Count).Select(k => this[k.Key]).FirstOrDefault();
+    }
+
     /// <summary>A component holding images; the designer's serialized stream holds none here.</summary>
     public class ImageCollection : Component, ISupportInitialize
     {
@@ -92,7 +100,7 @@ namespace DevExpress.Utils
         public void EndInit() { }
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
-        public List<Image> Images { get; } = new List<Image>();
+        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public ImageCollectionStreamer ImageStream { get; set; }
     }
 

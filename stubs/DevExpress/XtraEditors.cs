@@ -291,6 +291,7 @@ namespace DevExpress.XtraEditors
 
         /// <summary>The text box the value is typed in.</summary>
         public TextBox MaskBox => InnerControl as TextBox;
+        public void Select(int start, int length) => MaskBox?.Select(start, length);
         public event InvalidValueExceptionEventHandler InvalidValue;
 
         public void SelectAll() => TextBox?.SelectAll();
@@ -1018,6 +1019,7 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption) { Width = width; }
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, DevExpress.Utils.HorzAlignment alignment)
             : this(fieldName, caption, width) { FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; }

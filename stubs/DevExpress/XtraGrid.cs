@@ -178,6 +178,11 @@ namespace DevExpress.XtraGrid
         /// <summary>Writes the visible columns and rows of the main view, with their display texts, to an xlsx file.</summary>
         public void ExportToXlsx(string filePath)
         {
+            using (var stream = System.IO.File.Create(filePath)) ExportToXlsx(stream);
+        }
+
+        public void ExportToXlsx(System.IO.Stream stream)
+        {
             var view = mainView as ColumnView;
             using (var book = new ClosedXML.Excel.XLWorkbook())
             {
@@ -198,7 +203,7 @@ namespace DevExpress.XtraGrid
                             else cell.Value = view.GetRowCellDisplayText(r, columns[c]);
                         }
                 }
-                book.SaveAs(filePath);
+                book.SaveAs(stream);
             }
         }
 
@@ -255,7 +260,6 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnSortOrder SortOrder { get; set; }
         public ColumnSortMode SortMode { get; set; }
         public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         public ColumnView View { get; internal set; }
         public Type ColumnType { get; internal set; } = typeof(object);
@@ -968,7 +972,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int ColumnPanelRowHeight { get; set; }
-        public int GroupCount => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0);
+        public int GroupCount { get; set; }
         public DevExpress.XtraTab.TabHeaderLocation DetailTabHeaderLocation { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
 
