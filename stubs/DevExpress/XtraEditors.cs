@@ -104,7 +104,6 @@ namespace DevExpress.XtraEditors
     {
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -376,7 +376,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class OptionsCustomization
     {
         public bool AllowGroup { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
         public bool AllowSort { get; set; } = true;
     }
 
@@ -886,7 +885,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
     public enum NewItemRowPosition { None, Top, Bottom }
-    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith }
     public enum ShowFilterPanelMode { Default, ShowAlways, Never }
 
     public class GridOptionsView
