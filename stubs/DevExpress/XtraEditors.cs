@@ -703,7 +703,6 @@ namespace DevExpress.XtraEditors
         {
             TextBox.ReadOnly = true;
             TextBox.Click += (s, e) => ShowPopup();
-            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
         }
 
         protected override object ParseText(string text) => EditValue;
@@ -840,6 +839,7 @@ namespace DevExpress.XtraEditors
     /// <summary>The panel a PopupContainerEdit drops down.</summary>
     public class PopupContainerControl : Panel, ISupportInitialize
     {
+        public PopupContainerControl() { Visible = false; }
         public void BeginInit() { }
         public void EndInit() { }
         internal PopupContainerEdit OwnerEdit { get; set; }
@@ -850,7 +850,7 @@ namespace DevExpress.XtraEditors
     {
         ToolStripDropDown dropDown;
 
-        public PopupContainerEdit() { TextBox.ReadOnly = true; }
+        public PopupContainerEdit() { TextBox.ReadOnly = true; TextBox.Click += (s, e) => ShowPopup(); }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
         public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)PropertiesCore;

@@ -155,7 +155,7 @@ namespace DevExpress.XtraGrid
         internal void Bind()
         {
             if (dataSource != null && Grid.BindingContext == null) Grid.BindingContext = new BindingContext();
-            (mainView as ColumnView)?.PrepareColumns();
+            if (!initializing) (mainView as ColumnView)?.PrepareColumns();
             Grid.DataSource = null;
             Grid.DataMember = "";
             if (dataSource != null)
@@ -207,8 +207,11 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public void BeginInit() { }
-        public void EndInit() => Bind();
+        bool initializing;
+
+        /// <summary>While the designer code runs, the view's own columns are not yet added: none are made from the source.</summary>
+        public void BeginInit() => initializing = true;
+        public void EndInit() { initializing = false; Bind(); }
     }
 }
 
@@ -244,8 +247,9 @@ namespace DevExpress.XtraGrid.Columns
         bool visible;
 
         public string Name { get; set; }
-        public string FieldName { get; set; } = "";
-        public string Caption { get; set; } = "";
+        string fieldName = "", caption = "";
+        public string FieldName { get => fieldName; set { fieldName = value ?? ""; View?.ColumnsChanged(); } }
+        public string Caption { get => caption; set { caption = value ?? ""; View?.ColumnsChanged(); } }
         public string ToolTip { get; set; }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; }
@@ -559,6 +563,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void PrepareColumns()
         {
             if (Columns.Count > 0 || !OptionsBehavior.AutoPopulateColumns || GridControl?.DataSource == null) return;
+            if (GridControl.DataSource is DataSet && string.IsNullOrEmpty(GridControl.DataMember)) return;
             var g = Grid;
             if (g.BindingContext == null) g.BindingContext = new BindingContext();
             PropertyDescriptorCollection props = null;
