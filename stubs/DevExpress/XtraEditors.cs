@@ -39,12 +39,14 @@ namespace DevExpress.XtraEditors
     /// <summary>A form; Appearance and LookAndFeel are plain settings.</summary>
     public partial class XtraForm : Form
     {
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LookAndFeelSettings LookAndFeel { get; } = new LookAndFeelSettings();
     }
 
     public class XtraUserControl : UserControl
     {
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LookAndFeelSettings LookAndFeel { get; } = new LookAndFeelSettings();
     }
@@ -59,7 +61,8 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get; set; }
         public LineLocation LineLocation { get; set; }
         public bool LineVisible { get; set; }
@@ -67,7 +70,8 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
@@ -81,6 +85,8 @@ namespace DevExpress.XtraEditors
     public class CheckButton : CheckBox
     {
         public CheckButton() { base.Appearance = System.Windows.Forms.Appearance.Button; }
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+
         public BorderStyles ButtonStyle { get; set; }
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
@@ -89,15 +95,15 @@ namespace DevExpress.XtraEditors
     public class PanelControl : Panel, ISupportInitialize
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public BorderStyles BorderStyle { get; set; }
+        public new BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
 
     public class GroupControl : GroupBox, ISupportInitialize
     {
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -145,7 +151,7 @@ namespace DevExpress.XtraEditors
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     /// <summary>
@@ -193,6 +199,14 @@ namespace DevExpress.XtraEditors
         public bool IsModified { get; set; }
         public bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
 
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            properties.Appearance.ApplyTo(InnerControl);
+            if (InnerControl is TextBoxBase box) box.ReadOnly = properties.ReadOnly || box.ReadOnly;
+            else if (properties.ReadOnly) InnerControl.Enabled = false;
+        }
+
         public virtual object EditValue
         {
             get => editValue;
@@ -235,6 +249,7 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanged()
         {
+            properties.RaiseEditValueChanged(this);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             ModifiedChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -275,6 +290,7 @@ namespace DevExpress.XtraEditors
 
         /// <summary>The text box the value is typed in.</summary>
         public TextBox MaskBox => InnerControl as TextBox;
+        public void Select(int start, int length) => MaskBox?.Select(start, length);
         public event InvalidValueExceptionEventHandler InvalidValue;
 
         public void SelectAll() => TextBox?.SelectAll();
@@ -320,6 +336,7 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnButtonClick(EditorButton button)
         {
+            ((RepositoryItemButtonEdit)PropertiesCore).RaiseButtonClick(this, new ButtonPressedEventArgs(button));
             ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
             ButtonPressed?.Invoke(this, new ButtonPressedEventArgs(button));
         }
@@ -358,9 +375,13 @@ namespace DevExpress.XtraEditors
             if (!IsPopupOpen) return;
             IsPopupOpen = false;
             var closeUp = new CloseUpEventArgs(EditValue, accept);
+            var settings = (RepositoryItemPopupBase)PropertiesCore;
+            settings.RaiseCloseUp(this, closeUp);
             CloseUp?.Invoke(this, closeUp);
             if (closeUp.AcceptValue && !Equals(closeUp.Value, EditValue)) EditValue = closeUp.Value;
-            Closed?.Invoke(this, new ClosedEventArgs(accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel));
+            var closed = new ClosedEventArgs(accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel);
+            settings.RaiseClosed(this, closed);
+            Closed?.Invoke(this, closed);
         }
 
 
@@ -382,6 +403,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override bool HasOwnDropDownButton => true;
+        protected override object ParseText(string text) => EditValue;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)PropertiesCore;
         DateTimePicker Picker => (DateTimePicker)InnerControl;
@@ -422,6 +444,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
+        protected override object ParseText(string text) => decimal.TryParse(text, out var d) ? d : EditValue;
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)PropertiesCore;
         NumericUpDown Spin => (NumericUpDown)InnerControl;
 
@@ -577,6 +600,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemColorEdit();
+        protected override object ParseText(string text) => EditValue;
         public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)PropertiesCore;
 
         public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
@@ -679,7 +703,6 @@ namespace DevExpress.XtraEditors
         {
             TextBox.ReadOnly = true;
             TextBox.Click += (s, e) => ShowPopup();
-            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
         }
 
         protected override object ParseText(string text) => EditValue;
@@ -816,6 +839,7 @@ namespace DevExpress.XtraEditors
     /// <summary>The panel a PopupContainerEdit drops down.</summary>
     public class PopupContainerControl : Panel, ISupportInitialize
     {
+        public PopupContainerControl() { Visible = false; }
         public void BeginInit() { }
         public void EndInit() { }
         internal PopupContainerEdit OwnerEdit { get; set; }
@@ -826,7 +850,7 @@ namespace DevExpress.XtraEditors
     {
         ToolStripDropDown dropDown;
 
-        public PopupContainerEdit() { TextBox.ReadOnly = true; }
+        public PopupContainerEdit() { TextBox.ReadOnly = true; TextBox.Click += (s, e) => ShowPopup(); }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
         public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)PropertiesCore;
@@ -856,6 +880,7 @@ namespace DevExpress.XtraEditors
         protected internal override void ShowValue()
         {
             var e = new QueryDisplayTextEventArgs(EditValue, Properties.GetDisplayText(EditValue));
+            Properties.RaiseQueryDisplayText(this, e);
             QueryDisplayText?.Invoke(this, e);
             updating = true;
             try { InnerControl.Text = e.DisplayText; }
@@ -993,6 +1018,7 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption) { Width = width; }
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, DevExpress.Utils.HorzAlignment alignment)
             : this(fieldName, caption, width) { FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; }
@@ -1131,11 +1157,21 @@ namespace DevExpress.XtraEditors.Repository
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         internal BaseEdit OwnerEdit { get; set; }
 
-        public virtual string GetDisplayText(object value)
+        protected virtual string FormatDisplayText(object value)
         {
             if (value == null || value == DBNull.Value) return NullText ?? "";
             return DisplayFormat.GetDisplayText(value);
         }
+
+        /// <summary>The text shown for a value; CustomDisplayText may change it.</summary>
+        public string GetDisplayText(object value)
+        {
+            var e = new CustomDisplayTextEventArgs(value, FormatDisplayText(value));
+            CustomDisplayText?.Invoke((object)OwnerEdit ?? this, e);
+            return e.DisplayText;
+        }
+
+        internal void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
 
         public event CustomDisplayTextEventHandler CustomDisplayText;
         public event EventHandler EditValueChanged;
@@ -1171,6 +1207,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get; set; }
+        internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
         public event ButtonPressedEventHandler ButtonClick;
     }
 
@@ -1180,6 +1217,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowDropDown { get; set; } = true;
         public PopupWidthMode PopupWidthMode { get; set; }
         public int PopupWidth { get; set; }
+        internal void RaiseCloseUp(object sender, CloseUpEventArgs e) => CloseUp?.Invoke(sender, e);
+        internal void RaiseClosed(object sender, ClosedEventArgs e) => Closed?.Invoke(sender, e);
         public event CloseUpEventHandler CloseUp;
         public event ClosedEventHandler Closed;
     }
@@ -1189,8 +1228,8 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
-        public override string GetDisplayText(object value)
-            => value is DateTime d ? d.ToString(string.IsNullOrEmpty(DisplayFormat.FormatString) ? "d" : DisplayFormat.FormatString) : base.GetDisplayText(value);
+        protected override string FormatDisplayText(object value)
+            => value is DateTime d ? d.ToString(string.IsNullOrEmpty(DisplayFormat.FormatString) ? "d" : DisplayFormat.FormatString) : base.FormatDisplayText(value);
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
@@ -1245,7 +1284,7 @@ namespace DevExpress.XtraEditors.Repository
         public object SmallImages { get; set; }
         public object LargeImages { get; set; }
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
-        public override string GetDisplayText(object value) => Items.GetItem(value)?.Description ?? base.GetDisplayText(value);
+        protected override string FormatDisplayText(object value) => Items.GetItem(value)?.Description ?? base.FormatDisplayText(value);
     }
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
@@ -1261,6 +1300,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public PopupContainerControl PopupControl { get; set; }
+        internal void RaiseQueryDisplayText(object sender, QueryDisplayTextEventArgs e) => QueryDisplayText?.Invoke(sender, e);
         public event QueryDisplayTextEventHandler QueryDisplayText;
     }
 
@@ -1303,7 +1343,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public object GetKeyValue(object row) => Normalize(GetMemberValue(row, ValueMember));
-        internal string GetDisplayValueText(object row) => base.GetDisplayText(GetMemberValue(row, DisplayMember));
+        internal string GetDisplayValueText(object row) => base.FormatDisplayText(GetMemberValue(row, DisplayMember));
 
         static object Normalize(object value) => value == DBNull.Value ? null : value;
 
@@ -1314,7 +1354,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
 
-        public override string GetDisplayText(object value)
+        protected override string FormatDisplayText(object value)
         {
             var row = GetDataSourceRowByKeyValue(value);
             return row == null ? (value == null || value == DBNull.Value ? NullText ?? "" : Convert.ToString(value)) : GetDisplayValueText(row);

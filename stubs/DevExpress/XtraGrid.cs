@@ -155,7 +155,7 @@ namespace DevExpress.XtraGrid
         internal void Bind()
         {
             if (dataSource != null && Grid.BindingContext == null) Grid.BindingContext = new BindingContext();
-            (mainView as ColumnView)?.PrepareColumns();
+            if (!initializing) (mainView as ColumnView)?.PrepareColumns();
             Grid.DataSource = null;
             Grid.DataMember = "";
             if (dataSource != null)
@@ -178,6 +178,11 @@ namespace DevExpress.XtraGrid
         /// <summary>Writes the visible columns and rows of the main view, with their display texts, to an xlsx file.</summary>
         public void ExportToXlsx(string filePath)
         {
+            using (var stream = System.IO.File.Create(filePath)) ExportToXlsx(stream);
+        }
+
+        public void ExportToXlsx(System.IO.Stream stream)
+        {
             var view = mainView as ColumnView;
             using (var book = new ClosedXML.Excel.XLWorkbook())
             {
@@ -198,12 +203,15 @@ namespace DevExpress.XtraGrid
                             else cell.Value = view.GetRowCellDisplayText(r, columns[c]);
                         }
                 }
-                book.SaveAs(filePath);
+                book.SaveAs(stream);
             }
         }
 
-        public void BeginInit() { }
-        public void EndInit() => Bind();
+        bool initializing;
+
+        /// <summary>While the designer code runs, the view's own columns are not yet added: none are made from the source.</summary>
+        public void BeginInit() => initializing = true;
+        public void EndInit() { initializing = false; Bind(); }
     }
 }
 
@@ -239,8 +247,9 @@ namespace DevExpress.XtraGrid.Columns
         bool visible;
 
         public string Name { get; set; }
-        public string FieldName { get; set; } = "";
-        public string Caption { get; set; } = "";
+        string fieldName = "", caption = "";
+        public string FieldName { get => fieldName; set { fieldName = value ?? ""; View?.ColumnsChanged(); } }
+        public string Caption { get => caption; set { caption = value ?? ""; View?.ColumnsChanged(); } }
         public string ToolTip { get; set; }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; }
@@ -255,7 +264,6 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnSortOrder SortOrder { get; set; }
         public ColumnSortMode SortMode { get; set; }
         public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         public ColumnView View { get; internal set; }
         public Type ColumnType { get; internal set; } = typeof(object);
@@ -372,7 +380,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class OptionsCustomization
     {
         public bool AllowGroup { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
         public bool AllowSort { get; set; } = true;
     }
 
@@ -556,6 +563,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void PrepareColumns()
         {
             if (Columns.Count > 0 || !OptionsBehavior.AutoPopulateColumns || GridControl?.DataSource == null) return;
+            if (GridControl.DataSource is DataSet && string.IsNullOrEmpty(GridControl.DataMember)) return;
             var g = Grid;
             if (g.BindingContext == null) g.BindingContext = new BindingContext();
             PropertyDescriptorCollection props = null;
@@ -689,7 +697,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 ApplyStyles(e, column, value);
                 return;
             }
-            string text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value) : column.DisplayFormat.GetDisplayText(value);
+            var editor = EditorFor(e.RowIndex, column);
+            string text = editor != null ? editor.GetDisplayText(value) : column.DisplayFormat.GetDisplayText(value);
             var args = new CustomColumnDisplayTextEventArgs(column, value, text, e.RowIndex);
             CustomColumnDisplayText?.Invoke(this, args);
             e.Value = args.DisplayText;
@@ -712,12 +721,16 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (align == HorzAlignment.Center) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
         }
 
+        /// <summary>The repository item that shows the cell (the column's ColumnEdit unless a view chooses another).</summary>
+        protected virtual RepositoryItem EditorFor(int rowHandle, GridColumn column) => column.ColumnEdit;
+
         protected virtual void OnRowStyle(int rowHandle, GridColumn column, object value, AppearanceObject appearance) { }
 
         void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             var column = ColumnOf(e.ColumnIndex);
             if (column == null || e.RowIndex < 0) return;
+            column.ColumnEdit?.RaiseEditValueChanged(this);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
         }
 
@@ -877,7 +890,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
     public enum NewItemRowPosition { None, Top, Bottom }
-    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith }
     public enum ShowFilterPanelMode { Default, ShowAlways, Never }
 
     public class GridOptionsView
@@ -963,7 +975,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int ColumnPanelRowHeight { get; set; }
-        public int GroupCount => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0);
+        public int GroupCount { get; set; }
         public DevExpress.XtraTab.TabHeaderLocation DetailTabHeaderLocation { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
 
@@ -977,6 +989,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             g.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             g.SelectionMode = OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
+        }
+
+        protected override RepositoryItem EditorFor(int rowHandle, GridColumn column)
+        {
+            if (CustomRowCellEdit == null) return column.ColumnEdit;
+            var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);
+            CustomRowCellEdit(this, e);
+            return e.RepositoryItem;
         }
 
         protected override void OnRowStyle(int rowHandle, GridColumn column, object value, AppearanceObject appearance)
