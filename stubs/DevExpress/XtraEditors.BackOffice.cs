@@ -1,12 +1,4 @@
 // Stand-in for DevExpress.XtraEditors members that 011 BackOffice's designer code calls and the Windows Forms stand-in lacks.
-namespace DevExpress.XtraEditors.Controls
-{
-    public partial class LookUpColumnInfo
-    {
-        public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption, width) { }
-    }
-}
-
 namespace DevExpress.XtraEditors
 {
     /// <summary>A button that drops down DropDownControl (a control shown under it) when clicked.</summary>
@@ -58,16 +50,6 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions
         {
             get { return iconOptions ?? (iconOptions = new FormIconOptions(this)); }
-        }
-    }
-
-    /// <summary>Names the images of an image collection (DevExpress.Utils.ImageCollection.Images).</summary>
-    public static class ImageCollectionImagesExtensions
-    {
-        public static void SetKeyName(this System.Collections.Generic.List<System.Drawing.Image> images, int index, string name)
-        {
-            if (index < images.Count && images[index] != null)
-                images[index].Tag = name;
         }
     }
 }

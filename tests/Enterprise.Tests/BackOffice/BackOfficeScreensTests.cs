@@ -9,6 +9,7 @@ using Xunit;
 
 namespace Enterprise.Tests.BackOffice
 {
+    [Collection("BackOffice")]
     public class BackOfficeScreensTests
     {
         [Fact]

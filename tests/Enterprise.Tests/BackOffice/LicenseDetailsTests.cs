@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Enterprise.Tests.BackOffice
 {
+    [Collection("BackOffice")]
     public class LicenseDetailsTests
     {
         private static Stores AddStore(UnitOfWork unitOfWork)
