@@ -39,6 +39,7 @@ namespace BackOffice
             AddScreen("Fiscal day closes", () => new CubeForms.FiscalDayClosesForm());
             AddScreen("Licence details", () => new DetailForms.LicenseDetailsForm(new DevExpress.Xpo.UnitOfWork()));
             AddScreen("Producers", () => new TablesEditors.ProducersForm());
+            AddScreen("Picking lists", () => new PickingListForm());
             AddScreen("Lock", () => new LockForm());
             AddScreen("New manual movement", () => new NewManualMovementForm());
         }

@@ -16,6 +16,7 @@ namespace BackOffice.DataSources
             Tables.Add(new CompaniesDataTable());
             Tables.Add(new PCProductContainerDetailsDataTable());
             Tables.Add(new ProductContainersSNDataTable());
+            Tables.Add(new PCProductContainersViewDataTable());
             Relations.Add(new DataRelation("FK_PCProductContainerDetails_ProductContainersSN", Tables["PCProductContainerDetails"].Columns["ProductContainerDetailId"], Tables["ProductContainersSN"].Columns["ProductContainerDetailId"], false));
         }
 
@@ -37,6 +38,11 @@ namespace BackOffice.DataSources
         public ProductContainersSNDataTable ProductContainersSN
         {
             get { return (ProductContainersSNDataTable)Tables["ProductContainersSN"]; }
+        }
+
+        public PCProductContainersViewDataTable PCProductContainersView
+        {
+            get { return (PCProductContainersViewDataTable)Tables["PCProductContainersView"]; }
         }
 
         public partial class CausesDataTable : TypedTableBase<CausesRow>
@@ -628,6 +634,380 @@ namespace BackOffice.DataSources
             }
         }
 
+        public partial class PCProductContainersViewDataTable : TypedTableBase<PCProductContainersViewRow>
+        {
+            public PCProductContainersViewDataTable()
+            {
+                TableName = "PCProductContainersView";
+                Columns.Add("ProductContainerId", typeof(System.Guid));
+                Columns.Add("ProductContainerTypeCode", typeof(string));
+                Columns.Add("Code", typeof(string));
+                Columns.Add("Description", typeof(string));
+                Columns.Add("ProductContainerState", typeof(string));
+                Columns.Add("StoreId", typeof(int));
+                Columns.Add("StoreCode", typeof(string));
+                Columns.Add("DeliveryStoreId", typeof(int));
+                Columns.Add("DeliveryStoreCode", typeof(string));
+                Columns.Add("DeliveryStoreName", typeof(string));
+                Columns.Add("CreateTime", typeof(System.DateTime));
+                Columns.Add("Quantity", typeof(decimal));
+            }
+
+            public DataColumn ProductContainerIdColumn
+            {
+                get { return Columns["ProductContainerId"]; }
+            }
+
+            public DataColumn ProductContainerTypeCodeColumn
+            {
+                get { return Columns["ProductContainerTypeCode"]; }
+            }
+
+            public DataColumn CodeColumn
+            {
+                get { return Columns["Code"]; }
+            }
+
+            public DataColumn DescriptionColumn
+            {
+                get { return Columns["Description"]; }
+            }
+
+            public DataColumn ProductContainerStateColumn
+            {
+                get { return Columns["ProductContainerState"]; }
+            }
+
+            public DataColumn StoreIdColumn
+            {
+                get { return Columns["StoreId"]; }
+            }
+
+            public DataColumn StoreCodeColumn
+            {
+                get { return Columns["StoreCode"]; }
+            }
+
+            public DataColumn DeliveryStoreIdColumn
+            {
+                get { return Columns["DeliveryStoreId"]; }
+            }
+
+            public DataColumn DeliveryStoreCodeColumn
+            {
+                get { return Columns["DeliveryStoreCode"]; }
+            }
+
+            public DataColumn DeliveryStoreNameColumn
+            {
+                get { return Columns["DeliveryStoreName"]; }
+            }
+
+            public DataColumn CreateTimeColumn
+            {
+                get { return Columns["CreateTime"]; }
+            }
+
+            public DataColumn QuantityColumn
+            {
+                get { return Columns["Quantity"]; }
+            }
+
+            public int Count
+            {
+                get { return Rows.Count; }
+            }
+
+            public PCProductContainersViewRow this[int index]
+            {
+                get { return (PCProductContainersViewRow)Rows[index]; }
+            }
+
+            public PCProductContainersViewRow NewPCProductContainersViewRow()
+            {
+                return (PCProductContainersViewRow)NewRow();
+            }
+
+            public void AddPCProductContainersViewRow(PCProductContainersViewRow row)
+            {
+                Rows.Add(row);
+            }
+
+            protected override DataTable CreateInstance()
+            {
+                return new PCProductContainersViewDataTable();
+            }
+
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new PCProductContainersViewRow(builder);
+            }
+
+            protected override Type GetRowType()
+            {
+                return typeof(PCProductContainersViewRow);
+            }
+        }
+
+        public partial class PCProductContainersViewRow : DataRow
+        {
+            internal PCProductContainersViewRow(DataRowBuilder builder) : base(builder)
+            {
+            }
+
+            public System.Guid ProductContainerId
+            {
+                get
+                {
+                    if (IsNull("ProductContainerId"))
+                        throw new StrongTypingException("The value for column 'ProductContainerId' in table 'PCProductContainersView' is DBNull.", null);
+                    return (System.Guid)this["ProductContainerId"];
+                }
+                set { this["ProductContainerId"] = value; }
+            }
+
+            public bool IsProductContainerIdNull()
+            {
+                return IsNull("ProductContainerId");
+            }
+
+            public void SetProductContainerIdNull()
+            {
+                this["ProductContainerId"] = DBNull.Value;
+            }
+
+            public string ProductContainerTypeCode
+            {
+                get
+                {
+                    if (IsNull("ProductContainerTypeCode"))
+                        throw new StrongTypingException("The value for column 'ProductContainerTypeCode' in table 'PCProductContainersView' is DBNull.", null);
+                    return (string)this["ProductContainerTypeCode"];
+                }
+                set { this["ProductContainerTypeCode"] = value; }
+            }
+
+            public bool IsProductContainerTypeCodeNull()
+            {
+                return IsNull("ProductContainerTypeCode");
+            }
+
+            public void SetProductContainerTypeCodeNull()
+            {
+                this["ProductContainerTypeCode"] = DBNull.Value;
+            }
+
+            public string Code
+            {
+                get
+                {
+                    if (IsNull("Code"))
+                        throw new StrongTypingException("The value for column 'Code' in table 'PCProductContainersView' is DBNull.", null);
+                    return (string)this["Code"];
+                }
+                set { this["Code"] = value; }
+            }
+
+            public bool IsCodeNull()
+            {
+                return IsNull("Code");
+            }
+
+            public void SetCodeNull()
+            {
+                this["Code"] = DBNull.Value;
+            }
+
+            public string Description
+            {
+                get
+                {
+                    if (IsNull("Description"))
+                        throw new StrongTypingException("The value for column 'Description' in table 'PCProductContainersView' is DBNull.", null);
+                    return (string)this["Description"];
+                }
+                set { this["Description"] = value; }
+            }
+
+            public bool IsDescriptionNull()
+            {
+                return IsNull("Description");
+            }
+
+            public void SetDescriptionNull()
+            {
+                this["Description"] = DBNull.Value;
+            }
+
+            public string ProductContainerState
+            {
+                get
+                {
+                    if (IsNull("ProductContainerState"))
+                        throw new StrongTypingException("The value for column 'ProductContainerState' in table 'PCProductContainersView' is DBNull.", null);
+                    return (string)this["ProductContainerState"];
+                }
+                set { this["ProductContainerState"] = value; }
+            }
+
+            public bool IsProductContainerStateNull()
+            {
+                return IsNull("ProductContainerState");
+            }
+
+            public void SetProductContainerStateNull()
+            {
+                this["ProductContainerState"] = DBNull.Value;
+            }
+
+            public int StoreId
+            {
+                get
+                {
+                    if (IsNull("StoreId"))
+                        throw new StrongTypingException("The value for column 'StoreId' in table 'PCProductContainersView' is DBNull.", null);
+                    return (int)this["StoreId"];
+                }
+                set { this["StoreId"] = value; }
+            }
+
+            public bool IsStoreIdNull()
+            {
+                return IsNull("StoreId");
+            }
+
+            public void SetStoreIdNull()
+            {
+                this["StoreId"] = DBNull.Value;
+            }
+
+            public string StoreCode
+            {
+                get
+                {
+                    if (IsNull("StoreCode"))
+                        throw new StrongTypingException("The value for column 'StoreCode' in table 'PCProductContainersView' is DBNull.", null);
+                    return (string)this["StoreCode"];
+                }
+                set { this["StoreCode"] = value; }
+            }
+
+            public bool IsStoreCodeNull()
+            {
+                return IsNull("StoreCode");
+            }
+
+            public void SetStoreCodeNull()
+            {
+                this["StoreCode"] = DBNull.Value;
+            }
+
+            public int DeliveryStoreId
+            {
+                get
+                {
+                    if (IsNull("DeliveryStoreId"))
+                        throw new StrongTypingException("The value for column 'DeliveryStoreId' in table 'PCProductContainersView' is DBNull.", null);
+                    return (int)this["DeliveryStoreId"];
+                }
+                set { this["DeliveryStoreId"] = value; }
+            }
+
+            public bool IsDeliveryStoreIdNull()
+            {
+                return IsNull("DeliveryStoreId");
+            }
+
+            public void SetDeliveryStoreIdNull()
+            {
+                this["DeliveryStoreId"] = DBNull.Value;
+            }
+
+            public string DeliveryStoreCode
+            {
+                get
+                {
+                    if (IsNull("DeliveryStoreCode"))
+                        throw new StrongTypingException("The value for column 'DeliveryStoreCode' in table 'PCProductContainersView' is DBNull.", null);
+                    return (string)this["DeliveryStoreCode"];
+                }
+                set { this["DeliveryStoreCode"] = value; }
+            }
+
+            public bool IsDeliveryStoreCodeNull()
+            {
+                return IsNull("DeliveryStoreCode");
+            }
+
+            public void SetDeliveryStoreCodeNull()
+            {
+                this["DeliveryStoreCode"] = DBNull.Value;
+            }
+
+            public string DeliveryStoreName
+            {
+                get
+                {
+                    if (IsNull("DeliveryStoreName"))
+                        throw new StrongTypingException("The value for column 'DeliveryStoreName' in table 'PCProductContainersView' is DBNull.", null);
+                    return (string)this["DeliveryStoreName"];
+                }
+                set { this["DeliveryStoreName"] = value; }
+            }
+
+            public bool IsDeliveryStoreNameNull()
+            {
+                return IsNull("DeliveryStoreName");
+            }
+
+            public void SetDeliveryStoreNameNull()
+            {
+                this["DeliveryStoreName"] = DBNull.Value;
+            }
+
+            public System.DateTime CreateTime
+            {
+                get
+                {
+                    if (IsNull("CreateTime"))
+                        throw new StrongTypingException("The value for column 'CreateTime' in table 'PCProductContainersView' is DBNull.", null);
+                    return (System.DateTime)this["CreateTime"];
+                }
+                set { this["CreateTime"] = value; }
+            }
+
+            public bool IsCreateTimeNull()
+            {
+                return IsNull("CreateTime");
+            }
+
+            public void SetCreateTimeNull()
+            {
+                this["CreateTime"] = DBNull.Value;
+            }
+
+            public decimal Quantity
+            {
+                get
+                {
+                    if (IsNull("Quantity"))
+                        throw new StrongTypingException("The value for column 'Quantity' in table 'PCProductContainersView' is DBNull.", null);
+                    return (decimal)this["Quantity"];
+                }
+                set { this["Quantity"] = value; }
+            }
+
+            public bool IsQuantityNull()
+            {
+                return IsNull("Quantity");
+            }
+
+            public void SetQuantityNull()
+            {
+                this["Quantity"] = DBNull.Value;
+            }
+        }
+
     }
 }
 
@@ -733,6 +1113,70 @@ namespace BackOffice.DataSources.ProductContainerDataSetTableAdapters
         {
             ProductContainerDataSet.CompaniesDataTable dataTable = new ProductContainerDataSet.CompaniesDataTable();
             Fill(dataTable);
+            return dataTable;
+        }
+    }
+
+    public partial class PCProductContainersViewTableAdapter : Component
+    {
+        public PCProductContainersViewTableAdapter()
+        {
+            ClearBeforeFill = true;
+        }
+
+        public bool ClearBeforeFill { get; set; }
+
+        private SqlConnection connection;
+
+        public SqlConnection Connection
+        {
+            get { return connection ?? (connection = new SqlConnection(BOApp.RemoteConnectionString)); }
+            set { connection = value; }
+        }
+
+        private SqlCommand CreateCommand(string procedure, params SqlParameter[] parameters)
+        {
+            SqlCommand command = new SqlCommand(procedure, Connection);
+            command.CommandType = procedure.StartsWith("SELECT ") ? CommandType.Text : CommandType.StoredProcedure;
+            foreach (SqlParameter parameter in parameters)
+            {
+                parameter.Value = parameter.Value ?? DBNull.Value;
+                command.Parameters.Add(parameter);
+            }
+            return command;
+        }
+
+        private int Fill(ProductContainerDataSet.PCProductContainersViewDataTable dataTable, SqlCommand command)
+        {
+            if (ClearBeforeFill)
+                dataTable.Clear();
+            using (SqlDataAdapter adapter = new SqlDataAdapter(command))
+            {
+                return adapter.Fill(dataTable);
+            }
+        }
+
+        public virtual int Fill(ProductContainerDataSet.PCProductContainersViewDataTable dataTable, string productContainerTypeCode, int? storeId)
+        {
+            return Fill(dataTable, CreateCommand("BOProductContainersGetList", new SqlParameter("@ProductContainerTypeCode", SqlDbType.NVarChar) { Value = productContainerTypeCode }, new SqlParameter("@StoreId", SqlDbType.Int) { Value = storeId }));
+        }
+
+        public virtual ProductContainerDataSet.PCProductContainersViewDataTable GetData(string productContainerTypeCode, int? storeId)
+        {
+            ProductContainerDataSet.PCProductContainersViewDataTable dataTable = new ProductContainerDataSet.PCProductContainersViewDataTable();
+            Fill(dataTable, productContainerTypeCode, storeId);
+            return dataTable;
+        }
+
+        public virtual int FillPickingLists(ProductContainerDataSet.PCProductContainersViewDataTable dataTable, int? storeId)
+        {
+            return Fill(dataTable, CreateCommand("BOProductContainersGetPickingLists", new SqlParameter("@StoreId", SqlDbType.Int) { Value = storeId }));
+        }
+
+        public virtual ProductContainerDataSet.PCProductContainersViewDataTable GetDataPickingLists(int? storeId)
+        {
+            ProductContainerDataSet.PCProductContainersViewDataTable dataTable = new ProductContainerDataSet.PCProductContainersViewDataTable();
+            FillPickingLists(dataTable, storeId);
             return dataTable;
         }
     }
