@@ -16,7 +16,9 @@ namespace Enterprise.Tests.BackOffice
         {
             var form = new frmRMSUpdater();
             form.Show();
-            Application.DoEvents();
+            DateTime stopAt = DateTime.Now.AddSeconds(5);
+            while (!form.IsDisposed && form.Visible && DateTime.Now < stopAt)
+                Application.DoEvents();
             Assert.True(form.IsDisposed || !form.Visible);
             Assert.Null(MessageAnswerer.Field<string[]>(form, "dblist"));
         }
