@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using RenviRen;
-using OfficeBlackProject;
 
 namespace BackOffice
 {
