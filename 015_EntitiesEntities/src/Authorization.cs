@@ -28,6 +28,8 @@ public partial class Authorization
 
     public byte? UseCashRegisterId { get; set; }
 
+    public DateTime? TransferTime { get; set; }
+
     public virtual Store Store { get; set; } = null!;
 
     public virtual Store? UseStore { get; set; }

@@ -53,6 +53,8 @@ public partial class Store
     /// </summary>
     public bool IsWarehouse { get; set; }
 
+    public bool? IsMultiBrand { get; set; }
+
     /// <summary>
     /// Data di apertura del punto vendita
     /// </summary>

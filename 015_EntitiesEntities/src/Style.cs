@@ -19,6 +19,8 @@ public partial class Style : IModifyTime
 
     public string? Code { get; set; }
 
+    public string? ExternalCode { get; set; }
+
     public virtual StyleAttribute Attribute { get; set; } = null!;
 
     public virtual ICollection<BuyerPlanStyle> BuyerPlanStyles { get; set; } = new List<BuyerPlanStyle>();

@@ -14,6 +14,8 @@ public partial class UpdateCommandStore
 
     public string? ErrorMessage { get; set; }
 
+    public DateTime? TransferTime { get; set; }
+
     public virtual Store Store { get; set; } = null!;
 
     public virtual UpdateCommand UpdateCommand { get; set; } = null!;
