@@ -137,9 +137,6 @@ namespace SyncClient
                 isOk);
         }
 
-        private static string QuoteSqlIdentifier(string identifier)
-            => "[" + identifier.Replace("]", "]]") + "]";
-
         private static string? NormalizeUpdateCommandErrorMessage(string? errorMessage)
         {
             if (string.IsNullOrWhiteSpace(errorMessage))
@@ -191,7 +188,7 @@ namespace SyncClient
                 var lastUpdateTime = last ?? new DateTime(1900, 1, 1);
                 url += "?lastUpdateTime=" + Uri.EscapeDataString(lastUpdateTime.ToString("o"));
 
-                var dtos = await GetBigDtos<MovementDto, Movement>(url, storeId: targetStoreId);
+                var dtos = await GetBigDtos<MovementDto, Movement>(url, targetStoreId: targetStoreId);
 
                 if (dtos.Count == 0)
                 {
@@ -426,7 +423,7 @@ DELETE FROM ItemTemplates where ItemTemplateId NOT IN({string.Join(",", itemTemp
 
                 var dtos = await GetBigDtos<ProductContainerDto, ProductContainer>(
                     url,
-                    storeId: targetStoreId);
+                    targetStoreId: targetStoreId);
 
                 CheckDtos(dtos, "ProductContainers");
 
@@ -519,7 +516,7 @@ DELETE FROM ItemTemplates where ItemTemplateId NOT IN({string.Join(",", itemTemp
                 await SyncInBigModifyTime<ProductImageDto, ProductImage>("ProductImages", dto => [dto.ProductImageId], x => x.ModifyTime, true);
 
                 //Update Products Depending on the images
-                await SetProductsImageIcons();
+                await UpdateProductImageIconFromImagesAsync(await _context.ProductImages.Select(x => x.ProductId).Distinct().ToListAsync());
 
                 //Delete Product images that are not in HQ
                 await DeleteProductImagesNotFoundInHQ();

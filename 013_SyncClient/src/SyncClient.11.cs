@@ -1,10 +1,7 @@
 using AutoMapper;
-using Core;
 using Dtos;
-using DtosExport;
 using Entities;
 using Entities.Entities;
-using ExporterToServer.Exporters;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
@@ -18,7 +15,6 @@ using System.Net.Http.Json;
 using System.Net.Http.Headers;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using Dtos.Stellar;
 
 namespace SyncClient
 {
@@ -142,7 +138,7 @@ namespace SyncClient
                     .ToList();
 
                 PreparePurchaseOrderGraphForUpsert(purchaseOrdersToSync, buyerPlans, purchaseOrderProducts, purchaseOrderStyles);
-                await UpsertPurchaseOrderGraph(purchaseOrdersToSync, buyerPlans, purchaseOrderProducts, purchaseOrderStyles);
+                await IngestPurchaseOrderWebApiAsync(purchaseOrdersToSync, buyerPlans, purchaseOrderProducts, purchaseOrderStyles);
 
                 _logger.LogInformation(
                     "Finished syncing PurchaseOrders. Orders: {OrderCount}, Products: {ProductCount}, Styles: {StyleCount}",

@@ -313,6 +313,7 @@ namespace SyncClient
             }
         }
 
+#if SYNCCLIENT13_VARIANTS // variant of SyncClient.27.cs: Invoice.IsPos/InvoicingMode are in neither 015 nor 012; 27.cs is built
         private async Task SyncOutInvoicesMELRATRA()
         {
             _logger.LogInformation("Starting SyncOutInvoices");
@@ -366,6 +367,7 @@ namespace SyncClient
             _logger.LogInformation("Ended SyncOutInvoices");
         }
 
+#endif
         private async Task SyncOutMoneyMovementsMELRATRA()
         {
             _logger.LogInformation("Starting SyncOutMoneyMovements");
@@ -410,6 +412,7 @@ namespace SyncClient
             _logger.LogInformation("Ended SyncOutMoneyMovements");
         }
 
+#if SYNCCLIENT13_VARIANTS // variant of SyncClient.27.cs, which POSTs MovementsMELRATRA as 004 serves; 27.cs is built
         private async Task SyncOutMovementsMELRATRA()
         {
             // Get movements for the given store
@@ -417,12 +420,14 @@ namespace SyncClient
             await SyncOutMovementsMELRATRAMultimarca(storeId.Value);
         }
 
+#endif
         //multimarca
         private async Task SyncOutMovementsMELRATRAMultimarca()
         {
             if (storeId == null) throw new InvalidOperationException("StoreId is not configured in database extended properties.");
-            await SyncOutMovementsMELRATRAMultimarca(storeId.Value);
+            await SyncOutMovementsMELRATRA(storeId.Value);
         }
+#if SYNCCLIENT13_VARIANTS // variant over Movement.MovementDetails, which neither 015 nor 012 has; callers use SyncClient.28.cs's SyncOutMovementsMELRATRA(int)
         private async Task SyncOutMovementsMELRATRAMultimarca(int targetStoreId)
         {
             var movements = await _context.Movements
@@ -514,6 +519,7 @@ namespace SyncClient
             await WriteSyncOutApplicationLogAsync(nameof(Movement)+"s", syncedCount, movements.Count);
         }
 
+#endif
         /// <summary>
         /// Maps a movement dto style to the Remote StyleId
         /// </summary>
@@ -526,6 +532,7 @@ namespace SyncClient
             return true;
         }
 
+#if SYNCCLIENT13_VARIANTS // variant over StyleColors/CommercialModel/SizeSet, which neither 015 nor 012 has; callers use SyncClient.22.cs's GetExternalCodeMapAsync
         private async Task<Dictionary<int, int>> GetLocalToRemoteStyleMapAsync(List<int> localStyleIds)
         {
             IEnumerable<StyleDto> remoteStyles = await client.GetFromJsonAsync<IEnumerable<StyleDto>>(@"Styles");
@@ -586,5 +593,6 @@ namespace SyncClient
 
             return localToRemoteStyleMap;
         }
+#endif
     }
 }

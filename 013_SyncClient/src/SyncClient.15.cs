@@ -382,11 +382,11 @@ namespace SyncClient
 
                 await SyncIn<B2bpriceListDto, B2bpriceList>("B2BPriceLists",
                     dto => new object[] { dto.B2bpriceListId },
-                    disableIdentityInsert: true);
+                    useIdentityInsert: false);
 
                 await SyncIn<B2cpriceListDto, B2cpriceList>("B2CPriceLists",
                     dto => new object[] { dto.B2cpriceListId },
-                    disableIdentityInsert: true);
+                    useIdentityInsert: false);
 
                 await SyncInB2BPriceListsDto();
 

@@ -111,7 +111,7 @@ namespace SyncClient
                     var url = $"PriceListDetails/{priceList.PriceListId}?lastUpdateTime={lastUpdateTimeUri}";
                     _logger.LogInformation("Getting PriceListDetails for price list code {PriceListCode}", priceList.Code);
                     var dtoDetails = await this.GetBigDtos<PriceListsDetailDto, PriceListsDetail>(url);
-                    dtoDetails = await PreparePriceListDetailsAsync(
+                    dtoDetails = await PrepareDetailDtosForCreateAsync(
                         dtoDetails,
                         localProductIdByRemoteId,
                         protectedProductByRemoteId);

@@ -150,10 +150,9 @@ namespace SyncClient
                 }
 
                 PopulateCreateCompanyIdForHQMultiBrandProductAttribute5(productDtos);
-                await PrefixConflictingLocalProductCodesAsync(productDtos);
+                await PrefixConflictingProductCodesAsync(productDtos);
                 await ReplaceDtoExternalKeysWithInternalKeys<ProductDto, Product>(
                     productDtos,
-                    availabilityCheckAlreadyApplied: false,
                     logIssues: true);
                 await UpsertMultimarcaProducts(productDtos);
                 integrationTimestamp.Timestamp = importStartTime;
@@ -178,7 +177,6 @@ namespace SyncClient
 
                 await ReplaceDtoExternalKeysWithInternalKeys<ProductFeatureDto, ProductFeature>(
                     productFeatureDtos,
-                    availabilityCheckAlreadyApplied: false,
                     logIssues: true);
                 await this.UpsertDtos<ProductFeatureDto, ProductFeature>(tableName,
                 dto => new object[] { dto.ProductFeatureId }, true, productFeatureDtos, true);
@@ -204,7 +202,6 @@ namespace SyncClient
 
                 await ReplaceDtoExternalKeysWithInternalKeys<ProductSupplierDto, ProductSupplier>(
                     productSupplierDtos,
-                    availabilityCheckAlreadyApplied: false,
                     logIssues: true);
                 await this.UpsertDtos<ProductSupplierDto, ProductSupplier>(tableName,
                 dto => new object[] { dto.ProductSupplierId }, true, productSupplierDtos, true);
@@ -239,10 +236,9 @@ namespace SyncClient
 
                 await ReplaceDtoExternalKeysWithInternalKeys<StyleDto, Style>(
                     styleDtos,
-                    availabilityCheckAlreadyApplied: false,
                     logIssues: true);
                 await this.UpsertDtosByExternalCode<StyleDto, Style>(tableName,
-                dto => new object[] { dto.StyleId }, styleDtos, logIssues: true);
+                dto => new object[] { dto.StyleId }, styleDtos);
                 integrationTimestamp.Timestamp = importStartTime;
                 await _context.SaveChangesAsync();
 
@@ -268,7 +264,6 @@ namespace SyncClient
 
                 await ReplaceDtoExternalKeysWithInternalKeys<StyleBarcodeDto, StyleBarcode>(
                     styleBarcodeDtos,
-                    availabilityCheckAlreadyApplied: false,
                     logIssues: true);
                 await this.UpsertDtos<StyleBarcodeDto, StyleBarcode>(tableName,
                 dto => new object[] { dto.Barcode }, false, styleBarcodeDtos, true);

@@ -110,9 +110,7 @@ namespace SyncClient
                     "SecuritySystemRole_Permissions",
                     dto => [dto.Oid],
                     dto => [dto.Oid],
-                    dependentTableNullable: false,
-                    dependentTableQuotes: false,
-                    dependentTableNoClear: true
+                    deleteTablesBeforeInsert: false
                 );
 
             await SyncUpdatedTable<SecuritySystemUserUsersStoreDto, SecuritySystemUserUsersStore>("UsersToStores", dto => [dto.Oid], false, true, "SecuritySystemUserUsers_Stores");

@@ -44,12 +44,12 @@ public partial class SyncClient
         await SyncUpdatedTable<InvoiceNumberRuleDto, InvoiceNumberRule>("InvoiceNumberRules", dto => new object[] { dto.InvoiceNumberRuleId });
         await SyncUpdatedTable<FeatureDto, Feature>("Features", dto => new object[] { dto.FeatureId });
         await SyncUpdatedTable<FeatureValueDto, FeatureValue>("FeatureValues", dto => new object[] { dto.FeatureValueId });
-        await SyncUpdatedTable<DefaultCauseDto, DefaultCause>("DefaultCauses", dto => new object[] { dto.DefaultCauseId }, hasNextIdentity: true);
-        await SyncUpdatedTable<LabelTypeDto, LabelType>("LabelTypes", dto => new object[] { dto.IdLabelType }, deleteBeforeSync: false);
+        await SyncUpdatedTable<DefaultCauseDto, DefaultCause>("DefaultCauses", dto => new object[] { dto.DefaultCauseId }, useIdentityInsert: true);
+        await SyncUpdatedTable<LabelTypeDto, LabelType>("LabelTypes", dto => new object[] { dto.IdLabelType });
         await SyncUpdatedTable<GoodsAppearanceDto, GoodsAppearance>("GoodsAppearances", dto => new object[] { dto.GoodAppearanceId });
         await SyncUpdatedTable<ClusterCategoryDto, ClusterCategory>("ClusterCategories", dto => new object[] { dto.ClusterCategoryId });
         await SyncUpdatedTable<StoreClusterDto, StoreCluster>("StoreClusters", dto => new object[] { dto.StoreClusterId });
-        await SyncUpdatedTable<StoreClusterDetailDto, StoreClusterDetail>("StoreClusters", dto => new object[] { dto.StoreClusterDetailId }, hasNextIdentity: true, identityTable: "StoreClusterDetails");
+        await SyncUpdatedTable<StoreClusterDetailDto, StoreClusterDetail>("StoreClusterDetails", dto => new object[] { dto.StoreClusterDetailId }, useIdentityInsert: true);
         await SyncUpdatedTable<ContactClusterDto, ContactCluster>("ContactClusters", dto => new object[] { dto.ContactClusterId });
         await SyncUpdatedTable<CarrierDto, Carrier>("Carriers", dto => new object[] { dto.CarrierId });
         await SyncUpdatedTable<ReportDto, Report>("Reports", dto => new object[] { dto.ReportId });
@@ -72,8 +72,8 @@ public partial class SyncClient
         if (updatedTableNames.Count == 0)
             await GetTableUpdates();
 
-        await SyncUpdatedTable<PrescriberDto, Prescriber>("Prescribers", dto => new object[] { dto.PrescriberId }, deleteBeforeSync: false);
-        await SyncInBigModifyTime<ClinicalStatusDto, ClinicalStatus>("ClinicalStatus", dto => new object[] { dto.ClinicalStatusId }, x => x.ModifyTime, deleteBeforeSync: false);
+        await SyncUpdatedTable<PrescriberDto, Prescriber>("Prescribers", dto => new object[] { dto.PrescriberId });
+        await SyncInBigModifyTime<ClinicalStatusDto, ClinicalStatus>("ClinicalStatus", dto => new object[] { dto.ClinicalStatusId }, x => x.ModifyTime);
     }
 
     private async Task SyncUpdatedTimeTable()
@@ -102,22 +102,22 @@ public partial class SyncClient
         try
         {
             _logger.LogInformation("Getting Time");
-            List<TimeDto> dtos = await GetBigDtos<TimeDto, Time>("Time", deleteOldRecords: false);
+            List<TimeDto> dtos = await GetBigDtos<TimeDto, Time>("Time");
             CheckDtos(dtos, "Time");
 
             if (dtos.Count == 0)
             {
-                await WriteSyncInApplicationLogAsync("Time", "SyncIn for Time completed successfully. Received DTOs: 0.", isSuccess: true);
+                await WriteSyncInApplicationLogAsync("Time", "SyncIn for Time completed successfully. Received DTOs: 0.", isOk: true);
                 return;
             }
 
             await BulkUpsertTime(dtos);
-            await WriteSyncInApplicationLogAsync("Time", $"SyncIn for Time completed successfully. Received DTOs: {dtos.Count}.", isSuccess: true);
+            await WriteSyncInApplicationLogAsync("Time", $"SyncIn for Time completed successfully. Received DTOs: {dtos.Count}.", isOk: true);
         }
         catch (Exception ex)
         {
             _logger.LogError(ex, $"Error downloading Time");
-            await WriteSyncInApplicationLogAsync("Time", $"Error during SyncIn for Time: {GetExceptionMessage(ex)}", isSuccess: false);
+            await WriteSyncInApplicationLogAsync("Time", $"Error during SyncIn for Time: {GetExceptionMessage(ex)}", isOk: false);
         }
     }
 
@@ -249,8 +249,8 @@ public partial class SyncClient
             await DeleteExternalRecords<TileMenuStyle>();
             await DeleteExternalRecords<TileMenuCategory>();
 
-            await SyncInByExternalId<TileMenuCategoryDto, TileMenuCategory>("TileMenuCategories", dto => [dto.TileMenuCategoryId], deleteOldRecords: true);
-            await SyncInByExternalId<TileMenuStyleDto, TileMenuStyle>("TileMenuStyles", dto => [dto.TileMenuStyleId], deleteOldRecords: false);
+            await SyncInByExternalId<TileMenuCategoryDto, TileMenuCategory>("TileMenuCategories", dto => [dto.TileMenuCategoryId]);
+            await SyncInByExternalId<TileMenuStyleDto, TileMenuStyle>("TileMenuStyles", dto => [dto.TileMenuStyleId]);
 
             if (IsTableUpdated(normalizedCategoryTableName))
                 await MarkTableAsUpdated(normalizedCategoryTableName);

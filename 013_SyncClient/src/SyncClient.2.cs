@@ -208,7 +208,7 @@ public partial class SyncClient
                 SyncStoreModeCompatibility.StandardStoreOnly),
 
             ExplicitOperation(
-                nameof(SyncInPurchaseOrdersMultimarca),
+                "SyncInPurchaseOrdersMultimarca",
                 "Run inbound multimarca purchase order synchronization.",
                 syncClient => syncClient.SyncInPurchaseOrders(true),
                 SyncStoreModeCompatibility.MultimarcaStoreOnly),

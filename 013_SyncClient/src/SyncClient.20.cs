@@ -12,8 +12,8 @@ namespace SyncClient
     {
         private readonly partial record struct ContactSyncPageResult
         {
-            public int FidelityCardsAdded { get; init; }
-            public int FidelityCardsUpdated { get; init; }
+            public int FidelityCardsAdded { get; init; } = FidelityCardsAdded;
+            public int FidelityCardsUpdated { get; init; } = FidelityCardsUpdated;
 
             public void Deconstruct(out int ContactsAdded, out int ContactsUpdated, out int FidelityCardsAdded, out int FidelityCardsUpdated)
             {
@@ -28,8 +28,7 @@ namespace SyncClient
 
         private sealed record BulkSyncColumn(
             PropertyInfo DtoProperty,
-            string EntityPropertyName,
-            string ColumnName,
-            bool IsPrimaryKey);
+            Microsoft.EntityFrameworkCore.Metadata.IProperty EntityProperty,
+            string ColumnName);
     }
 }

@@ -1,5 +1,4 @@
 using AutoMapper;
-using Entities.Context;
 using Entities.Entities;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
@@ -112,6 +111,7 @@ public partial class SyncClient
         _logger.LogInformation("Ended SyncOutMovementsMELRATRA");
     }
 
+#if SYNCCLIENT27_AIMS // no caller; Movement has no InvoiceId/WarehouseId/CreditedInvoiceId/InputWarehouseId in 015 or 012, and 004 serves no WarehouseMapInAims
     private async Task SyncOutMovementsFromDifferentStores(int targetStoreId)
     {
         _logger.LogInformation($"Starting SyncOutMovementsFromDifferentStores (StoreId = {targetStoreId})");
@@ -314,4 +314,5 @@ public partial class SyncClient
 
         _logger.LogInformation("Ended SyncOutMovementsFromDifferentStores");
     }
+#endif
 }

@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Entities.EntitySaver;
 using Microsoft.EntityFrameworkCore;
-using Entities.GenericBase;
 using Microsoft.Extensions.Logging;
 using System.Net.Http;
 using System.Net.Http.Json;
@@ -54,7 +52,7 @@ namespace SyncClient
                     totalFoundMovements.Sum(x => x.MovementDiscounts?.Count ?? 0));
 
                 var localStyleIds = totalFoundMovements.Select(x => x.StyleId).Distinct().ToList();
-                var localToRemoteStyleMap = await GetLocalToRemoteStyleMapAsync(localStyleIds);
+                var localToRemoteStyleMap = await GetExternalCodeMapAsync(localStyleIds);
 
                 foreach (Movement movement in totalFoundMovements)
                 {

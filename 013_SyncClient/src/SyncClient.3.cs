@@ -11,9 +11,6 @@ using System.Collections.Concurrent;
 using System.Net.Http.Json;
 using static System.Net.Mime.MediaTypeNames;
 using Microsoft.Data.SqlClient;
-using SyncClient.Data.Repositories;
-using SyncClient.Mappings;
-using SyncClient.Services;
 
 namespace SyncClient
 {
@@ -386,7 +383,7 @@ namespace SyncClient
             }
         }
 
-        private async Task WriteSyncInApplicationLogAsync(string applicationLogType, string text, bool isOk, string operationId = "SyncIn")
+        private async Task WriteSyncInApplicationLogAsync(string applicationLogType, string text, bool isOk = true, string operationId = "SyncIn")
         {
             try
             {
@@ -422,7 +419,7 @@ namespace SyncClient
                 var exportType = GetPrimaryKeyName<TEntity>();
 
                 await ReplaceDtoExternalKeysWithInternalKeys<TDto, TEntity>(dtos, prependHashToCode);
-                await UpsertDtosByExternalCode(exportType, keySelector, dtos, tableName, postLog: true);
+                await UpsertDtosByExternalCode<TDto, TEntity>(exportType, keySelector, dtos, tableName, writeApplicationLog: true);
             }
             catch (Exception ex)
             {
@@ -471,7 +468,7 @@ namespace SyncClient
 
                 await ReplaceDtoExternalKeysWithInternalKeys<TDto, TEntity>(dtos);
 
-                await UpsertDtosByCompositeKey(tableName, keySelector, entityKeyPropertyNames, useIdentityInsert, dtos);
+                await UpsertDtosByCompositeKey<TDto, TEntity>(tableName, keySelector, entityKeyPropertyNames, useIdentityInsert, dtos);
             }
             catch (Exception ex)
             {

@@ -21,7 +21,9 @@ namespace SyncClient
         private async Task ReplaceDtoExternalKeysWithInternalKeys<TDto, TEntity>(
             List<TDto> dtos,
             bool prependHashToCode = false,
-            bool ignorePrimaryKey = true)
+            bool ignorePrimaryKey = true,
+            bool throwOnMissing = false,
+            bool logIssues = false)
             where TEntity : class
         {
             if (dtos == null || dtos.Count == 0) return;
@@ -136,7 +138,14 @@ namespace SyncClient
                     if (string.IsNullOrWhiteSpace(externalCode)) continue;
 
                     if (!mapping.InternalKeysByExternalCode.TryGetValue(externalCode, out var internalKey))
+                    {
+                        var missingMessage = $"{typeof(TDto).Name}.{mapping.DtoProperty.Name}: no local {mapping.EntityType.Name} with ExternalCode {externalCode}";
+                        if (throwOnMissing)
+                            throw new InvalidOperationException(missingMessage);
+                        if (logIssues)
+                            _logger.LogWarning(missingMessage);
                         continue;
+                    }
 
                     var convertedInternalKey = ConvertInternalKeyValue(internalKey, mapping.DtoProperty.PropertyType);
                     mapping.DtoProperty.SetValue(dto, convertedInternalKey);
@@ -430,7 +439,7 @@ namespace SyncClient
         public async Task SyncIn<TDto, TEntity>(
             string tableName,
             Func<TDto, object[]> keySelector,
-            bool useIdentityInsert = false,
+            bool useIdentityInsert,
             string? parentExportType = null,
             string? dtoForeignKeyPropertyName = null)
             where TEntity : class
@@ -447,7 +456,7 @@ namespace SyncClient
                 }
                 else
                 {
-                    dtos = await client.GetFromJsonAsync<List<TDto>>($"{tableName}?storeId={storeId}&cashregisterId={cashRegister}");
+                    dtos = await client.GetFromJsonAsync<List<TDto>>($"{tableName}?storeId={storeId}&cashRegister={cashRegister}");
                 }
                 
                 CheckDtos<TDto>(dtos, tableName);

@@ -608,6 +608,8 @@ namespace SyncClient
             int addedCount = 0;
             int updatedCount = 0;
             int skippedCount = 0;
+            int fidelityCardsAdded = 0;
+            int fidelityCardsUpdated = 0;
 
             const int dbBatchSize = 100;
             const string contactTableName = "Contacts";
@@ -620,8 +622,6 @@ namespace SyncClient
 
                 var existingContacts = await _context.Contacts
                     .Where(contact =>
-                        contact.StoreId == storeId &&
-                        contact.CashRegister == cashRegister &&
                         contactIds.Contains(contact.ContactId))
                     .ToListAsync();
 
@@ -658,7 +658,10 @@ namespace SyncClient
 
                     await _context.SaveChangesAsync();
 
-                    await SyncSingleContactFidelityCard(dto, dbBatchSize / 10, null, null);
+                    if (await SyncSingleContactFidelityCard(dto, dbBatchSize / 10, null, null))
+                        fidelityCardsAdded++;
+                    else if (dto.FidelityCard != null)
+                        fidelityCardsUpdated++;
 
                     addedCount = 0;
                     updatedCount = 0;
@@ -669,7 +672,7 @@ namespace SyncClient
 
             }
 
-            return new ContactSyncPageResult(addedCount, updatedCount, downloadedDtos.Count);
+            return new ContactSyncPageResult(addedCount, updatedCount, fidelityCardsAdded, fidelityCardsUpdated);
         }
     }
 }

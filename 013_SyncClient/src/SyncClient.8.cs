@@ -15,7 +15,6 @@ using Entities;
 using Dtos;
 using Microsoft.Data.SqlClient;
 using Entities.Entities;
-using System.Windows.Forms;
 using Microsoft.Extensions.Configuration;
 using System.Linq;
 
@@ -63,7 +62,7 @@ namespace SyncClient
                         "SyncInByExternalId",
                         "EntranceGoods",
                         "SyncIn for EntranceGoods completed successfully. DTOs processed: 0.",
-                        result: true
+                        isOk: true
                     );
                     return;
                 }
@@ -226,7 +225,7 @@ namespace SyncClient
                     "SyncInByExternalId",
                     "EntranceGoods",
                     $"SyncIn for EntranceGoods completed successfully. DTOs processed: {aggregateDtos.Count}.",
-                    result: true
+                    isOk: true
                 );
             }
             catch (Exception ex)
@@ -238,7 +237,7 @@ namespace SyncClient
                         "SyncInByExternalId",
                         "SyncInEntranceGoods",
                         "Error during SyncIn for EntranceGoods: " + GetExceptionMessage(ex),
-                        result: false
+                        isOk: false
                     );
                 }
                 catch (Exception logException)
@@ -252,52 +251,42 @@ namespace SyncClient
         {
             await ReplaceDtoExternalKeysWithInternalKeys<DeliveryDocumentDto, DeliveryDocument>(
                 [aggregateDto.DeliveryDocument],
-                isBulk: false,
                 throwOnMissing: true);
 
             await ReplaceDtoExternalKeysWithInternalKeys<DeliveryDocumentDetailDto, DeliveryDocumentDetail>(
                 aggregateDto.DeliveryDocumentDetails,
-                isBulk: false,
                 throwOnMissing: true);
 
             await ReplaceDtoExternalKeysWithInternalKeys<DeliveryDocumentSnDto, DeliveryDocumentSn>(
                 aggregateDto.DeliveryDocumentSns,
-                isBulk: false,
                 throwOnMissing: true);
 
             await ReplaceDtoExternalKeysWithInternalKeys<EntranceGoodDto, EntranceGood>(
                 [aggregateDto.EntranceGood],
-                isBulk: false,
                 throwOnMissing: true);
 
             await ReplaceDtoExternalKeysWithInternalKeys<EntranceGoodsDistributionDto, EntranceGoodsDistribution>(
                 aggregateDto.EntranceGoodsDistributions,
-                isBulk: false,
                 throwOnMissing: true);
 
             await ReplaceDtoExternalKeysWithInternalKeys<EntranceGoodsOrderDetailDto, EntranceGoodsOrderDetail>(
                 aggregateDto.EntranceGoodsOrderDetails,
-                isBulk: false,
                 throwOnMissing: true);
 
             await ReplaceDtoExternalKeysWithInternalKeys<EntranceGoodsOrderSnDto, EntranceGoodsOrderSn>(
                 aggregateDto.EntranceGoodsOrderSns,
-                isBulk: false,
                 throwOnMissing: true);
 
             await ReplaceDtoExternalKeysWithInternalKeys<MovementDto, Movement>(
                 aggregateDto.Movements,
-                isBulk: false,
                 throwOnMissing: true);
 
             await ReplaceDtoExternalKeysWithInternalKeys<MovementSnDto, MovementSn>(
                 aggregateDto.MovementSns,
-                isBulk: false,
                 throwOnMissing: true);
 
             await ReplaceDtoExternalKeysWithInternalKeys<MovementDiscountDto, MovementDiscount>(
                 aggregateDto.MovementDiscounts,
-                isBulk: false,
                 throwOnMissing: true);
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System;
-using SyncClient.Log;
 using System.Text.Json;
 using System.Net.Http.Json;
 using Microsoft.Extensions.Logging;
@@ -363,7 +362,7 @@ namespace SyncClient
 
             var companyId = await _context.Stores
                 .Where(s => s.StoreId == storeId.Value)
-                .Select(s => s.CompanyId)
+                .Select(s => (int?)s.CompanyId)
                 .FirstOrDefaultAsync();
 
             if (!companyId.HasValue)

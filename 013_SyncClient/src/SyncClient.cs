@@ -15,22 +15,17 @@ using System.Text.Json.Serialization;
 using System.Text.Json;
 using System.Text;
 using System.Threading.Tasks;
-using System.Windows.Forms;
 using System.Xml.XPath;
 using AutoMapper;
 using Dtos;
 using Entities.Entities;
-using Entities.POS.Entities;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging.Abstractions;
 using Microsoft.Extensions.Logging;
-using static Dtos.StoreAuthorizationDto;
 using static SyncClient.SyncClient;
 using Entities;
-using Entities.Models.POS;
-using Entities.POS;
 
 namespace SyncClient
 {
@@ -206,7 +201,7 @@ WHERE NOT EXISTS (
             // Configure HttpClientHandler
             var handler = new HttpClientHandler();
             var serverEndpoint = configuration["SyncWebApiEndpoint"];
-            if (serverEndpoint == null) 
+            if (string.IsNullOrWhiteSpace(serverEndpoint)) 
                 throw new Exception("SyncWebApiEndpoint not configured in appsettings.json");
 
             // Create HttpClient instance
@@ -260,7 +255,10 @@ WHERE NOT EXISTS (
 
         internal async Task<bool> IsStoreMultimarcaAsync()
         {
-            return true;
+            return storeId.HasValue && await _context.Stores
+                .Where(s => s.StoreId == storeId.Value)
+                .Select(s => s.IsMultiBrand == true)
+                .FirstOrDefaultAsync();
         }
 
         public async Task SyncInPos()
@@ -364,7 +362,7 @@ WHERE NOT EXISTS (
                 await SyncInEntranceGoods();
                 await SyncInStoreOrders();
 
-                await SyncInPurchaseOrders();
+                await SyncInPurchaseOrders(false);
                 await SyncInTranslations();
                 await SyncInStoreOrders();
                 await SyncInBigLastUpdateTime<ContactClusterDetailDto, ContactClusterDetail>("ContactClusterDetails", new Func<ContactClusterDetailDto, object[]>(dto => new object[] { dto.ContactClusterDetailId }),
@@ -394,7 +392,7 @@ WHERE NOT EXISTS (
                     var companyStoreIds = await GetCompanyStoreIdsAsync();
                     foreach (var targetStoreId in companyStoreIds)
                     {
-                        await SyncOutMovementsMELRATRAMultimarca(targetStoreId);
+                        await SyncOutMovementsMELRATRA(targetStoreId);
                         await SyncOutReceiptsMultimarca(targetStoreId);
                     }
 

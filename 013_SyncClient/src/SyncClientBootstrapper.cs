@@ -18,14 +18,14 @@ namespace SyncClient
         public static string ResolveConfigurationPath(string[] args)
         {
             var fileName = args.Length > 1 ? args[1] : DefaultConfigFile;
-            if (args.Length > 1)
+            if (args.Length > 1 && File.Exists(Path.Combine(ConfigDirectory, fileName)))
                 return Path.Combine(ConfigDirectory, fileName);
 
-            var currentDirectoryPath = Path.Combine(Directory.GetCurrentDirectory(), DefaultConfigFile);
+            var currentDirectoryPath = Path.Combine(Directory.GetCurrentDirectory(), fileName);
             if (File.Exists(currentDirectoryPath))
                 return currentDirectoryPath;
 
-            var baseDirectoryPath = Path.Combine(AppContext.BaseDirectory, DefaultConfigFile);
+            var baseDirectoryPath = Path.Combine(AppContext.BaseDirectory, fileName);
             return File.Exists(baseDirectoryPath) ? baseDirectoryPath : currentDirectoryPath;
         }
 

@@ -22,9 +22,9 @@ public sealed class SyncSettingsService : ISyncSettingsService
 
         var localConnection = new SqlConnection(localDatabaseConnectionString);
 
-        var syncWebApiEndpoint = GetSettingFromDataBase(con: localConnection, storeId:1, cashRegister: 1, parameterName: "SyncWebApiEndpoint", parameterAttribute: null, parameterDescription:"Specifies the endpoint for the SyncWebApi from HQ web service", defaultValue:"", isSystemSetting:true);
-        var syncWebApiUsername =GetSettingFromDataBase(con: localConnection, storeId: 1, cashRegister: 1, parameterName: "SyncWebApiUsername", parameterAttribute: null, parameterDescription: "Specifies the username for the SyncWebApi from HQ web service", defaultValue: "", isSystemSetting: true);
-        var syncWebApiPassword = GetSettingFromDataBase(con: localConnection, storeId: 1, cashRegister: 1, parameterName: "SyncWebApiPassword", parameterAttribute: null, parameterDescription: "Specifies the password for the SyncWebApi from HQ web service", defaultValue: "", isSystemSetting: true);
+        var syncWebApiEndpoint = GetSettingFromDataBase(con: localConnection, storeId:1, cashRegister: 1, parameterName: "SyncWebApiEndpoint", parameterAttribute: null, parameterDescription:"Specifies the endpoint for the SyncWebApi from HQ web service", defaultValue: GetString(root, "SyncWebApiEndpoint"), isSystemSetting:true);
+        var syncWebApiUsername =GetSettingFromDataBase(con: localConnection, storeId: 1, cashRegister: 1, parameterName: "SyncWebApiUsername", parameterAttribute: null, parameterDescription: "Specifies the username for the SyncWebApi from HQ web service", defaultValue: GetString(root, "WebApiUsername"), isSystemSetting: true);
+        var syncWebApiPassword = GetSettingFromDataBase(con: localConnection, storeId: 1, cashRegister: 1, parameterName: "SyncWebApiPassword", parameterAttribute: null, parameterDescription: "Specifies the password for the SyncWebApi from HQ web service", defaultValue: GetString(root, "WebApiPassword"), isSystemSetting: true);
 
         return new SyncSettings
         {
@@ -124,7 +124,7 @@ public sealed class SyncSettingsService : ISyncSettingsService
             root["ConnectionStrings"] = connectionStrings;
         }
 
-        connectionStrings["LocalDatabase"] = GetString(root, "ConnectionStrings", "LocalDatabase");
+        connectionStrings["LocalDatabase"] = settings.LocalDatabaseConnectionString;
 
         root["SyncWebApiEndpoint"] = settings.SyncWebApiEndpoint.Trim();
         root["WebApiUsername"] = settings.WebApiUsername;
