@@ -142,6 +142,49 @@ WHERE NOT EXISTS (
             return await command.ExecuteNonQueryAsync();
         }
 
+        // Called through reflection by FindInternalKeysByExternalCodes (SyncClient.4.cs).
+        private async Task<Dictionary<string, object?>> FindInternalKeysByExternalCodesGeneric<TEntity>(string primaryKeyPropertyName, List<string> externalCodes)
+            where TEntity : class
+        {
+            var keyProperty = typeof(TEntity).GetProperty(primaryKeyPropertyName)!;
+            var externalCodeProperty = typeof(TEntity).GetProperty(nameof(EntityBase.ExternalCode))!;
+            var result = new Dictionary<string, object?>(StringComparer.Ordinal);
+
+            foreach (var chunk in externalCodes.Chunk(1000))
+            {
+                var entities = await _context.Set<TEntity>().AsNoTracking()
+                    .Where(e => chunk.Contains(EF.Property<string>(e, nameof(EntityBase.ExternalCode))))
+                    .ToListAsync();
+                foreach (var entity in entities)
+                    result.TryAdd((string)externalCodeProperty.GetValue(entity)!, keyProperty.GetValue(entity));
+            }
+
+            return result;
+        }
+
+        // Called through reflection by FindExternalCodesByInternalKeys (SyncClient.4.cs).
+        private async Task<Dictionary<object, string>> FindExternalCodesByInternalKeysGeneric<TEntity, TKey>(string primaryKeyPropertyName, List<object> internalKeys)
+            where TEntity : class
+        {
+            var keyProperty = typeof(TEntity).GetProperty(primaryKeyPropertyName)!;
+            var externalCodeProperty = typeof(TEntity).GetProperty(nameof(EntityBase.ExternalCode))!;
+            var result = new Dictionary<object, string>();
+
+            foreach (var chunk in internalKeys.Select(x => (TKey)Convert.ChangeType(x, typeof(TKey))).Chunk(1000))
+            {
+                var entities = await _context.Set<TEntity>().AsNoTracking()
+                    .Where(e => chunk.Contains(EF.Property<TKey>(e, primaryKeyPropertyName)))
+                    .ToListAsync();
+                foreach (var entity in entities)
+                {
+                    if (externalCodeProperty.GetValue(entity) is string externalCode && !string.IsNullOrWhiteSpace(externalCode))
+                        result.TryAdd(keyProperty.GetValue(entity)!, externalCode);
+                }
+            }
+
+            return result;
+        }
+
         // A contact changed in this store and not yet sent to HQ keeps its local version until SyncOutContacts sends it.
         private async Task<bool> ApplySingleSyncFilter(string tableName, ContactDto dto)
         {

@@ -1,0 +1,100 @@
+using Dtos;
+using Entities.Entities;
+using Microsoft.EntityFrameworkCore;
+using Xunit;
+using SyncProgram = SyncClient.Program;
+
+namespace Enterprise.Web.Tests.SyncClient;
+
+public class SyncJobTests
+{
+    private static Store NewStore(int storeId, string externalCode, bool? isMultiBrand = null) => new()
+    {
+        StoreId = storeId, Code = "S" + storeId, ExternalCode = externalCode, Name = "Negozio " + storeId, Address = "Via Roma",
+        StreetNumber = "1", PostalCode = "00100", City = "Roma", RegionCode = "RM", IsMultiBrand = isMultiBrand
+    };
+
+    [Fact]
+    public async Task CommandLinePicksTheOperationAndRefusesOneOutsideTheStoreMode()
+    {
+        Assert.Equal("SyncInPos", SyncProgram.ResolveOperation(null).Name);
+        Assert.Equal("SyncInPos", SyncProgram.ResolveOperation("NoSuchOperation").Name);
+        Assert.Equal("SyncOutSS", SyncProgram.ResolveOperation("syncoutss").Name);
+        Assert.Equal(global::SyncClient.SyncOperationCategory.Explicit, SyncProgram.ResolveOperation("SyncInPromotionsPOSMultimarca").Category);
+
+        using var sync = new SyncHarness();
+        await sync.SeedStoreAsync(NewStore(1, "1", isMultiBrand: true));
+        var storeContext = await sync.Client.GetStoreContextAsync();
+
+        Assert.True(storeContext.IsStoreMultimarca);
+        Assert.False(SyncProgram.ResolveOperation("SyncOutReceipts").IsAvailableForStoreMode(storeContext.IsStoreMultimarca));
+        Assert.True(SyncProgram.ResolveOperation("SyncInPromotionsPOSMultimarca").IsAvailableForStoreMode(storeContext.IsStoreMultimarca));
+    }
+
+    [Fact]
+    public async Task SmallTableSyncInReplacesExternalKeysUpsertsAndMarksTheTableUpdated()
+    {
+        using var sync = new SyncHarness();
+        var serverUpdate = new DateTime(2026, 3, 1, 8, 0, 0);
+        await sync.Api.SeedAsync(
+            new TableUpdate { TableName = "DefaultCauses", LastUpdateTime = serverUpdate },
+            new DefaultCause
+            {
+                DefaultCauseId = 5, SourceCompanyType = "C", SourceStoreType = "N", DestinationCompanyType = "C",
+                DestinationStoreType = "N", SourceStoreId = 40, OutCauseId = 2, DocumentTypeId = 1
+            });
+        await sync.SeedStoreAsync(NewStore(1, "40"),
+            new DefaultCause
+            {
+                DefaultCauseId = 5, SourceCompanyType = "old", SourceStoreType = "old", DestinationCompanyType = "old",
+                DestinationStoreType = "old", OutCauseId = 9, DocumentTypeId = 1
+            });
+
+        await sync.Client.GetTableUpdates();
+        await sync.Client.SyncUpdatedTable<DefaultCauseDto, DefaultCause>("DefaultCauses", dto => new object[] { dto.DefaultCauseId });
+
+        var local = await sync.Store.DefaultCauses.AsNoTracking().SingleAsync();
+        Assert.Equal(1, local.SourceStoreId);
+        Assert.Equal(2, local.OutCauseId);
+        Assert.Equal("C", local.SourceCompanyType);
+        Assert.Equal(serverUpdate, (await sync.Store.TableUpdates.AsNoTracking().SingleAsync(x => x.TableName == "DefaultCauses")).LastUpdateTime);
+    }
+
+    [Fact]
+    public async Task BigTableSyncInPagesUntilTheServerAnswers404()
+    {
+        using var sync = new SyncHarness();
+        var start = new DateTime(2026, 1, 1);
+        await sync.Api.SeedAsync(Enumerable.Range(1, 1000)
+            .Select(i => (object)new StoreVisitor { StoreVisitorId = i, StoreId = 1, Date = start, CountIn = 1, ModifyTime = start.AddMinutes(i) })
+            .Append(new StoreVisitor { StoreVisitorId = 2000, StoreId = 2, Date = start, ModifyTime = start })
+            .ToArray());
+
+        await sync.Client.SyncInBigModifyTime<StoreVisitorDto, StoreVisitor>("StoreVisitors", dto => new object[] { dto.StoreVisitorId }, x => x.ModifyTime);
+
+        Assert.Equal(1000, await sync.Store.StoreVisitors.CountAsync());
+        Assert.False(await sync.Store.StoreVisitors.AnyAsync(x => x.StoreId != 1));
+    }
+
+    [Fact]
+    public async Task SyncOutPostsTheRowsNotYetTransferredAndStampsThem()
+    {
+        using var sync = new SyncHarness();
+        MoneyMovement Movement(Guid id, int storeId, DateTime? transferTime) => new()
+        {
+            MoneyMovementId = id, StoreId = storeId, CashRegister = 1, CreateTime = new DateTime(2026, 2, 1), Amount = 50m,
+            PosPaymentTypeId = 1, UserId = Guid.NewGuid(), TransferTime = transferTime,
+            Notes = "versamento", SourceName = "Cassa", DestinationName = "Banca"
+        };
+        Guid pending = Guid.NewGuid(), sent = Guid.NewGuid(), otherStore = Guid.NewGuid();
+        await sync.SeedStoreAsync(Movement(pending, 1, null), Movement(sent, 1, new DateTime(2026, 2, 2)), Movement(otherStore, 2, null));
+
+        await SyncProgram.ResolveOperation("SyncOutMoneyMovementsMELRATRA").ExecuteAsync(sync.Client);
+
+        Assert.Equal(new[] { pending }, sync.Api.Read(db => db.MoneyMovements.Select(x => x.MoneyMovementId).ToList()));
+        var local = await sync.Store.MoneyMovements.AsNoTracking().ToDictionaryAsync(x => x.MoneyMovementId);
+        Assert.NotNull(local[pending].TransferTime);
+        Assert.Equal(new DateTime(2026, 2, 2), local[sent].TransferTime);
+        Assert.Null(local[otherStore].TransferTime);
+    }
+}
