@@ -60,7 +60,7 @@ namespace SyncClient
             {
                 _logger.LogInformation("Getting PromotionStores");
                 var dtos = new List<PromotionStoreDto>();
-                dtos = await client.GetFromJsonAsync<List<PromotionStoreDto>>("PromotionStores" + $"?storeId={storeId}&cashregisterId={cashRegister}");
+                dtos = await client.GetFromJsonAsync<List<PromotionStoreDto>>("PromotionStores" + $"?storeId={storeId}&cashRegister={cashRegister}");
 
                 CheckDtos(dtos, "PromotionStores");
 

@@ -35,7 +35,7 @@ namespace SyncClient
                 if (distributionStoreClusterId != null)
                     url += $"&distributionStoreClusterId={distributionStoreClusterId}";
                 if (companyId != 0)
-                    url += $"&companyId ={companyId}";
+                    url += $"&companyId={companyId}";
 
                 _logger.LogInformation($"Getting {tableName}");
                 List<ProductDto> productDtos = await this.GetBigDtos<ProductDto, Product>(url);
@@ -50,7 +50,7 @@ namespace SyncClient
                 if (distributionStoreClusterId != null)
                     url += $"&distributionStoreClusterId={distributionStoreClusterId}";
                 if (companyId != 0)
-                    url += $"&companyId ={companyId}";
+                    url += $"&companyId={companyId}";
                 _logger.LogInformation($"Getting {tableName}");
                 List<ProductFeatureDto> productFeatureDtos = await this.GetBigDtos<ProductFeatureDto, ProductFeature>(url);
                 this.CheckDtos(productFeatureDtos, tableName);
@@ -64,7 +64,7 @@ namespace SyncClient
                 if (distributionStoreClusterId != null)
                     url += $"&distributionStoreClusterId={distributionStoreClusterId}";
                 if (companyId != 0)
-                    url += $"&companyId ={companyId}";
+                    url += $"&companyId={companyId}";
                 _logger.LogInformation($"Getting {tableName}");
                 List<ProductSupplierDto> productSupplierDtos = await this.GetBigDtos<ProductSupplierDto, ProductSupplier>(url);
                 this.CheckDtos(productSupplierDtos, tableName);
@@ -83,7 +83,7 @@ namespace SyncClient
                 if (distributionStoreClusterId != null)
                     url += $"&distributionStoreClusterId={distributionStoreClusterId}";
                 if (companyId != 0)
-                    url += $"&companyId ={companyId}";
+                    url += $"&companyId={companyId}";
                 _logger.LogInformation($"Getting {tableName}");
                 List<StyleDto> styleDtos = await this.GetBigDtos<StyleDto, Style>(url);
                 this.CheckDtos(styleDtos, tableName);
@@ -104,7 +104,7 @@ namespace SyncClient
                 if (distributionStoreClusterId != null)
                     url += $"&distributionStoreClusterId={distributionStoreClusterId}";
                 if (companyId != 0)
-                    url += $"&companyId ={companyId}";
+                    url += $"&companyId={companyId}";
                 _logger.LogInformation($"Getting {tableName}");
                 List<StyleBarcodeDto> styleBarcodeDtos = await this.GetBigDtos<StyleBarcodeDto, StyleBarcode>(url);
                 this.CheckDtos(styleBarcodeDtos, tableName);

@@ -138,7 +138,7 @@ namespace SyncClient
                 if (IsTableUpdated("StoreSetup".ToLower()))
                 {
                     _logger.LogInformation("Getting StoreSetup");
-                    var dtos = await client.GetFromJsonAsync<List<StoreSetupDto>>($"StoreSetup?storeId={storeId}&cashregisterId={cashRegister}");
+                    var dtos = await client.GetFromJsonAsync<List<StoreSetupDto>>($"StoreSetup?storeId={storeId}&cashRegister={cashRegister}");
                     CheckDtos(dtos, "StoreSetup");
                     if (dtos != null)
                     {

@@ -286,7 +286,7 @@ public partial class SyncClient
             {
                 _logger.LogInformation("Getting " + tableName);
                 List<VoucherGeneratorDto> dtos = [];
-                dtos = await client.GetFromJsonAsync<List<VoucherGeneratorDto>>($"{tableName}?storeId={storeId}&cashregisterId={cashRegister}");
+                dtos = await client.GetFromJsonAsync<List<VoucherGeneratorDto>>($"{tableName}?storeId={storeId}&cashRegister={cashRegister}");
                 CheckDtos(dtos, tableName);
                 await ReplaceDtoExternalKeysWithInternalKeys<VoucherGeneratorDto, VoucherGenerator>(dtos, false, true);
                 await UpsertDtos<VoucherGeneratorDto, VoucherGenerator>(tableName, dto => new object[] { dto.VoucherGeneratorId }, true, dtos, true);

@@ -95,7 +95,7 @@ namespace SyncClient
 				}
 				else
 				{
-					dtos = await client.GetFromJsonAsync<List<TDto>>($"{tableName}?storeId={storeId}&cashregisterId={cashRegister}");
+					dtos = await client.GetFromJsonAsync<List<TDto>>($"{tableName}?storeId={storeId}&cashRegister={cashRegister}");
 				}
 				
 				CheckDtos(dtos, tableName);

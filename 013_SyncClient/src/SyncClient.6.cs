@@ -506,7 +506,7 @@ namespace SyncClient
                 if (IsTableUpdated("AlternativeAddresses".ToLower()))
                 {
                     _logger.LogInformation("Getting AlternativeAddresses");
-                    List<AlternativeAddressDto>? alternativeAddressDtos = await client.GetFromJsonAsync<List<AlternativeAddressDto>>($"AlternativeAddresses?storeId={storeId}&cashregisterId={cashRegister}");
+                    List<AlternativeAddressDto>? alternativeAddressDtos = await client.GetFromJsonAsync<List<AlternativeAddressDto>>($"AlternativeAddresses?storeId={storeId}&cashRegister={cashRegister}");
 
                     CheckDtos(alternativeAddressDtos!, "AlternativeAddresses");
 
