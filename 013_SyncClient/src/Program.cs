@@ -13,6 +13,8 @@ internal static class Program
         catch (Exception ex)
         {
             NLog.LogManager.GetCurrentClassLogger().Error(ex, "Sync failed");
+            if (NLog.LogManager.Configuration == null)
+                Console.Error.WriteLine(ex);
             return 1;
         }
         finally

@@ -22,6 +22,18 @@ public class SyncJobTests
         Assert.Equal("SyncOutSS", SyncProgram.ResolveOperation("syncoutss").Name);
         Assert.Equal(global::SyncClient.SyncOperationCategory.Explicit, SyncProgram.ResolveOperation("SyncInPromotionsPOSMultimarca").Category);
 
+        var configName = $"store-{Guid.NewGuid():N}.json";
+        var configPath = Path.Combine(AppContext.BaseDirectory, configName);
+        File.WriteAllText(configPath, "{}");
+        try
+        {
+            Assert.Equal(configPath, global::SyncClient.SyncClientBootstrapper.ResolveConfigurationPath(["SyncInPos", configName]));
+        }
+        finally
+        {
+            File.Delete(configPath);
+        }
+
         using var sync = new SyncHarness();
         await sync.SeedStoreAsync(NewStore(1, "1", isMultiBrand: true));
         var storeContext = await sync.Client.GetStoreContextAsync();
