@@ -73,6 +73,27 @@ public class SyncJobTests
     }
 
     [Fact]
+    public async Task SmallTableAlreadyUpToDateIsNotDownloaded()
+    {
+        using var sync = new SyncHarness();
+        var serverUpdate = new DateTime(2026, 3, 1, 8, 0, 0);
+        await sync.Api.SeedAsync(
+            new TableUpdate { TableName = "DefaultCauses", LastUpdateTime = serverUpdate },
+            new DefaultCause
+            {
+                DefaultCauseId = 5, SourceCompanyType = "C", SourceStoreType = "N", DestinationCompanyType = "C",
+                DestinationStoreType = "N", OutCauseId = 2, DocumentTypeId = 1
+            });
+        await sync.SeedStoreAsync(new TableUpdate { TableName = "DefaultCauses", LastUpdateTime = serverUpdate });
+
+        await sync.Client.GetTableUpdates();
+        await sync.Client.SyncUpdatedTable<DefaultCauseDto, DefaultCause>("DefaultCauses", dto => new object[] { dto.DefaultCauseId });
+
+        Assert.False(sync.Client.IsTableUpdated("DefaultCauses"));
+        Assert.Empty(await sync.Store.DefaultCauses.ToListAsync());
+    }
+
+    [Fact]
     public async Task BigTableSyncInPagesUntilTheServerAnswers404()
     {
         using var sync = new SyncHarness();
