@@ -11,6 +11,7 @@ using System.Collections.Concurrent;
 using System.Net.Http.Json;
 using static System.Net.Mime.MediaTypeNames;
 using Microsoft.Data.SqlClient;
+using SyncClient.Mappings;
 
 namespace SyncClient
 {
