@@ -110,9 +110,7 @@ namespace SyncClient
                     "SecuritySystemRole_Permissions",
                     dto => [dto.Oid],
                     dto => [dto.Oid],
-                    dependentTableNullable: false,
-                    dependentTableQuotes: false,
-                    dependentTableNoClear: true
+                    deleteTablesBeforeInsert: false
                 );
 
             await SyncUpdatedTable<SecuritySystemUserUsersStoreDto, SecuritySystemUserUsersStore>("UsersToStores", dto => [dto.Oid], false, true, "SecuritySystemUserUsers_Stores");
@@ -140,7 +138,7 @@ namespace SyncClient
                 if (IsTableUpdated("StoreSetup".ToLower()))
                 {
                     _logger.LogInformation("Getting StoreSetup");
-                    var dtos = await client.GetFromJsonAsync<List<StoreSetupDto>>($"StoreSetup?storeId={storeId}&cashregisterId={cashRegister}");
+                    var dtos = await client.GetFromJsonAsync<List<StoreSetupDto>>($"StoreSetup?storeId={storeId}&cashRegister={cashRegister}");
                     CheckDtos(dtos, "StoreSetup");
                     if (dtos != null)
                     {
