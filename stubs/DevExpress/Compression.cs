@@ -55,17 +55,6 @@ namespace DevExpress.Compression
             return Add(new ZipItem(name, () => bytes));
         }
 
-        public ZipItem AddFile(string fileName, string relativePath)
-        {
-            string name = string.IsNullOrEmpty(relativePath) ? Path.GetFileName(fileName) : relativePath.TrimEnd('/', '\\') + "/" + Path.GetFileName(fileName);
-            return Add(new ZipItem(name.Replace('\\', '/'), () => File.ReadAllBytes(fileName)));
-        }
-
-        public ZipItem AddFile(string fileName)
-        {
-            return AddFile(fileName, null);
-        }
-
         /// <summary>Adds the files of the folder and its subfolders, as they are now, under the given folder name in the archive.</summary>
         public void AddDirectory(string directoryName, string relativePath)
         {

@@ -2,6 +2,8 @@
 // Plain value types holding what the report designer code sets; only the members the project's files call.
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 
 namespace DevExpress.Drawing
 {
@@ -34,16 +36,12 @@ namespace DevExpress.Drawing
             Size = size;
             Style = style;
             Unit = unit;
-            AdditionalProperties = additionalProperties ?? new DXFontAdditionalProperty[0];
         }
 
         public string Name { get; }
         public float Size { get; }
         public DXFontStyle Style { get; }
         public DXGraphicsUnit Unit { get; }
-        public DXFontAdditionalProperty[] AdditionalProperties { get; }
-        public bool Bold { get { return (Style & DXFontStyle.Bold) != 0; } }
-        public bool Italic { get { return (Style & DXFontStyle.Italic) != 0; } }
     }
 
     public class DXMargins
@@ -72,6 +70,11 @@ namespace DevExpress.Drawing
         }
 
         public Image Image { get; }
+
+        public void Save(Stream stream, ImageFormat format)
+        {
+            Image.Save(stream, format);
+        }
     }
 }
 

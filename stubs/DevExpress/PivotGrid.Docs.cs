@@ -2,4 +2,6 @@
 // A report file (014 LabelReport12x10) names it in a using directive and calls nothing from it.
 namespace DevExpress.PivotGrid.DataSources
 {
+    // A namespace shows in the built assembly only through a type in it.
+    internal static class NamespaceMarker { }
 }

@@ -276,8 +276,6 @@ namespace DevExpress.Spreadsheet
             XLRow = row;
         }
 
-        public int Index { get { return XLRow.RowNumber() - 1; } }
-
         public Cell this[int columnIndex]
         {
             get { return new Cell(sheet, XLRow.Cell(columnIndex + 1)); }
@@ -367,13 +365,11 @@ namespace DevExpress.Spreadsheet
             XLRange = range;
         }
 
-        public Worksheet Worksheet { get { return sheet; } }
         public int RowCount { get { return XLRange.RowCount(); } }
         public int ColumnCount { get { return XLRange.ColumnCount(); } }
         public int LeftColumnIndex { get { return XLRange.RangeAddress.FirstAddress.ColumnNumber - 1; } }
         public int RightColumnIndex { get { return XLRange.RangeAddress.LastAddress.ColumnNumber - 1; } }
         public int TopRowIndex { get { return XLRange.RangeAddress.FirstAddress.RowNumber - 1; } }
-        public int BottomRowIndex { get { return XLRange.RangeAddress.LastAddress.RowNumber - 1; } }
 
         public string GetReferenceA1()
         {
@@ -491,16 +487,8 @@ namespace DevExpress.Spreadsheet
             }
         }
 
-        public bool IsEmpty { get { return value == null; } }
-        public bool IsNumeric { get { return value is double; } }
-        public bool IsText { get { return value is string; } }
-        public bool IsDateTime { get { return value is DateTime; } }
-        public bool IsBoolean { get { return value is bool; } }
-
-        public double NumericValue { get { return value is DateTime ? ((DateTime)value).ToOADate() : value is double ? (double)value : 0; } }
-        public string TextValue { get { return value as string; } }
-        public DateTime DateTimeValue { get { return value is DateTime ? (DateTime)value : value is double ? DateTime.FromOADate((double)value) : DateTime.MinValue; } }
-        public bool BooleanValue { get { return value is bool && (bool)value; } }
+        // A date compares as its serial number, as the sheet stores it.
+        double NumericValue { get { return value is DateTime ? ((DateTime)value).ToOADate() : value is double ? (double)value : 0; } }
 
         public static CellValue FromObject(object obj)
         {

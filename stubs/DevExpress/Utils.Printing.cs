@@ -18,4 +18,6 @@ namespace DevExpress.Utils
 // The report layout serialization namespace: a report file names it in a using directive and calls nothing from it.
 namespace DevExpress.Utils.Serializing
 {
+    // A namespace shows in the built assembly only through a type in it.
+    internal static class NamespaceMarker { }
 }

@@ -34,7 +34,6 @@ namespace DevExpress.XtraReports.UI
         public bool UseBorderColor { get; set; } = true;
         public bool UseBorders { get; set; } = true;
         public bool UseBorderWidth { get; set; } = true;
-        public bool UseBorderDashStyle { get; set; } = true;
         public bool UseFont { get; set; } = true;
         public bool UseForeColor { get; set; } = true;
         public bool UsePadding { get; set; } = true;
@@ -93,7 +92,6 @@ namespace DevExpress.XtraReports.UI
         public SummaryRunning Running { get; set; }
         public SummaryFunc Func { get; set; }
         public string FormatString { get; set; }
-        public bool IgnoreNullValues { get; set; }
     }
 
     /// <summary>A list with the AddRange the designer code calls.</summary>
@@ -126,7 +124,6 @@ namespace DevExpress.XtraReports.UI
     public class XRControlScripts
     {
         public string OnBeforePrint { get; set; }
-        public string OnAfterPrint { get; set; }
     }
 
     public class XRControl : Component
@@ -138,7 +135,6 @@ namespace DevExpress.XtraReports.UI
 
         public string Name { get; set; }
         public virtual string Text { get; set; }
-        public object Tag { get; set; }
         public XRControl Parent { get; internal set; }
         public XRControlCollection Controls { get; }
         public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
@@ -148,7 +144,6 @@ namespace DevExpress.XtraReports.UI
 
         public SizeF SizeF { get; set; }
         public PointFloat LocationFloat { get; set; }
-        public float WidthF { get { return SizeF.Width; } set { SizeF = new SizeF(value, SizeF.Height); } }
         public float HeightF { get { return SizeF.Height; } set { SizeF = new SizeF(SizeF.Width, value); } }
         public float Dpi { get; set; }
         public BorderSide Borders { get; set; }
@@ -161,13 +156,11 @@ namespace DevExpress.XtraReports.UI
         public TextAlignment TextAlignment { get; set; }
         public string TextFormatString { get; set; }
         public bool CanGrow { get; set; } = true;
-        public bool CanShrink { get; set; }
         public bool Multiline { get; set; }
         public bool WordWrap { get; set; } = true;
         public bool Visible { get; set; } = true;
         public bool KeepTogether { get; set; }
         public VerticalAnchorStyles AnchorVertical { get; set; }
-        public ValueSuppressType ProcessDuplicatesMode { get; set; }
 
         public event BeforePrintEventHandler BeforePrint;
 
@@ -240,6 +233,7 @@ namespace DevExpress.XtraReports.UI
         public bool AutoModule { get; set; }
         public float Module { get; set; }
         public bool ShowText { get; set; } = true;
+        public ValueSuppressType ProcessNullValues { get; set; }
         public DevExpress.XtraPrinting.BarCode.BarCodeGeneratorBase Symbology { get; set; }
     }
 
@@ -253,7 +247,7 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public class XRTable : XRControl
+    public class XRTable : XRControl, ISupportInitialize
     {
         public XRTableRowCollection Rows { get; }
 
@@ -323,22 +317,23 @@ namespace DevExpress.XtraReports.UI
     public class Band : XRControl
     {
         public bool KeepTogetherWithDetailReports { get; set; }
-        public bool PageBreak { get; set; }
     }
 
     public class DetailBand : Band
     {
         public MultiColumn MultiColumn { get; } = new MultiColumn();
         public HierarchyPrintOptions HierarchyPrintOptions { get; } = new HierarchyPrintOptions();
-        public XRCollectionBase<GroupField> SortFields { get; } = new XRCollectionBase<GroupField>();
     }
 
     public class TopMarginBand : Band { }
     public class BottomMarginBand : Band { }
     public class PageHeaderBand : Band { }
-    public class PageFooterBand : Band { }
     public class ReportHeaderBand : Band { }
-    public class ReportFooterBand : Band { }
+    public class ReportFooterBand : Band
+    {
+        public bool PrintAtBottom { get; set; }
+    }
+
     public class GroupFooterBand : Band { }
 
     public class GroupHeaderBand : Band
@@ -348,10 +343,6 @@ namespace DevExpress.XtraReports.UI
 
     public class GroupField
     {
-        public GroupField() { }
-
-        public GroupField(string fieldName) : this(fieldName, XRColumnSortOrder.Ascending) { }
-
         public GroupField(string fieldName, XRColumnSortOrder sortOrder)
         {
             FieldName = fieldName;
@@ -382,13 +373,9 @@ namespace DevExpress.XtraReports.UI
 
         public string Name { get; set; }
         public string DataMember { get; set; }
-        public object DataSource { get; set; }
         public string Expression { get; set; }
         public string DisplayName { get; set; }
-        public FieldType FieldType { get; set; }
     }
-
-    public enum FieldType { None, String, DateTime, TimeSpan, Byte, Int16, Int32, Float, Double, Decimal, Boolean, Guid }
 
     public class CalculatedFieldCollection : XRCollectionBase<CalculatedField>
     {
@@ -397,7 +384,6 @@ namespace DevExpress.XtraReports.UI
     public class ReportPrintOptions
     {
         public int DetailCountOnEmptyDataSource { get; set; } = 1;
-        public bool PrintOnEmptyDataSource { get; set; } = true;
     }
 
     public class XtraReport : Band, ISupportInitialize
@@ -413,7 +399,6 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
         public string DataMember { get; set; }
         public object DataAdapter { get; set; }
-        public string FilterString { get; set; }
         public DXMargins Margins { get; set; } = new DXMargins(100F, 100F, 100F, 100F);
         public int PageHeight { get; set; }
         public int PageWidth { get; set; }
@@ -422,8 +407,6 @@ namespace DevExpress.XtraReports.UI
         public ReportUnit ReportUnit { get; set; }
         public float SnapGridSize { get; set; }
         public string Version { get; set; }
-        public string DisplayName { get; set; }
-        public bool RequestParameters { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -441,11 +424,6 @@ namespace DevExpress.XtraReports.UI
             layout = File.ReadAllBytes(fileName);
         }
 
-        public void LoadLayoutFromXml(Stream stream)
-        {
-            LoadLayout(stream);
-        }
-
         public void SaveLayoutToXml(Stream stream)
         {
             if (layout != null) stream.Write(layout, 0, layout.Length);
@@ -460,6 +438,25 @@ namespace DevExpress.XtraReports.UI
         public void SaveLayout(Stream stream)
         {
             SaveLayoutToXml(stream);
+        }
+
+        /// <summary>The record the report stands on: no document is laid out here, so the first record of its data member, or null.</summary>
+        public object GetCurrentRow()
+        {
+            object source = DataSource;
+            if (source is IListSource listSource)
+            {
+                source = listSource.GetList();
+                if (source is ITypedList typed && !string.IsNullOrEmpty(DataMember))
+                {
+                    var member = typed.GetItemProperties(null).Find(DataMember, true);
+                    var owner = source as IList;
+                    if (member != null && owner != null && owner.Count > 0)
+                        source = member.GetValue(owner[0]);
+                }
+            }
+            var list = source as IList;
+            return list != null && list.Count > 0 ? list[0] : null;
         }
 
         public void CreateDocument() { }
@@ -525,7 +522,6 @@ namespace DevExpress.XtraReports.UI
 
         public void ShowPreview() { }
         public void ShowPreviewDialog() { }
-        public void ShowRibbonPreview() { }
         public void ShowRibbonPreviewDialog() { }
 
         public void Dispose() { }
@@ -542,7 +538,6 @@ namespace DevExpress.XtraReports.UI
         public XtraReport Report { get; }
 
         public void ShowDesignerDialog() { }
-        public void ShowRibbonDesignerDialog() { }
 
         public void Dispose() { }
     }
@@ -553,12 +548,7 @@ namespace DevExpress.XtraReports.Parameters
     public class Parameter : Component
     {
         public string Name { get; set; }
-        public string Description { get; set; }
-        public Type Type { get; set; } = typeof(string);
         public object Value { get; set; }
-        public bool Visible { get; set; } = true;
-        public bool MultiValue { get; set; }
-        public bool AllowNull { get; set; }
     }
 
     public class ParameterCollection : DevExpress.XtraReports.UI.XRCollectionBase<Parameter>

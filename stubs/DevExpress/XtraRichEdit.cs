@@ -254,12 +254,18 @@ namespace DevExpress.XtraRichEdit
 // Named in using directives by 007 and 014; nothing from them is called.
 namespace DevExpress.XtraRichEdit.API.Native
 {
+    // A namespace shows in the built assembly only through a type in it.
+    internal static class NamespaceMarker { }
 }
 
 namespace DevExpress.XtraRichEdit.Model
 {
+    // A namespace shows in the built assembly only through a type in it.
+    internal static class NamespaceMarker { }
 }
 
 namespace DevExpress.XtraRichEdit.Internal
 {
+    // A namespace shows in the built assembly only through a type in it.
+    internal static class NamespaceMarker { }
 }
