@@ -65,7 +65,11 @@ namespace DevExpress.Spreadsheet
         {
             if (format == DocumentFormat.Csv)
                 throw new NotSupportedException("CSV documents are written only.");
-            SetBook(new XLWorkbook(stream));
+            // ClosedXML reads the source package again when saving: it gets a copy that the caller cannot close.
+            var copy = new MemoryStream();
+            stream.CopyTo(copy);
+            copy.Position = 0;
+            SetBook(new XLWorkbook(copy));
             return true;
         }
 
