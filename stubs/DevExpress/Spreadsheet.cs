@@ -83,12 +83,6 @@ namespace DevExpress.Spreadsheet
             Book.SaveAs(stream);
         }
 
-        public void SaveDocument(string fileName, DocumentFormat format)
-        {
-            using (var fs = new FileStream(fileName, FileMode.Create, FileAccess.Write))
-                SaveDocument(fs, format);
-        }
-
         void WriteCsv(Stream stream, Worksheet sheet)
         {
             char separator = Options.Export.Csv.ValueSeparator;
@@ -148,11 +142,6 @@ namespace DevExpress.Spreadsheet
             get { return new Worksheet(workbook, workbook.Book.Worksheet(index + 1)); }
         }
 
-        public Worksheet this[string name]
-        {
-            get { return new Worksheet(workbook, workbook.Book.Worksheet(name)); }
-        }
-
         public int Count
         {
             get { return workbook.Book.Worksheets.Count; }
@@ -161,11 +150,6 @@ namespace DevExpress.Spreadsheet
         public Worksheet Add(string name)
         {
             return new Worksheet(workbook, workbook.Book.AddWorksheet(name));
-        }
-
-        public Worksheet Add()
-        {
-            return new Worksheet(workbook, workbook.Book.AddWorksheet());
         }
 
         public Worksheet ActiveWorksheet
@@ -218,11 +202,6 @@ namespace DevExpress.Spreadsheet
         public CellCollection Cells { get { return new CellCollection(this); } }
         public WorksheetRanges Range { get { return new WorksheetRanges(this); } }
         public PictureCollection Pictures { get { return new PictureCollection(this); } }
-
-        public Cell this[int rowIndex, int columnIndex]
-        {
-            get { return new Cell(this, Sheet.Cell(rowIndex + 1, columnIndex + 1)); }
-        }
 
         /// <summary>The range from A1 to the last cell that holds a value, a formula or a format.</summary>
         public CellRange GetUsedRange()
@@ -314,11 +293,6 @@ namespace DevExpress.Spreadsheet
             column.Delete();
         }
 
-        public void Delete()
-        {
-            column.Delete();
-        }
-
         public bool Visible
         {
             get { return !column.IsHidden; }
@@ -334,11 +308,6 @@ namespace DevExpress.Spreadsheet
         public Cell this[string reference]
         {
             get { return new Cell(sheet, sheet.Sheet.Cell(reference)); }
-        }
-
-        public Cell this[int rowIndex, int columnIndex]
-        {
-            get { return sheet[rowIndex, columnIndex]; }
         }
     }
 
@@ -441,7 +410,6 @@ namespace DevExpress.Spreadsheet
         }
 
         public int RowIndex { get { return XLCell.Address.RowNumber - 1; } }
-        public int ColumnIndex { get { return XLCell.Address.ColumnNumber - 1; } }
 
         public CellValue Value
         {
@@ -476,7 +444,7 @@ namespace DevExpress.Spreadsheet
             this.value = value;
         }
 
-        public static readonly CellValue Empty = new CellValue(null);
+        static readonly CellValue Empty = new CellValue(null);
 
         public CellValueType Type
         {
@@ -494,7 +462,7 @@ namespace DevExpress.Spreadsheet
         // A date compares as its serial number, as the sheet stores it.
         double NumericValue { get { return value is DateTime ? ((DateTime)value).ToOADate() : value is double ? (double)value : 0; } }
 
-        public static CellValue FromObject(object obj)
+        internal static CellValue FromObject(object obj)
         {
             if (obj == null || obj is DBNull) return Empty;
             if (obj is string || obj is DateTime || obj is bool) return new CellValue(obj);
@@ -531,7 +499,6 @@ namespace DevExpress.Spreadsheet
         public static implicit operator CellValue(int value) { return new CellValue((double)value); }
         public static implicit operator CellValue(double value) { return new CellValue(value); }
         public static implicit operator CellValue(DateTime value) { return new CellValue(value); }
-        public static implicit operator CellValue(bool value) { return new CellValue(value); }
 
         public static bool operator ==(CellValue a, CellValue b)
         {
