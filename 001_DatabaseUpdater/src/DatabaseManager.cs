@@ -112,7 +112,14 @@ namespace DatabaseUpdater
 
 		public void UpdateDatabase()
 		{
-			LogManager.LogMessage("Starting db update for connection string: " + GetLoggableConnectionString());
+			try
+			{
+				LogManager.LogMessage("Starting db update for connection string: " + GetLoggableConnectionString());
+			}
+			catch(Exception ex)
+			{
+				ErrorHandling.WriteExceptionToDisk(ex);
+			}
 			// DBVersion is recorded only after Deploy returns; if Deploy throws, the stored
 			// version keeps its old value.
 			dacServices.Deploy(dacPackage, targetDbName, true, options);
@@ -171,7 +178,7 @@ namespace DatabaseUpdater
 						  ELSE
 							 SELECT CONVERT(BIT, 0)";
 				SqlCommand command = new SqlCommand(query);
-				command.Parameters.AddWithValue("@dbName", targetDbName);
+				command.Parameters.AddWithValue("@dbname", targetDbName);
 				object value = DatabaseOperations.SqlExecuteScalar(command);
 				if(value == DBNull.Value || value == null)
 					return false;

@@ -18,9 +18,7 @@ namespace DatabaseUpdater
 
 			AgileSqlClub.SqlPackageFilter.Filter.DeploymentFilter filter = new AgileSqlClub.SqlPackageFilter.Filter.DeploymentFilter();
 
-			// The form is built with the parameterless constructor, so its connection strings stay
-			// null.
-			Application.Run(new UpdateForm());
+			Application.Run(new UpdateForm(Properties.Settings.Default.LocalConnectionString, Properties.Settings.Default.StoreServerConnectionString));
 
 		}
 	}

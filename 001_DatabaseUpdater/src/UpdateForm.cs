@@ -32,8 +32,7 @@ namespace DatabaseUpdater
 		}
 
 		/// <summary>
-		/// The constructor only stores both strings. The parameterless constructor leaves them
-		/// null, and nothing else here reads them.
+		/// The parameterless constructor leaves both strings null: no database version is read.
 		/// </summary>
 		public UpdateForm(string localConnectionString, string storeServerConnectionString)
 		{
@@ -44,7 +43,68 @@ namespace DatabaseUpdater
 
 		private void UpdateForm_Load(object sender, EventArgs e)
 		{
-			
+			btUpdate.Click += btUpdate_Click;
+			btRefresh.Click += btRefresh_Click;
+			btCancel.Click += btCancel_Click;
+			ShowVersions();
+		}
+
+		private void ShowVersions()
+		{
+			lbLateestDBVersion.Text = ReadVersion(() => DacPackage.Load(Properties.Settings.Default.DacpacPath).Version);
+			lbLocalDBVersion.Text = ReadVersion(() => GetDatabaseVersion(localConnectionString));
+			lbSSDBVersion.Text = ReadVersion(() => GetDatabaseVersion(storeServerConnectionString));
+		}
+
+		private static Version GetDatabaseVersion(string connectionString)
+		{
+			if(string.IsNullOrEmpty(connectionString))
+				return null;
+			return new DatabaseManager(Properties.Settings.Default.DacpacPath, connectionString, true, false).GetDatabaseVersion();
+		}
+
+		private static string ReadVersion(Func<Version> read)
+		{
+			try
+			{
+				return read()?.ToString() ?? "-";
+			}
+			catch(Exception ex)
+			{
+				ErrorHandling.WriteExceptionToDisk(ex);
+				return "-";
+			}
+		}
+
+		private void btUpdate_Click(object sender, EventArgs e)
+		{
+			Cursor = Cursors.WaitCursor;
+			try
+			{
+				if(!string.IsNullOrEmpty(localConnectionString))
+					UpdateHelper.CheckDBVersion(Properties.Settings.Default.DacpacPath, DatabaseManager.ConnectionStrings.Local, localConnectionString, true, false, false);
+				if(!string.IsNullOrEmpty(storeServerConnectionString) && !UpdateHelper.CompareConnectionStrings(localConnectionString ?? "", storeServerConnectionString))
+					UpdateHelper.CheckDBVersion(Properties.Settings.Default.DacpacPath, DatabaseManager.ConnectionStrings.Remote, storeServerConnectionString, true, false, false);
+			}
+			catch(DatabaseUpdateException ex)
+			{
+				MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			}
+			finally
+			{
+				Cursor = Cursors.Default;
+				ShowVersions();
+			}
+		}
+
+		private void btRefresh_Click(object sender, EventArgs e)
+		{
+			ShowVersions();
+		}
+
+		private void btCancel_Click(object sender, EventArgs e)
+		{
+			Close();
 		}
 	}
 }

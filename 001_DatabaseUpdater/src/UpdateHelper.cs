@@ -30,7 +30,7 @@ namespace DatabaseUpdater
                     foreach (string sqlUrl in sqlUrls)
                     {
                         string filename = Path.GetFileName(sqlUrl);
-                        string updateCommandFilename = $"{databaseVersion}/{filename}";
+                        string updateCommandFilename = $"{versionPrefix}/{filename}";
                         string sqlContent = httpClient.GetStringAsync(sqlUrl).Result;
                         int updateCommandId = GetUpdateCommandId(HQconnectionString, updateCommandFilename);
 
@@ -261,6 +261,8 @@ namespace DatabaseUpdater
                         manager.RemoveUpdateLock();
                     }
                 }
+
+                ApplyHotFixes(manager, HQconnectionString, LocalConnectionString, connectionLevel, listener, databaseType, storeID, cashRegisterID);
             }
             catch (DatabaseUpdateException dbEx)
             {

@@ -12,5 +12,32 @@ namespace DatabaseUpdater.Properties {
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Initial Catalog=IPOS;Integrated Security=True;Connect Timeout=5")]
+        public string LocalConnectionString {
+            get {
+                return ((string)(this["LocalConnectionString"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Initial Catalog=IPOS_SS;Integrated Security=True;Connect Timeout=5")]
+        public string StoreServerConnectionString {
+            get {
+                return ((string)(this["StoreServerConnectionString"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("IPOS.dacpac")]
+        public string DacpacPath {
+            get {
+                return ((string)(this["DacpacPath"]));
+            }
+        }
     }
 }
