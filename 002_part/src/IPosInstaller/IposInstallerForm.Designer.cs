@@ -6,7 +6,6 @@ namespace IPosInstaller
 		private System.Windows.Forms.Label lbLicense;
 		private System.Windows.Forms.ListBox lstMessages;
 		private System.Windows.Forms.Button btClose;
-		private System.ComponentModel.BackgroundWorker bgwUpdate;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -22,7 +21,6 @@ namespace IPosInstaller
 			this.lbLicense = new System.Windows.Forms.Label();
 			this.lstMessages = new System.Windows.Forms.ListBox();
 			this.btClose = new System.Windows.Forms.Button();
-			this.bgwUpdate = new System.ComponentModel.BackgroundWorker();
 			this.SuspendLayout();
 			// 
 			// lbLicense
@@ -50,13 +48,6 @@ namespace IPosInstaller
 			this.btClose.TabIndex = 2;
 			this.btClose.Text = "Close";
 			this.btClose.UseVisualStyleBackColor = true;
-			// 
-			// bgwUpdate
-			// 
-			this.bgwUpdate.WorkerReportsProgress = true;
-			this.bgwUpdate.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgwUpdate_DoWork);
-			this.bgwUpdate.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bgwUpdate_ProgressChanged);
-			this.bgwUpdate.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgwUpdate_RunWorkerCompleted);
 			// 
 			// IposInstallerForm
 			// 

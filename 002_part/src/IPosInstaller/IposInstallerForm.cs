@@ -1,7 +1,7 @@
 using DatabaseUpdater;
 using System;
-using System.ComponentModel;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using TelleRen;
 
@@ -27,35 +27,31 @@ namespace IPosInstaller
 		{
 			Defaults.StoreId = license.StoreId;
 			Defaults.CashRegister = license.CashRegister;
-			bgwUpdate.RunWorkerAsync();
+			new Thread(RunUpdate) { IsBackground = true }.Start();
 		}
 
-		private void bgwUpdate_DoWork(object sender, DoWorkEventArgs e)
+		private void RunUpdate()
 		{
-			string dacpacPath = Path.Combine(Application.StartupPath, "IPOS.dacpac");
-			LogHandling.LogMessageToDisk("Updating database of store " + license.StoreId + ", cash register " + license.CashRegister, "IPOS.IposInstaller");
-			// UpdateCommands and UpdateCommandStores of the hotfixes are kept in the licence's database;
-			// the sync client carries them to the head office.
-			UpdateHelper.CheckDBVersion(dacpacPath, DatabaseManager.ConnectionStrings.Local, license.LocalConnectionString, true, false, false,
-				license.LocalConnectionString, license.LocalConnectionString, license.StoreId, license.CashRegister,
-				message => bgwUpdate.ReportProgress(0, message));
-		}
-
-		private void bgwUpdate_ProgressChanged(object sender, ProgressChangedEventArgs e)
-		{
-			lstMessages.Items.Add(e.UserState);
-		}
-
-		private void bgwUpdate_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
-		{
-			if(e.Error != null)
+			try
 			{
-				LogHandling.LogMessageToDisk("Database update failed: " + e.Error.Message, "IPOS.IposInstaller");
-				lstMessages.Items.Add(e.Error.Message);
-				btClose.Enabled = true;
-				return;
+				string dacpacPath = Path.Combine(Application.StartupPath, "IPOS.dacpac");
+				LogHandling.LogMessageToDisk("Updating database of store " + license.StoreId + ", cash register " + license.CashRegister, "IPOS.IposInstaller");
+				// UpdateCommands and UpdateCommandStores of the hotfixes are kept in the licence's database;
+				// the sync client carries them to the head office.
+				UpdateHelper.CheckDBVersion(dacpacPath, DatabaseManager.ConnectionStrings.Local, license.LocalConnectionString, true, false, false,
+					license.LocalConnectionString, license.LocalConnectionString, license.StoreId, license.CashRegister,
+					message => BeginInvoke(new Action(() => lstMessages.Items.Add(message))));
+				BeginInvoke(new Action(() => DialogResult = DialogResult.OK));
 			}
-			DialogResult = DialogResult.OK;
+			catch(Exception ex)
+			{
+				LogHandling.LogMessageToDisk("Database update failed: " + ex.Message, "IPOS.IposInstaller");
+				BeginInvoke(new Action(() =>
+				{
+					lstMessages.Items.Add(ex.Message);
+					btClose.Enabled = true;
+				}));
+			}
 		}
 	}
 }

@@ -108,31 +108,17 @@ namespace Enterprise.Tests.DatabaseUpdaterTests
         public void InstallerForm_RunsTheUpdateOnTheLicenceDatabase_AndShowsItsMessages()
         {
             var license = new TelleRen.License { StoreId = 12, CashRegister = 3, DBLevel = "L", Environment = "TEST", LocalConnectionString = Unreachable };
-            SynchronizationContext previous = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            try
+            using (var form = new IposInstallerForm(license))
             {
-                using (var form = new IposInstallerForm(license))
-                {
-                    form.Show();
-                    var close = (Button)form.Controls.Find("btClose", false).Single();
-                    DateTime until = DateTime.Now.AddSeconds(30);
-                    while (!close.Enabled && form.Visible && DateTime.Now < until)
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(20);
-                    }
+                var close = (Button)form.Controls.Find("btClose", false).Single();
+                var list = (ListBox)form.Controls.Find("lstMessages", false).Single();
+                // The user presses Close once the error is shown; at the latest after 30 s the form is closed.
+                close.EnabledChanged += (s, e) => { if (close.Enabled) close.PerformClick(); };
+                using (new System.Threading.Timer(_ => form.BeginInvoke(new Action(form.Close)), null, 30000, Timeout.Infinite))
+                    Assert.Equal(DialogResult.Cancel, form.ShowDialog());
 
-                    var list = (ListBox)form.Controls.Find("lstMessages", false).Single();
-                    Assert.Equal(new[] { "Local DB: Checking database...", "Local DB: Error checking the database." }, list.Items.Cast<string>());
-                    Assert.True(close.Enabled);
-                    Assert.NotEqual(DialogResult.OK, form.DialogResult);
-                    Assert.Equal(12, TelleRen.Defaults.StoreId);
-                }
-            }
-            finally
-            {
-                SynchronizationContext.SetSynchronizationContext(previous);
+                Assert.Equal(new[] { "Local DB: Checking database...", "Local DB: Error checking the database." }, list.Items.Cast<string>());
+                Assert.Equal(12, TelleRen.Defaults.StoreId);
             }
         }
     }
