@@ -41,8 +41,11 @@ namespace DevExpress.XtraLayout
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
 
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         LayoutVisibility visibility;
         public string Name { get; set; }
         public string Text { get; set; }
@@ -57,10 +60,8 @@ namespace DevExpress.XtraLayout
         public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public Utils.Padding Padding { get; set; }
-        public Utils.Padding Spacing { get; set; }
         public bool StartNewLine { get; set; }
         public bool Enabled { get; set; } = true;
-        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public LayoutGroup Parent { get; internal set; }
         public object Tag { get; set; }
 
@@ -99,9 +100,6 @@ namespace DevExpress.XtraLayout
     }
 
     public class EmptySpaceItem : BaseLayoutItem { }
-    public class SimpleSeparator : BaseLayoutItem { }
-    public class SimpleLabelItem : BaseLayoutItem { }
-    public class SplitterItem : BaseLayoutItem { }
 
     public class LayoutGroupItemCollection : CollectionBase
     {
@@ -118,12 +116,11 @@ namespace DevExpress.XtraLayout
     {
         public LayoutGroup() { Items = new LayoutGroupItemCollection(this); }
         public LayoutGroupItemCollection Items { get; }
-        public bool EnableIndentsWithoutBorders { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; } = DefaultBoolean.Default;
         public bool GroupBordersVisible { get; set; } = true;
-        public bool MoveFocusRightToLeft { get; set; }
+        public DefaultBoolean MoveFocusRightToLeft { get; set; } = DefaultBoolean.Default;
         public LayoutMode LayoutMode { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
-        public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public GroupElementLocation HeaderButtonsLocation { get; set; }
 
         protected override void OnVisibilityChanged()
@@ -132,12 +129,6 @@ namespace DevExpress.XtraLayout
             foreach (BaseLayoutItem item in Items) if (item is LayoutControlItem lci && lci.Control != null) lci.Control.Visible = Visible && lci.Visible;
         }
 
-        public LayoutControlItem AddItem(string text, Control control)
-        {
-            var item = new LayoutControlItem { Text = text, Control = control };
-            Items.Add(item);
-            return item;
-        }
     }
 
     public class LayoutControlGroup : LayoutGroup { }
@@ -166,5 +157,25 @@ namespace DevExpress.XtraLayout
         public void EndUpdate() { }
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>Shows each item's caption left of its control, in the item's place.</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            AddCaptions(Root);
+        }
+
+        void AddCaptions(LayoutGroup group)
+        {
+            if (group == null) return;
+            foreach (BaseLayoutItem item in group.Items)
+            {
+                if (item is LayoutGroup inner) { AddCaptions(inner); continue; }
+                if (!(item is LayoutControlItem lci) || lci.Control == null || !lci.TextVisible || string.IsNullOrEmpty(lci.Text) || !lci.Visible) continue;
+                int width = lci.TextSize.Width > 0 ? lci.TextSize.Width : 80;
+                if (lci.Control.Left - width - 5 < 0) continue;
+                Controls.Add(new Label { Text = lci.Text, AutoSize = false, Location = new Point(lci.Control.Left - width - 5, lci.Control.Top), Size = new Size(width, lci.Control.Height), TextAlign = ContentAlignment.MiddleLeft });
+            }
+        }
     }
 }
