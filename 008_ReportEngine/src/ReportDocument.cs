@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
-using ReportEngine.MELRATRA;
+using RenviRen;
 using DevExpress.Xpo;
 
 namespace ReportEngine

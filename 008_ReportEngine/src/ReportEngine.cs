@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
-using ReportEngine.MELRATRA;
+using RenviRen;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.DB.Exceptions;
 using System.Net.Mail;
@@ -296,7 +296,7 @@ namespace ReportEngine
             string subject = string.Format("{0} {1}", subscription.ReportId.Name, DateTime.Now.ToString("yyyyMMdd"));
             string body;
             List<Attachment> attachments = new List<Attachment>();
-            if (subscription.AttachReportToEmail)
+            if (subscription.AttachReportToEmail == true)
             {
                 body = subscription.ReportId.Name;
                 docStream.Seek(0, SeekOrigin.Begin);

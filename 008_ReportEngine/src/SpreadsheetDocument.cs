@@ -425,7 +425,7 @@ namespace ReportEngine
                             break;
 
                         case "SEASON":
-                            global::ReportEngine.MELRATRA.Seasons season = ReportEngine.GetSeasonReportParameterValue(Subscription);
+                            global::RenviRen.Seasons season = ReportEngine.GetSeasonReportParameterValue(Subscription);
                             if (season != null)
                                 cell.Value = season.Code;
                             break;
@@ -700,7 +700,7 @@ namespace ReportEngine
             // Get Datasource record            
             DataViewRecord record = DataSource[dataRowIndex];
 
-            foreach (MELRATRA.ReportColumns rc in Report.ReportColumnsCollection)
+            foreach (RenviRen.ReportColumns rc in Report.ReportColumnsCollection)
             {
                 Cell cell = worksheet.Cells[rc.Position + (sheetRowNo + rc.RowOffset).ToString()];
                 if (rc.IsFormula)
@@ -725,7 +725,7 @@ namespace ReportEngine
         {
             int maxOffSet = 0;
 
-            foreach (MELRATRA.ReportColumns rc in Report.ReportColumnsCollection)
+            foreach (RenviRen.ReportColumns rc in Report.ReportColumnsCollection)
             {
                 if (rc.RowOffset > maxOffSet)
                     maxOffSet = rc.RowOffset;
@@ -761,7 +761,7 @@ namespace ReportEngine
             }
         }
         
-        void SetCellFormula(Cell cell, MELRATRA.ReportColumns column)
+        void SetCellFormula(Cell cell, RenviRen.ReportColumns column)
         {
             int rowNumber = cell.RowIndex + 1;
 

@@ -54,6 +54,8 @@ namespace RenviRen {
         public XPCollection<ReportParameters> ReportParametersCollection { get { return GetCollection<ReportParameters>("ReportParametersCollection"); } }
         [Association(@"ReportSubscriptionsReferencesReports")]
         public XPCollection<ReportSubscriptions> ReportSubscriptionsCollection { get { return GetCollection<ReportSubscriptions>("ReportSubscriptionsCollection"); } }
+        [Association(@"ReportColumnsReferencesReports")]
+        public XPCollection<ReportColumns> ReportColumnsCollection { get { return GetCollection<ReportColumns>("ReportColumnsCollection"); } }
         
         byte[] fTemplateFileContent;
         [Size(SizeAttribute.Unlimited)]
@@ -62,8 +64,8 @@ namespace RenviRen {
             set { SetPropertyValue("TemplateFileContent", ref fTemplateFileContent, value); }
         }
 
-        char fCsvValueSeparator;
-        public char CsvValueSeparator {
+        char? fCsvValueSeparator;
+        public char? CsvValueSeparator {
             get { return fCsvValueSeparator; }
             set { SetPropertyValue("CsvValueSeparator", ref fCsvValueSeparator, value); }
         }
