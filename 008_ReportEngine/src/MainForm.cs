@@ -17,7 +17,7 @@ namespace ReportEngine
                 // Runs the batch whose execution index is chosen in the spin box, which goes from
                 // 0 to 10000.
                 ReportEngine engine = new ReportEngine(global::ReportEngine.Properties.Settings.Default.MELRATRAConnectionString);
-                engine.Start(numericUpDown1.Value.ToString("n0"));
+                engine.Start(numericUpDown1.Value.ToString("0"));
             }
             catch (Exception ex)
             {
