@@ -385,7 +385,7 @@ namespace ReportEngine
             {
                 foreach (DataField df in structure.Header.DataFields)
                 {
-                    Cell cell = worksheet.Rows[df.RowIndex][df.ColumnIndex];
+                    Cell cell = worksheet.Rows[structure.Header.Start + df.RowIndex][df.ColumnIndex];
                     switch (df.Name)
                     {
                         case "FROMDATE":
@@ -516,7 +516,7 @@ namespace ReportEngine
             if (value is DateTime)
                 result = ((DateTime)value).ToShortDateString();
             else
-                result = (string)value;
+                result = value?.ToString();
             
             return result;
         }
@@ -559,7 +559,7 @@ namespace ReportEngine
             }
 
             // Lo stesso gruppo footer utilizzando questo campo
-            if ((string)currentGroup1FieldValue == (string)currentFieldValue) return false;
+            if (Equals(currentGroup1FieldValue, currentFieldValue)) return false;
 
             group1EndIndex = currentRowIndex;
             return true;
@@ -582,7 +582,7 @@ namespace ReportEngine
             }
 
             // Lo stesso gruppo footer utilizzando questo campo
-            if ((string)this.currentGroup2FieldValue == (string)currentGroup2FieldValue && (string)this.currentGroup1FieldValue == (string)currentGroup1FieldValue) return false;
+            if (Equals(this.currentGroup2FieldValue, currentGroup2FieldValue) && Equals(this.currentGroup1FieldValue, currentGroup1FieldValue)) return false;
 
             group2EndIndex = currentRowIndex;
             return true;

@@ -65,7 +65,12 @@ namespace DevExpress.Spreadsheet
         {
             if (format == DocumentFormat.Csv)
                 throw new NotSupportedException("CSV documents are written only.");
-            SetBook(new XLWorkbook(stream));
+            // ClosedXML reads the loaded package again when it saves, and callers close their stream
+            // after loading: the workbook keeps its own copy.
+            var copy = new MemoryStream();
+            stream.CopyTo(copy);
+            copy.Position = 0;
+            SetBook(new XLWorkbook(copy));
             return true;
         }
 

@@ -79,9 +79,10 @@ namespace Enterprise.Tests.ReportEngineTests
                 Assert.Equal(new object[] { 5.0, "Lenti", 10.0 }, new object[] { sheet.Cell("A3").GetDouble(), sheet.Cell("B3").GetString(), sheet.Cell("D3").GetDouble() });
                 Assert.Equal("Montature", sheet.Cell("B4").GetString());
                 Assert.Equal("5", sheet.Cell("C5").GetString());
-                Assert.Equal("SUM($D$3:$D$4)", sheet.Cell("D5").FormulaA1.Replace("$", "").Length > 0 ? sheet.Cell("D5").FormulaA1 : null);
+                Assert.Equal("SUM(D3:D4)", sheet.Cell("D5").FormulaA1);
                 Assert.Equal(7.0, sheet.Cell("A6").GetDouble());
                 Assert.Equal("7", sheet.Cell("C7").GetString());
+                Assert.Equal("SUM(D6:D6)", sheet.Cell("D7").FormulaA1);
                 Assert.Equal("Fine", sheet.Cell("A8").GetString());
             }
         }
