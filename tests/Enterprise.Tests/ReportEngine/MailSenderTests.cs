@@ -12,7 +12,7 @@ namespace Enterprise.Tests.ReportEngineTests
     public class MailSenderTests
     {
         /// <summary>The SMTP settings as the StoreSetup rows (Email section) would give them: this machine's listener.</summary>
-        static MailSender LocalSender(SmtpListener server, string defaultSender)
+        internal static MailSender LocalSender(SmtpListener server, string defaultSender)
         {
             var sender = new MailSender();
             Set(sender, "smtpServer", "127.0.0.1");

@@ -10,7 +10,7 @@ namespace Enterprise.Tests.ReportEngineTests
     {
         public static string NewConnectionString()
         {
-            return "Data Source=localhost;Initial Catalog=ReportTest" + Guid.NewGuid().ToString("N") + ";User ID=sa;Password=x";
+            return "Data Source=localhost;Initial Catalog=ReportTest" + Guid.NewGuid().ToString("N") + ";User ID=sa;Password=x;Connect Timeout=2";
         }
 
         public static void Set(object target, string field, object value)

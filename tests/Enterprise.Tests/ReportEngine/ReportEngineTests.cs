@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -148,6 +149,40 @@ namespace Enterprise.Tests.ReportEngineTests
             Assert.Matches(new Regex(@"^Sales S05\d{8}_\d{6}\.xlsx$"), (string)Call(engine, "GetFileName"));
             report.FileNameFormat = null;
             Assert.Matches(new Regex(@"^Sales S05\d{8}_\d{6}\.xlsx$"), (string)Call(engine, "GetFileName"));
+        }
+
+        [Fact]
+        public void Delivery_ReplacesTheFileInTheUrlFolderAndMailsItAttached()
+        {
+            var engine = new Engine(NewConnectionString());
+            var session = new Session();
+            string folder = Path.Combine(Path.GetTempPath(), "ReportOut" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Sales Tot.xlsx"), "old");
+            var subscription = new ReportSubscriptions(session) { ReportId = new Reports(session) { Name = "Sales" }, Url = folder, AttachReportToEmail = true };
+            string generated = null;
+            engine.ReportFileGenerated += (sender, file) => generated = file;
+            Set(engine, "subscription", subscription);
+            Set(engine, "document", new SpreadsheetDocument { FileName = "Sales Tot.xlsx" });
+            Set(engine, "docStream", new MemoryStream(Encoding.ASCII.GetBytes("xlsx")));
+
+            Call(engine, "WriteReportToDisk");
+            Assert.Equal(Path.Combine(folder, "Sales Tot.xlsx"), generated);
+            Assert.Equal("xlsx", File.ReadAllText(generated));
+
+            using (var server = new SmtpListener())
+            {
+                Set(engine, "mailSender", MailSenderTests.LocalSender(server, "reports@example.test"));
+                Call(engine, "SendReportToEmail", "s05@example.test");
+                server.Dispose();
+                Assert.Contains("RCPT TO:<s05@example.test>", server.Commands);
+                Assert.Contains("Sales Tot.xlsx", server.Data);
+            }
+
+            // Neither attached nor written to a folder: the mail would have nothing to tell.
+            subscription.AttachReportToEmail = null;
+            subscription.Url = null;
+            Assert.Throws<Exception>(() => Call(engine, "SendReportToEmail", "s05@example.test"));
         }
     }
 }

@@ -44,7 +44,9 @@ namespace Enterprise.Tests.ReportEngineTests
 
         static SpreadsheetDocument Document(string fileNameFormat)
         {
-            var session = new Session(XpoDefault.GetDataLayer(NewConnectionString(), AutoCreateOption.SchemaAlreadyExists));
+            string connectionString = NewConnectionString();
+            SettingsHelper.DefaultConnectionString = connectionString;
+            var session = new Session(XpoDefault.GetDataLayer(connectionString, AutoCreateOption.SchemaAlreadyExists));
             var view = new XPDataView();
             view.AddProperty("StoreId", typeof(int));
             view.AddProperty("Product", typeof(string));
