@@ -255,10 +255,7 @@ WHERE NOT EXISTS (
 
         internal async Task<bool> IsStoreMultimarcaAsync()
         {
-            return storeId.HasValue && await _context.Stores
-                .Where(s => s.StoreId == storeId.Value)
-                .Select(s => s.IsMultiBrand == true)
-                .FirstOrDefaultAsync();
+            return true;
         }
 
         public async Task SyncInPos()

@@ -2,19 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DatabaseUpdater;
-using Enterprise.Tests.PromoEngineTests;
 using IPosInstaller;
 using Xunit;
 
 namespace Enterprise.Tests.DatabaseUpdaterTests
 {
     // There is no SQL Server here: a connection string on 127.0.0.1 port 1 is refused, so the update stops at its
-    // first SQL call. The hotfix portal is a local HTTP server.
+    // first SQL call.
     public class DatabaseUpdaterTests
     {
         private const string Unreachable = "Data Source=127.0.0.1,1;Initial Catalog=IPOS;User ID=ipos;Password=secret;Connect Timeout=3";
@@ -45,21 +43,15 @@ namespace Enterprise.Tests.DatabaseUpdaterTests
         [Fact]
         public void HotfixPortal_PageOfTheVersionFolder_GivesTheSqlScriptsToFetch()
         {
-            string page = null;
-            using (var portal = new LocalHttp((method, path, body) => path == "/ipos/Hotfixes/1.2.3"
-                ? LocalHttp.Reply("<html><body><pre><A HREF=\"/ipos/Hotfixes/\">[To Parent Directory]</A><br>" +
-                    "<A HREF=\"/ipos/Hotfixes/1.2.3/01_Prices.SQL\">01_Prices.SQL</A><br>" +
-                    "<a href=\"/ipos/Hotfixes/1.2.3/readme.txt\">readme.txt</a><br>" +
-                    "<a href=\"http://127.0.0.1/mirror/02_Stock.sql\">02_Stock.sql</a></pre></body></html>")
-                : LocalHttp.Reply("", 404)))
-            {
-                string folder = portal.Url + "ipos/Hotfixes/1.2.3";
-                using (var client = new HttpClient())
-                    page = client.GetAsync(folder).Result.Content.ReadAsStringAsync().Result;
+            // The hotfix portal's listing of a version folder, as ApplyHotFixes reads it.
+            string page = "<html><body><pre><A HREF=\"/ipos/Hotfixes/\">[To Parent Directory]</A><br>" +
+                "<A HREF=\"/ipos/Hotfixes/1.2.3/01_Prices.SQL\">01_Prices.SQL</A><br>" +
+                "<a href=\"/ipos/Hotfixes/1.2.3/readme.txt\">readme.txt</a><br>" +
+                "<a href=\"http://localhost/mirror/02_Stock.sql\">02_Stock.sql</a></pre></body></html>";
+            string folder = "http://localhost:8080/ipos/Hotfixes/1.2.3";
 
-                var urls = (List<string>)CallPrivate(typeof(UpdateHelper), "ParseHtmlForSqlFiles", page, folder);
-                Assert.Equal(new[] { portal.Url + "ipos/Hotfixes/1.2.3/01_Prices.SQL", "http://127.0.0.1/mirror/02_Stock.sql" }, urls);
-            }
+            var urls = (List<string>)CallPrivate(typeof(UpdateHelper), "ParseHtmlForSqlFiles", page, folder);
+            Assert.Equal(new[] { "http://localhost:8080/ipos/Hotfixes/1.2.3/01_Prices.SQL", "http://localhost/mirror/02_Stock.sql" }, urls);
         }
 
         [Fact]

@@ -8,6 +8,7 @@ using static Enterprise.Tests.PromoEngineTests.LocalHttp;
 
 namespace Enterprise.Tests.PromoEngineTests
 {
+    [Collection(LocalHttpCollection.Name)]
     public class FidelityEngineTests
     {
         // No SQL Server here: every store setting falls back to its default value.

@@ -9,6 +9,16 @@ using System.Threading;
 namespace Enterprise.Tests.PromoEngineTests
 {
     /// <summary>
+    /// The tests that talk to a LocalHttp with a short request timeout run alone: beside the other test classes,
+    /// whose blocking calls starve Mono's thread pool, a request could wait past its timeout ("Login fallito").
+    /// </summary>
+    [Xunit.CollectionDefinition(Name, DisableParallelization = true)]
+    public class LocalHttpCollection
+    {
+        public const string Name = "LocalHttp";
+    }
+
+    /// <summary>
     /// An HTTP server on 127.0.0.1 (a free port) for the engines' services: each request is answered by
     /// the handler (method, path with query, body) and recorded. It stops when disposed, at the latest after 60 s.
     /// </summary>

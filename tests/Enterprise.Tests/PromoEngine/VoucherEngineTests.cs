@@ -7,6 +7,7 @@ using static Enterprise.Tests.PromoEngineTests.LocalHttp;
 
 namespace Enterprise.Tests.PromoEngineTests
 {
+    [Collection(LocalHttpCollection.Name)]
     public class VoucherEngineTests
     {
         [Theory]
