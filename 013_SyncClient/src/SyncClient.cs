@@ -255,7 +255,10 @@ WHERE NOT EXISTS (
 
         internal async Task<bool> IsStoreMultimarcaAsync()
         {
-            return true;
+            return storeId.HasValue && await _context.Stores
+                .Where(s => s.StoreId == storeId.Value)
+                .Select(s => s.IsMultiBrand == true)
+                .FirstOrDefaultAsync();
         }
 
         public async Task SyncInPos()
