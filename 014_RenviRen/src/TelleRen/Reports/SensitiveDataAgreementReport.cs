@@ -174,7 +174,7 @@ namespace TelleRen.Reports
             Bitmap signatureDummy = null;
             if (this.signature == null)
             {
-                signatureDummy = Resources.defaultSignature;
+                signatureDummy = TelleRen.Properties.Resources.defaultSignature;
                 MemoryStream ms = new MemoryStream();
                 signatureDummy.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
                 byte[] arr = ms.ToArray();
