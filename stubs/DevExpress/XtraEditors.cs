@@ -65,7 +65,7 @@ namespace DevExpress.XtraEditors
         public bool LineVisible { get; set; }
     }
 
-    public class SimpleButton : Button
+    public partial class SimpleButton : Button
     {
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
@@ -1084,7 +1084,7 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>The settings of an editor (its Properties), also used as an in-place editor of grid columns.</summary>
-    public class RepositoryItem : Component
+    public partial class RepositoryItem : Component
     {
         public string Name { get; set; }
         public bool AutoHeight { get; set; } = true;

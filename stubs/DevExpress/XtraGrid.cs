@@ -84,7 +84,7 @@ namespace DevExpress.XtraGrid
     /// The grid: a DataGridView showing DataSource (a DataTable, DataView, BindingSource or list) with the columns of
     /// MainView; the views read rows and cells from it.
     /// </summary>
-    public class GridControl : UserControl, ISupportInitialize
+    public partial class GridControl : UserControl, ISupportInitialize
     {
         object dataSource;
         string dataMember = "";
@@ -956,7 +956,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public NewItemRowPosition NewItemRowPosition { get; set; }
     }
 
-    public class GridOptionsDetail
+    public partial class GridOptionsDetail
     {
         public bool EnableMasterViewMode { get; set; } = true;
         public bool EnableDetailToolTip { get; set; }
