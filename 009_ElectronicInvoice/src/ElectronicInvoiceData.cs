@@ -180,7 +180,7 @@ namespace ElectronicInvoice
                 string progressive = GetNextEIProgressive();
                 FatturaElettronica.FatturaElettronicaType fe = CreateFatturaElettronica(cessionarioRow, progressive);
 
-                byte[] fileContent = XmlManager<FatturaElettronica.FatturaElettronicaType>.Serialize(fe);
+                byte[] fileContent = XmlManager<FatturaElettronica.FatturaElettronicaType>.Serialize(fe, XmlManager<FatturaElettronica.FatturaElettronicaType>.EncodingType.Utf8);
                 string idCodiceTransmittente = recordCedenteRow.IdCodiceTransmittente;
                 string idPaeseTransmittente = recordCedenteRow.IdPaeseTransmittente;
                 DateTime invoiceDate = fe.FatturaElettronicaBody[0].DatiGenerali.DatiGeneraliDocumento.Data;
@@ -1149,10 +1149,12 @@ namespace ElectronicInvoice
         {
             try
             {
-                //Get invoice from cache
+                //Get invoice from cache: a FatturaPA file holds every invoice of its customer, a PDP UBL file one invoice
+                bool singleInvoice = ShouldExportPdpUbl();
+                Guid[] contactIds = this.spesometroDataSet.SpesometroCessionarioDTE.Where(row => row.InvoiceId == invoiceId).Select(row => row.ContactId).ToArray();
                 IEnumerable<DataSources.SpesometroDataSet.SpesometroBodyFatturaDTERow> invoices = this.spesometroDataSet.SpesometroBodyFatturaDTE
                     .Cast<DataSources.SpesometroDataSet.SpesometroBodyFatturaDTERow>()
-                    .Where(row => row.InvoiceId == invoiceId);
+                    .Where(row => row.InvoiceId == invoiceId || (!singleInvoice && contactIds.Contains(row.ContactId)));
 
 
                 if (!invoices.Any())

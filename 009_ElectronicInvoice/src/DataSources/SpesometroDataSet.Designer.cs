@@ -2401,11 +2401,11 @@ namespace ElectronicInvoice.DataSources {
             
             public string Causale {
                 get {
-                    try {
-                        return ((string)(this[this.tableSpesometroBodyFatturaDTE.CausaleColumn]));
+                    if (this.IsCausaleNull()) {
+                        return string.Empty;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Causale\' in table \'SpesometroBodyFatturaDTE\' is DBNull.", e);
+                    else {
+                        return ((string)(this[this.tableSpesometroBodyFatturaDTE.CausaleColumn]));
                     }
                 }
                 set {
