@@ -19,7 +19,10 @@ namespace ElectronicInvoice
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new ExportElectronicInvoice());
+            // The screen closes itself when it cannot reach its database: then there is nothing to run.
+            ExportElectronicInvoice form = new ExportElectronicInvoice();
+            if (!form.IsDisposed)
+                Application.Run(form);
         }
     }
 }

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using System.Xml.Linq;
 using ElectronicInvoice;
 using ElectronicInvoice.DataSources;
@@ -56,9 +57,9 @@ namespace Enterprise.Tests.ElectronicInvoice
             try { Directory.Delete(dir, true); } catch (IOException) { }
         }
 
-        static SpesometroDataSet ItalianDataSet()
+        static SpesometroDataSet ItalianDataSet(SpesometroDataSet ds = null)
         {
-            SpesometroDataSet ds = new SpesometroDataSet();
+            ds = ds ?? new SpesometroDataSet();
             var seller = ds.SpesometroRecordCedentePrestatoreDTE.NewSpesometroRecordCedentePrestatoreDTERow();
             seller.IdPaeseTransmittente = "IT"; seller.IdCodiceTransmittente = "01234567890";
             seller.IdPaese = "IT"; seller.IdCodice = "01234567890"; seller.Denominazione = "Ottica Centrale Srl";
@@ -308,6 +309,94 @@ namespace Enterprise.Tests.ElectronicInvoice
             }
             Assert.Equal(new HashSet<Guid> { Invoice1, Invoice2, CreditNote }, StampedInvoices());
             Assert.False(Directory.Exists(Path.Combine(Path.GetTempPath(), "Fattura Elettronica")));
+        }
+    
+        /// <summary>Runs the action while closing, on the same thread, each message dialog it opens; gives their texts.</summary>
+        static List<string> ClosingDialogs(Action action)
+        {
+            List<string> texts = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                        if (open is TelleRen.MessagesForm)
+                        {
+                            texts.Add(string.Join(" ", AllControls(open).OfType<DevExpress.XtraEditors.LabelControl>().Select(l => l.Text)));
+                            open.Close();
+                        }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in AllControls(c)) yield return inner;
+            }
+        }
+
+        static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        [Fact]
+        public void Screen_opens_and_Load_calls_the_stored_procedures_with_store_period_and_load_type()
+        {
+            tds.Answer = call => call.Name == "SpesometroRecordCedentePrestatoreDTE_1_14_11" ? "IT" : null;
+            using (ExportElectronicInvoice screen = new ExportElectronicInvoice())
+            {
+                screen.Show();
+                Application.DoEvents();
+                Assert.True(screen.Visible);
+                Assert.Equal("Export Spesometro", screen.Text);
+
+                List<string> dialogs = ClosingDialogs(() => Field<DevExpress.XtraBars.BarLargeButtonItem>(screen, "barLargeButtonItemLoad").PerformClick());
+
+                Assert.Equal(new[] { "No data to show!" }, dialogs);
+                TdsCall seller = Assert.Single(tds.CallsOf("SpesometroRecordCedentePrestatoreDTE_1_14_11"));
+                Assert.Equal(1, seller.Parameters["@StoreId"]);
+                TdsCall invoices = Assert.Single(tds.CallsOf("SpesometroRecordCessionarioDTE_1_15_4"));
+                Assert.Equal(DateTime.Today.AddMonths(-1), invoices.Parameters["@FromDate"]);
+                Assert.Equal(DateTime.Today, invoices.Parameters["@ToDate"]);
+                Assert.Equal("N", invoices.Parameters["@LoadType"]);
+            }
+        }
+
+        [Fact]
+        public void Export_stops_when_a_selected_row_has_errors()
+        {
+            using (ExportElectronicInvoice screen = new ExportElectronicInvoice())
+            {
+                screen.Show();
+                SpesometroDataSet ds = ItalianDataSet(Field<SpesometroDataSet>(screen, "spesometroDataSet1"));
+                var other = ds.SpesometroCessionarioDTE.NewSpesometroCessionarioDTERow();
+                other.ItemArray = ds.SpesometroCessionarioDTE[0].ItemArray;
+                other.ContactId = Guid.NewGuid();
+                other.Errori = "Codice fiscale non valido;";
+                ds.SpesometroCessionarioDTE.AddSpesometroCessionarioDTERow(other);
+                Application.DoEvents();
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridViewContacts");
+                view.SelectAll();
+                Assert.Equal(2, view.SelectedRowsCount);
+
+                List<string> dialogs = ClosingDialogs(() => Field<DevExpress.XtraEditors.SimpleButton>(screen, "sbExportToXMLElectronicInvoice").PerformClick());
+
+                Assert.Equal(new[] { "Alcune delle righe selezionate non sono valide. Risolvi gli errori o deseleziona le righe non valide e riprova." }, dialogs);
+                Assert.Empty(tds.CallsOf("GetNextEIProgressiveAndIncrement"));
+                Assert.Empty(tds.CallsOf("UpdateInvoicesEIExportTime"));
+            }
         }
     }
 }
