@@ -25,7 +25,6 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
     }
 
     public class TextOptions
@@ -45,6 +44,14 @@ namespace DevExpress.Utils
         public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
         public Image Image { get; set; }
+
+        /// <summary>Gives a control the font and colors set here.</summary>
+        public void ApplyTo(Control control)
+        {
+            if (Font != null) control.Font = Font;
+            if (!ForeColor.IsEmpty) control.ForeColor = ForeColor;
+            if (!BackColor.IsEmpty) control.BackColor = BackColor;
+        }
     }
 
     public class FormatInfo
@@ -78,12 +85,22 @@ namespace DevExpress.Utils
 
     public class ImageCollectionStreamer { }
 
-    /// <summary>A component holding images; the designer's serialized stream holds none here.</summary>
-    public class ImageCollection : Component
+    /// <summary>The images of an ImageCollection, with a key name per index.</summary>
+    public class ImageCollectionImages : List<Image>
     {
+        readonly Dictionary<int, string> keys = new Dictionary<int, string>();
+        public void SetKeyName(int index, string name) => keys[index] = name;
+        public Image this[string name] => keys.Where(k => k.Value == name && k.Key < Count).Select(k => this[k.Key]).FirstOrDefault();
+    }
+
+    /// <summary>A component holding images; the designer's serialized stream holds none here.</summary>
+    public class ImageCollection : Component, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
-        public List<Image> Images { get; } = new List<Image>();
+        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public ImageCollectionStreamer ImageStream { get; set; }
     }
 
@@ -99,8 +116,10 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Behaviors
 {
-    public class BehaviorManager : Component
+    public class BehaviorManager : Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
     }

@@ -1,4 +1,5 @@
-// Stand-in for DevExpress.XtraEditors (+ .Controls, .Repository, .Mask, .DXErrorProvider): the editors, buttons,
+// Stand-in for DevExpress.XtraEditors (+ .Controls, .Repository, .Mask, .DXErrorProvider; the using-only namespaces
+// DevExpress.XtraEditors.Implementations, DevExpress.LookAndFeel, DevExpress.XtraDataLayout): the editors, buttons,
 // labels and panels, each built on the nearest System.Windows.Forms control. Editors keep their value in EditValue
 // and raise EditValueChanged when it changes; Properties are plain settings. Only the members the project's files use.
 using System;
@@ -27,7 +28,6 @@ namespace DevExpress.XtraEditors
     public class LookAndFeelSettings
     {
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public string SkinName { get; set; }
     }
 
     public class ImageOptions
@@ -39,12 +39,14 @@ namespace DevExpress.XtraEditors
     /// <summary>A form; Appearance and LookAndFeel are plain settings.</summary>
     public class XtraForm : Form
     {
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LookAndFeelSettings LookAndFeel { get; } = new LookAndFeelSettings();
     }
 
     public class XtraUserControl : UserControl
     {
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LookAndFeelSettings LookAndFeel { get; } = new LookAndFeelSettings();
     }
@@ -59,16 +61,23 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get; set; }
         public LineLocation LineLocation { get; set; }
         public bool LineVisible { get; set; }
     }
 
-    public partial class SimpleButton : Button
+    public class SimpleButton : Button
     {
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
+        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
+        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
+        public bool AllowFocus { get => TabStop; set => TabStop = value; }
+        public object StyleController { get; set; }
+        public SuperToolTip SuperTip { get; set; }
         public new Image Image { get => base.Image ?? ImageOptions.Image; set => base.Image = ImageOptions.Image = value; }
     }
 
@@ -76,6 +85,9 @@ namespace DevExpress.XtraEditors
     public class CheckButton : CheckBox
     {
         public CheckButton() { base.Appearance = System.Windows.Forms.Appearance.Button; }
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+
+        public BorderStyles ButtonStyle { get; set; }
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
     }
@@ -83,15 +95,15 @@ namespace DevExpress.XtraEditors
     public class PanelControl : Panel, ISupportInitialize
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public BorderStyles BorderStyle { get; set; }
+        public new BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
 
     public class GroupControl : GroupBox, ISupportInitialize
     {
+        protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -135,9 +147,11 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        public void BeginInit() { }
+        public void EndInit() { }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     /// <summary>
@@ -185,6 +199,14 @@ namespace DevExpress.XtraEditors
         public bool IsModified { get; set; }
         public bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
 
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            properties.Appearance.ApplyTo(InnerControl);
+            if (InnerControl is TextBoxBase box) box.ReadOnly = properties.ReadOnly || box.ReadOnly;
+            else if (properties.ReadOnly) InnerControl.Enabled = false;
+        }
+
         public virtual object EditValue
         {
             get => editValue;
@@ -227,11 +249,11 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnEditValueChanged()
         {
+            properties.RaiseEditValueChanged(this);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             ModifiedChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        public bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -258,10 +280,18 @@ namespace DevExpress.XtraEditors
             if (Properties.Mask.MaskType == MaskType.Numeric)
             {
                 if (string.IsNullOrEmpty(text)) return null;
-                return decimal.TryParse(text, out var d) ? (object)d : text;
+                if (decimal.TryParse(text, out var d)) return d;
+                var e = new InvalidValueExceptionEventArgs(text, "Invalid value");
+                InvalidValue?.Invoke(this, e);
+                return EditValue;
             }
             return text;
         }
+
+        /// <summary>The text box the value is typed in.</summary>
+        public TextBox MaskBox => InnerControl as TextBox;
+        public void Select(int start, int length) => MaskBox?.Select(start, length);
+        public event InvalidValueExceptionEventHandler InvalidValue;
 
         public void SelectAll() => TextBox?.SelectAll();
         public int SelectionStart { get => TextBox?.SelectionStart ?? 0; set { if (TextBox != null) TextBox.SelectionStart = value; } }
@@ -306,6 +336,7 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnButtonClick(EditorButton button)
         {
+            ((RepositoryItemButtonEdit)PropertiesCore).RaiseButtonClick(this, new ButtonPressedEventArgs(button));
             ButtonClick?.Invoke(this, new ButtonPressedEventArgs(button));
             ButtonPressed?.Invoke(this, new ButtonPressedEventArgs(button));
         }
@@ -344,12 +375,15 @@ namespace DevExpress.XtraEditors
             if (!IsPopupOpen) return;
             IsPopupOpen = false;
             var closeUp = new CloseUpEventArgs(EditValue, accept);
+            var settings = (RepositoryItemPopupBase)PropertiesCore;
+            settings.RaiseCloseUp(this, closeUp);
             CloseUp?.Invoke(this, closeUp);
             if (closeUp.AcceptValue && !Equals(closeUp.Value, EditValue)) EditValue = closeUp.Value;
-            Closed?.Invoke(this, new ClosedEventArgs(accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel));
+            var closed = new ClosedEventArgs(accept ? PopupCloseMode.Normal : PopupCloseMode.Cancel);
+            settings.RaiseClosed(this, closed);
+            Closed?.Invoke(this, closed);
         }
 
-        public void CancelPopup() => ClosePopup(false);
 
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Popup;
@@ -369,6 +403,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override bool HasOwnDropDownButton => true;
+        protected override object ParseText(string text) => EditValue;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)PropertiesCore;
         DateTimePicker Picker => (DateTimePicker)InnerControl;
@@ -409,6 +444,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
+        protected override object ParseText(string text) => decimal.TryParse(text, out var d) ? d : EditValue;
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)PropertiesCore;
         NumericUpDown Spin => (NumericUpDown)InnerControl;
 
@@ -564,6 +600,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemColorEdit();
+        protected override object ParseText(string text) => EditValue;
         public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)PropertiesCore;
 
         public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
@@ -666,7 +703,6 @@ namespace DevExpress.XtraEditors
         {
             TextBox.ReadOnly = true;
             TextBox.Click += (s, e) => ShowPopup();
-            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
         }
 
         protected override object ParseText(string text) => EditValue;
@@ -701,7 +737,6 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Checks the items whose values EditValue lists.</summary>
-        public void SetEditValue(object value) => EditValue = value;
 
         public void CheckAll() { foreach (CheckedListBoxItem i in Properties.Items) i.CheckState = CheckState.Checked; RefreshEditValue(); }
 
@@ -762,6 +797,7 @@ namespace DevExpress.XtraEditors
         }
 
         public object GetSelectedDataRow() => LookUpProperties.GetDataSourceRowByKeyValue(EditValue);
+        public object GetColumnValue(LookUpColumnInfo column) => GetColumnValue(column?.FieldName);
         public object GetColumnValue(string fieldName) { var row = GetSelectedDataRow(); return row == null ? null : RepositoryItemLookUpEditBase.GetMemberValue(row, fieldName); }
 
         protected internal override void ShowValue()
@@ -801,8 +837,11 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>The panel a PopupContainerEdit drops down.</summary>
-    public class PopupContainerControl : Panel
+    public class PopupContainerControl : Panel, ISupportInitialize
     {
+        public PopupContainerControl() { Visible = false; }
+        public void BeginInit() { }
+        public void EndInit() { }
         internal PopupContainerEdit OwnerEdit { get; set; }
     }
 
@@ -811,7 +850,7 @@ namespace DevExpress.XtraEditors
     {
         ToolStripDropDown dropDown;
 
-        public PopupContainerEdit() { TextBox.ReadOnly = true; }
+        public PopupContainerEdit() { TextBox.ReadOnly = true; TextBox.Click += (s, e) => ShowPopup(); }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
         public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)PropertiesCore;
@@ -841,6 +880,7 @@ namespace DevExpress.XtraEditors
         protected internal override void ShowValue()
         {
             var e = new QueryDisplayTextEventArgs(EditValue, Properties.GetDisplayText(EditValue));
+            Properties.RaiseQueryDisplayText(this, e);
             QueryDisplayText?.Invoke(this, e);
             updating = true;
             try { InnerControl.Text = e.DisplayText; }
@@ -882,7 +922,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum ExceptionMode { Default, DisplayError, ThrowException, NoAction, Ignore }
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
     public enum PopupCloseMode { Normal, Cancel, Immediate, CloseUpKey, ButtonClick }
-    public enum HorzAlignment { Default, Near, Center, Far }
 
     public class EditorButton
     {
@@ -910,6 +949,17 @@ namespace DevExpress.XtraEditors.Controls
         protected override void OnClearComplete() => Changed?.Invoke(this, EventArgs.Empty);
         internal event EventHandler Changed;
     }
+
+    public class InvalidValueExceptionEventArgs : EventArgs
+    {
+        public InvalidValueExceptionEventArgs(object value, string errorText) { Value = value; ErrorText = errorText; }
+        public object Value { get; }
+        public string ErrorText { get; set; }
+        public string WindowCaption { get; set; }
+        public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
+    }
+
+    public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
 
     public class ButtonPressedEventArgs : EventArgs
     {
@@ -968,6 +1018,7 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption) { Width = width; }
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, DevExpress.Utils.HorzAlignment alignment)
             : this(fieldName, caption, width) { FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; }
@@ -983,7 +1034,7 @@ namespace DevExpress.XtraEditors.Controls
         public bool Visible { get; set; } = true;
         public DevExpress.Utils.HorzAlignment Alignment { get; set; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
-        public DefaultBoolean AllowSort { get; set; }
+        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
     }
 
     public class LookUpColumnInfoCollection : CollectionBase
@@ -1066,6 +1117,9 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public RadioGroupItem(object value, string description, bool enabled) : this(value, description) { Enabled = enabled; }
+        public RadioGroupItem(object value, string description, bool enabled, object tag, string name) : this(value, description, enabled) { Tag = tag; Name = name; }
+        public object Tag { get; set; }
+        public string Name { get; set; }
         public object Value { get; set; }
         public string Description { get; set; }
         public bool Enabled { get; set; } = true;
@@ -1076,6 +1130,7 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem this[int index] => (RadioGroupItem)List[index];
         public int Add(RadioGroupItem item) { int i = List.Add(item); Changed?.Invoke(this, EventArgs.Empty); return i; }
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) Add(i); }
+        public int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value)) return i; return -1; }
         protected override void OnClearComplete() => Changed?.Invoke(this, EventArgs.Empty);
         internal event EventHandler Changed;
     }
@@ -1084,17 +1139,16 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>The settings of an editor (its Properties), also used as an in-place editor of grid columns.</summary>
-    public partial class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() => OwnerEdit?.ShowValue();
+
         public string Name { get; set; }
         public bool AutoHeight { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowFocused { get; set; } = true;
         public string NullText { get; set; } = "";
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public LookAndFeelSettings LookAndFeel { get; } = new LookAndFeelSettings();
@@ -1103,11 +1157,21 @@ namespace DevExpress.XtraEditors.Repository
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         internal BaseEdit OwnerEdit { get; set; }
 
-        public virtual string GetDisplayText(object value)
+        protected virtual string FormatDisplayText(object value)
         {
             if (value == null || value == DBNull.Value) return NullText ?? "";
             return DisplayFormat.GetDisplayText(value);
         }
+
+        /// <summary>The text shown for a value; CustomDisplayText may change it.</summary>
+        public string GetDisplayText(object value)
+        {
+            var e = new CustomDisplayTextEventArgs(value, FormatDisplayText(value));
+            CustomDisplayText?.Invoke((object)OwnerEdit ?? this, e);
+            return e.DisplayText;
+        }
+
+        internal void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
 
         public event CustomDisplayTextEventHandler CustomDisplayText;
         public event EventHandler EditValueChanged;
@@ -1119,10 +1183,9 @@ namespace DevExpress.XtraEditors.Repository
         public MaskSettings MaskSettings { get; } = new MaskSettings();
         public int MaxLength { get; set; }
         public bool UseMaskAsDisplayFormat { get => Mask.UseMaskAsDisplayFormat; set => Mask.UseMaskAsDisplayFormat = value; }
-        public char PasswordChar { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
         public string NullValuePrompt { get; set; }
-        public bool AllowNullInput { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
     }
 
     /// <summary>Mask settings stored by name (e.g. "MaskManagerType", "mask").</summary>
@@ -1144,16 +1207,18 @@ namespace DevExpress.XtraEditors.Repository
     {
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get; set; }
+        internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
         public event ButtonPressedEventHandler ButtonClick;
     }
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
         public Size PopupFormSize { get; set; }
-        public Size PopupFormMinSize { get; set; }
         public bool ShowDropDown { get; set; } = true;
         public PopupWidthMode PopupWidthMode { get; set; }
         public int PopupWidth { get; set; }
+        internal void RaiseCloseUp(object sender, CloseUpEventArgs e) => CloseUp?.Invoke(sender, e);
+        internal void RaiseClosed(object sender, ClosedEventArgs e) => Closed?.Invoke(sender, e);
         public event CloseUpEventHandler CloseUp;
         public event ClosedEventHandler Closed;
     }
@@ -1163,15 +1228,14 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
-        public override string GetDisplayText(object value)
-            => value is DateTime d ? d.ToString(string.IsNullOrEmpty(DisplayFormat.FormatString) ? "d" : DisplayFormat.FormatString) : base.GetDisplayText(value);
+        protected override string FormatDisplayText(object value)
+            => value is DateTime d ? d.ToString(string.IsNullOrEmpty(DisplayFormat.FormatString) ? "d" : DisplayFormat.FormatString) : base.FormatDisplayText(value);
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
-        public decimal Increment { get; set; } = 1;
         public bool IsFloatValue { get; set; } = true;
     }
 
@@ -1179,8 +1243,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         string caption = "";
         public string Caption { get => caption; set { caption = value; CaptionChanged?.Invoke(this, EventArgs.Empty); } }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
         internal event EventHandler CaptionChanged;
     }
@@ -1188,12 +1250,13 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemRadioGroup : RepositoryItem
     {
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public int Columns { get; set; }
+        public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public PictureSizeMode SizeMode { get; set; }
-        public bool ShowMenu { get; set; } = true;
     }
 
     public class RepositoryItemProgressBar : RepositoryItem
@@ -1201,6 +1264,7 @@ namespace DevExpress.XtraEditors.Repository
         public int Minimum { get; set; }
         public int Maximum { get; set; } = 100;
         public bool ShowTitle { get; set; }
+        public bool PercentView { get; set; } = true;
     }
 
     public class RepositoryItemColorEdit : RepositoryItemPopupBase
@@ -1220,7 +1284,7 @@ namespace DevExpress.XtraEditors.Repository
         public object SmallImages { get; set; }
         public object LargeImages { get; set; }
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
-        public override string GetDisplayText(object value) => Items.GetItem(value)?.Description ?? base.GetDisplayText(value);
+        protected override string FormatDisplayText(object value) => Items.GetItem(value)?.Description ?? base.FormatDisplayText(value);
     }
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
@@ -1230,25 +1294,25 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get; set; }
         public string DisplayMember { get; set; }
         public string ValueMember { get; set; }
-        public bool SelectAllItemVisible { get; set; } = true;
+        public bool IncrementalSearch { get; set; }
     }
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
         public PopupContainerControl PopupControl { get; set; }
-        public bool CloseOnOuterMouseClick { get; set; } = true;
+        internal void RaiseQueryDisplayText(object sender, QueryDisplayTextEventArgs e) => QueryDisplayText?.Invoke(sender, e);
         public event QueryDisplayTextEventHandler QueryDisplayText;
     }
 
     /// <summary>Look-up settings: the rows of DataSource, shown by DisplayMember and chosen by ValueMember.</summary>
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
-        public object DataSource { get; set; }
-        public string DisplayMember { get; set; } = "";
-        public string ValueMember { get; set; } = "";
-        public bool AllowNullInput { get; set; } = true;
+        object dataSource;
+        string displayMember = "", valueMember = "";
+        public object DataSource { get => dataSource; set { dataSource = value; OwnerEdit?.ShowValue(); } }
+        public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; OwnerEdit?.ShowValue(); } }
+        public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OwnerEdit?.ShowValue(); } }
         public BestFitMode BestFitMode { get; set; }
-        public DevExpress.XtraEditors.Controls.TextEditStyles TextEditStyleLookUp { get => TextEditStyle; set => TextEditStyle = value; }
 
         /// <summary>The rows of DataSource (a DataTable's or DataView's rows, a BindingSource's or list's items).</summary>
         public IList GetRows()
@@ -1279,7 +1343,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public object GetKeyValue(object row) => Normalize(GetMemberValue(row, ValueMember));
-        internal string GetDisplayValueText(object row) => base.GetDisplayText(GetMemberValue(row, DisplayMember));
+        internal string GetDisplayValueText(object row) => base.FormatDisplayText(GetMemberValue(row, DisplayMember));
 
         static object Normalize(object value) => value == DBNull.Value ? null : value;
 
@@ -1289,13 +1353,8 @@ namespace DevExpress.XtraEditors.Repository
             return null;
         }
 
-        public object GetDataSourceValue(string fieldName, int rowIndex)
-        {
-            var rows = GetRows();
-            return rowIndex >= 0 && rowIndex < rows.Count ? GetMemberValue(rows[rowIndex], fieldName) : null;
-        }
 
-        public override string GetDisplayText(object value)
+        protected override string FormatDisplayText(object value)
         {
             var row = GetDataSourceRowByKeyValue(value);
             return row == null ? (value == null || value == DBNull.Value ? NullText ?? "" : Convert.ToString(value)) : GetDisplayValueText(row);
@@ -1305,7 +1364,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
         public int SortColumnIndex { get; set; }
@@ -1435,7 +1493,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (rule == null) rules.Remove(control); else rules[control] = rule;
         }
 
-        public ValidationRule GetValidationRule(Control control) => rules.TryGetValue(control, out var r) ? r : null;
 
         public void RemoveControlError(Control control) { errorProvider.SetError(control, ""); invalid.Remove(control); }
 
@@ -1473,4 +1530,21 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public event ValidationFailedEventHandler ValidationFailed;
         public event ValidationSucceededEventHandler ValidationSucceeded;
     }
+}
+
+// Namespaces that the project's files name only in using directives; a namespace shows in the built assembly only
+// through a type in it.
+namespace DevExpress.XtraEditors.Implementations
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    internal static class NamespaceMarker { }
+}
+
+namespace DevExpress.XtraDataLayout
+{
+    internal static class NamespaceMarker { }
 }

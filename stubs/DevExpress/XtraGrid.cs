@@ -76,7 +76,6 @@ namespace DevExpress.XtraGrid
         public string Name { get; set; }
         public GridColumn Column { get; set; }
         public GridColumn ColumnApplyTo { get; set; }
-        public bool ApplyToRow { get; set; }
         public object Rule { get; set; }
     }
 
@@ -84,7 +83,7 @@ namespace DevExpress.XtraGrid
     /// The grid: a DataGridView showing DataSource (a DataTable, DataView, BindingSource or list) with the columns of
     /// MainView; the views read rows and cells from it.
     /// </summary>
-    public partial class GridControl : UserControl, ISupportInitialize
+    public class GridControl : UserControl, ISupportInitialize, DevExpress.XtraPrinting.IPrintable
     {
         object dataSource;
         string dataMember = "";
@@ -144,12 +143,11 @@ namespace DevExpress.XtraGrid
         }
 
         public BaseView DefaultView => mainView;
-        public BaseView FocusedView => mainView;
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public ViewRepositoryCollection Views => ViewCollection;
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public EmbeddedNavigator EmbeddedNavigator { get; } = new EmbeddedNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
         public object MenuManager { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -157,7 +155,7 @@ namespace DevExpress.XtraGrid
         internal void Bind()
         {
             if (dataSource != null && Grid.BindingContext == null) Grid.BindingContext = new BindingContext();
-            (mainView as ColumnView)?.PrepareColumns();
+            if (!initializing) (mainView as ColumnView)?.PrepareColumns();
             Grid.DataSource = null;
             Grid.DataMember = "";
             if (dataSource != null)
@@ -180,6 +178,11 @@ namespace DevExpress.XtraGrid
         /// <summary>Writes the visible columns and rows of the main view, with their display texts, to an xlsx file.</summary>
         public void ExportToXlsx(string filePath)
         {
+            using (var stream = System.IO.File.Create(filePath)) ExportToXlsx(stream);
+        }
+
+        public void ExportToXlsx(System.IO.Stream stream)
+        {
             var view = mainView as ColumnView;
             using (var book = new ClosedXML.Excel.XLWorkbook())
             {
@@ -200,39 +203,33 @@ namespace DevExpress.XtraGrid
                             else cell.Value = view.GetRowCellDisplayText(r, columns[c]);
                         }
                 }
-                book.SaveAs(filePath);
+                book.SaveAs(stream);
             }
         }
 
-        public void BeginInit() { }
-        public void EndInit() => Bind();
+        bool initializing;
+
+        /// <summary>While the designer code runs, the view's own columns are not yet added: none are made from the source.</summary>
+        public void BeginInit() => initializing = true;
+        public void EndInit() { initializing = false; Bind(); }
     }
 }
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum FixedStyle { None, Left, Right }
-
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
         public bool AllowGroup { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool FixedWidth { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
         public bool TabStop { get; set; } = true;
     }
 
-    public class OptionsColumnFilter
+    public class OptionsColumnEditForm
     {
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowAutoFilter { get; set; } = true;
-        public DevExpress.XtraGrid.Views.Grid.AutoFilterCondition AutoFilterCondition { get; set; }
+        public DefaultBoolean Visible { get; set; } = DefaultBoolean.Default;
     }
 
     public class GridColumnSummaryItemCollection : CollectionBase
@@ -250,9 +247,9 @@ namespace DevExpress.XtraGrid.Columns
         bool visible;
 
         public string Name { get; set; }
-        public string FieldName { get; set; } = "";
-        public string Caption { get; set; } = "";
-        public string CustomizationCaption { get; set; }
+        string fieldName = "", caption = "";
+        public string FieldName { get => fieldName; set { fieldName = value ?? ""; View?.ColumnsChanged(); } }
+        public string Caption { get => caption; set { caption = value ?? ""; View?.ColumnsChanged(); } }
         public string ToolTip { get; set; }
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; }
@@ -260,20 +257,15 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem ColumnEdit { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public OptionsColumnEditForm OptionsEditForm { get; } = new OptionsColumnEditForm();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
         public ColumnSortMode SortMode { get; set; }
         public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
-        public FixedStyle Fixed { get; set; }
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
-        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public ColumnView View { get; internal set; }
-        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
         public Type ColumnType { get; internal set; } = typeof(object);
         public object Tag { get; set; }
 
@@ -359,20 +351,18 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         readonly ColumnView view;
         internal ViewFilter(ColumnView view) { this.view = view; }
-        public bool IsEmpty => view.ActiveFilterCriteria == null && string.IsNullOrEmpty(view.ActiveFilterString);
-        public void Clear() => view.ActiveFilterCriteria = null;
+        public bool IsEmpty => string.IsNullOrEmpty(view.ActiveFilterString);
     }
 
     public class OptionsBehavior
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; }
         public DevExpress.Utils.EditorShowMode EditorShowMode { get; set; }
-        public DefaultBoolean AllowFixedGroups { get; set; }
     }
 
     public class OptionsSelection
@@ -380,37 +370,23 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool MultiSelect { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode MultiSelectMode { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
     }
 
     public class OptionsLayoutGrid
     {
         public string LayoutVersion { get; set; } = "";
-        public bool StoreAllOptions { get; set; }
     }
 
     public class OptionsCustomization
     {
         public bool AllowGroup { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
     }
 
     public class ViewAppearances
     {
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
     }
 
@@ -430,7 +406,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; }
-        public bool IsForGroupRow => false;
     }
 
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
@@ -443,7 +418,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; }
         public object Value { get; set; }
         public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
     }
 
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
@@ -510,14 +484,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndInit() { }
         public void BeginUpdate() { }
         public void EndUpdate() { }
-        public void BeginDataUpdate() { }
-        public void EndDataUpdate() { }
-        public void SaveLayoutToXml(string path) { }
-        public void RestoreLayoutFromXml(string path)
-        {
-            var e = new LayoutAllowEventArgs("");
-            BeforeLoadLayout?.Invoke(this, e);
-        }
 
         internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
         internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
@@ -554,13 +520,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public OptionsSelection OptionsSelection { get; } = new OptionsSelection();
         public OptionsCustomization OptionsCustomization { get; } = new OptionsCustomization();
         public GridColumn FocusedColumn { get; set; }
-        public string ActiveFilterString { get; set; } = "";
-        public bool ActiveFilterEnabled { get; set; } = true;
+        public string ActiveFilterString => Convert.ToString(activeFilterCriteria) ?? "";
 
         public object ActiveFilterCriteria
         {
             get => activeFilterCriteria;
-            set { activeFilterCriteria = value; ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
+            set { activeFilterCriteria = value; ApplyFilter(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         }
 
         protected DataGridView Grid => GridControl?.Grid;
@@ -598,6 +563,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void PrepareColumns()
         {
             if (Columns.Count > 0 || !OptionsBehavior.AutoPopulateColumns || GridControl?.DataSource == null) return;
+            if (GridControl.DataSource is DataSet && string.IsNullOrEmpty(GridControl.DataMember)) return;
             var g = Grid;
             if (g.BindingContext == null) g.BindingContext = new BindingContext();
             PropertyDescriptorCollection props = null;
@@ -642,14 +608,17 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             BuildGridColumns();
             ApplySort();
+            if (activeFilterCriteria != null) ApplyFilter();
             UpdateFocusedRow();
         }
+
+        protected virtual bool AllowsNewItemRow => false;
 
         protected virtual void ApplyOptions(DataGridView g)
         {
             g.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
-            g.AllowUserToAddRows = OptionsBehavior.AllowAddRows && !g.ReadOnly && List is IBindingList bl && bl.AllowNew;
-            g.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows && !g.ReadOnly;
+            g.AllowUserToAddRows = AllowsNewItemRow && OptionsBehavior.AllowAddRows != DefaultBoolean.False && !g.ReadOnly && List is IBindingList bl && bl.AllowNew;
+            g.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows != DefaultBoolean.False && !g.ReadOnly;
             g.MultiSelect = OptionsSelection.MultiSelect;
         }
 
@@ -673,11 +642,20 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (column.MinWidth > 0) gc.MinimumWidth = column.MinWidth;
                 gc.Tag = column;
                 gc.ReadOnly = !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly || column.ColumnEdit?.ReadOnly == true;
-                gc.SortMode = column.OptionsColumn.AllowSort ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
+                gc.SortMode = column.OptionsColumn.AllowSort != DefaultBoolean.False ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                 if (column.IsUnbound || type == null) gc.DataPropertyName = "";
                 else gc.DataPropertyName = column.FieldName;
                 g.Columns.Add(gc);
             }
+        }
+
+        /// <summary>Filters a DataView source by the criteria's text (the forms "[A] = 'x'", Or/And groups, Is Null).</summary>
+        void ApplyFilter()
+        {
+            if (!(List is DataView view)) return;
+            try { view.RowFilter = ActiveFilterString; }
+            catch (Exception e) when (e is EvaluateException || e is SyntaxErrorException) { view.RowFilter = ""; }
+            UpdateFocusedRow();
         }
 
         /// <summary>Sorts a DataView source by SortInfo and the columns' SortOrder.</summary>
@@ -719,7 +697,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 ApplyStyles(e, column, value);
                 return;
             }
-            string text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value) : column.DisplayFormat.GetDisplayText(value);
+            var editor = EditorFor(e.RowIndex, column);
+            string text = editor != null ? editor.GetDisplayText(value) : column.DisplayFormat.GetDisplayText(value);
             var args = new CustomColumnDisplayTextEventArgs(column, value, text, e.RowIndex);
             CustomColumnDisplayText?.Invoke(this, args);
             e.Value = args.DisplayText;
@@ -742,12 +721,16 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (align == HorzAlignment.Center) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
         }
 
+        /// <summary>The repository item that shows the cell (the column's ColumnEdit unless a view chooses another).</summary>
+        protected virtual RepositoryItem EditorFor(int rowHandle, GridColumn column) => column.ColumnEdit;
+
         protected virtual void OnRowStyle(int rowHandle, GridColumn column, object value, AppearanceObject appearance) { }
 
         void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             var column = ColumnOf(e.ColumnIndex);
             if (column == null || e.RowIndex < 0) return;
+            column.ColumnEdit?.RaiseEditValueChanged(this);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
         }
 
@@ -765,11 +748,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public int RowCount => List?.Count ?? 0;
-        public int DataRowCount => RowCount;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
-        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
-        public int GetDataSourceRowIndex(int rowHandle) => rowHandle;
-        public int GetRowHandle(int listSourceRowIndex) => listSourceRowIndex;
 
         public int FocusedRowHandle
         {
@@ -853,7 +832,6 @@ namespace DevExpress.XtraGrid.Views.Base
             SetRowCellValue(rowHandle, column, value);
         }
 
-        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, fieldName, value);
 
         public int[] GetSelectedRows()
         {
@@ -869,24 +847,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public int SelectedRowsCount => GetSelectedRows().Length;
         public void SelectAll() => Grid?.SelectAll();
         public void ClearSelection() => Grid?.ClearSelection();
-        public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.Rows[rowHandle].Selected = false; }
 
-        public void DeleteRow(int rowHandle)
-        {
-            var list = List;
-            if (list != null && IsValidRowHandle(rowHandle)) list.RemoveAt(rowHandle);
-        }
 
-        public void DeleteSelectedRows() { foreach (var r in GetSelectedRows().OrderByDescending(i => i)) DeleteRow(r); }
 
-        public void AddNewRow()
-        {
-            if (List is IBindingList list && list.AllowNew) { list.AddNew(); FocusedRowHandle = list.Count - 1; }
-        }
 
         public bool CloseEditor() => Grid == null || Grid.EndEdit();
-        public bool PostEditor() => CloseEditor();
 
         public bool UpdateCurrentRow()
         {
@@ -896,17 +861,9 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
-        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.InvalidateRow(rowHandle); }
-        public void BestFitColumns() => Grid?.AutoResizeColumns();
-        public void ClearColumnsFilter() => ActiveFilterCriteria = null;
-        public void ClearSorting() { SortInfo.Clear(); foreach (GridColumn c in Columns) c.SortOrder = ColumnSortOrder.None; }
         public void PopulateColumns() { Columns.ClearSilently(); PrepareColumns(); ColumnsChanged(); }
-        public void MoveFirst() => FocusedRowHandle = 0;
         public void MoveLast() => FocusedRowHandle = RowCount - 1;
         public void MoveNext() => FocusedRowHandle = FocusedRowHandle + 1;
-        public void MovePrev() => FocusedRowHandle = FocusedRowHandle - 1;
-        public void ShowEditor() => Grid?.BeginEdit(true);
-        public void HideEditor() => Grid?.CancelEdit();
         public void SetColumnError(GridColumn column, string errorText)
         {
             var g = Grid;
@@ -920,7 +877,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
         public event ValidateRowEventHandler ValidateRow;
         public event InvalidRowExceptionEventHandler InvalidRowException;
         public event CancelEventHandler ShowingEditor;
@@ -934,7 +890,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
     public enum NewItemRowPosition { None, Top, Bottom }
-    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith }
     public enum ShowFilterPanelMode { Default, ShowAlways, Never }
 
     public class GridOptionsView
@@ -947,20 +902,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ColumnAutoWidth { get; set; } = true;
         public bool RowAutoHeight { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool ShowGroupedColumns { get; set; }
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
     }
 
-    public partial class GridOptionsDetail
+    public class GridOptionsDetail
     {
         public bool EnableMasterViewMode { get; set; } = true;
         public bool EnableDetailToolTip { get; set; }
-        public bool ShowDetailTabs { get; set; } = true;
+        public bool AllowExpandEmptyDetails { get; set; }
     }
 
     public class GridOptionsEditForm
@@ -1025,10 +975,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int ColumnPanelRowHeight { get; set; }
-        public int RowHeight { get; set; }
-        public int GroupCount => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0);
+        public int GroupCount { get; set; }
         public DevExpress.XtraTab.TabHeaderLocation DetailTabHeaderLocation { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
+
+        protected override bool AllowsNewItemRow => OptionsView.NewItemRowPosition != NewItemRowPosition.None;
 
         protected override void ApplyOptions(DataGridView g)
         {
@@ -1038,6 +989,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             g.AutoSizeRowsMode = OptionsView.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             g.SelectionMode = OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
+        }
+
+        protected override RepositoryItem EditorFor(int rowHandle, GridColumn column)
+        {
+            if (CustomRowCellEdit == null) return column.ColumnEdit;
+            var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);
+            CustomRowCellEdit(this, e);
+            return e.RepositoryItem;
         }
 
         protected override void OnRowStyle(int rowHandle, GridColumn column, object value, AppearanceObject appearance)
@@ -1060,9 +1019,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return info;
         }
 
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ShowCustomization() { }
 
         public event RowStyleEventHandler RowStyle;
         public event RowCellStyleEventHandler RowCellStyle;
@@ -1079,7 +1035,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRow { get; internal set; }
         public bool InRowCell { get; internal set; }
         public bool InColumn { get; internal set; }
-        public bool InDataRow => InRow && RowHandle >= 0;
     }
 }
 
@@ -1090,8 +1045,6 @@ namespace DevExpress.XtraGrid.Views.Layout
     public class LayoutViewOptionsView
     {
         public LayoutViewMode ViewMode { get; set; }
-        public bool ShowCardCaption { get; set; } = true;
-        public bool ShowHeaderPanel { get; set; } = true;
     }
 
     public class LayoutViewField : DevExpress.XtraLayout.LayoutControlItem
