@@ -311,6 +311,21 @@ namespace Enterprise.Tests.ElectronicInvoice
             Assert.False(Directory.Exists(Path.Combine(Path.GetTempPath(), "Fattura Elettronica")));
         }
     
+        [Fact]
+        public void PEC_send_insists_on_TLS_from_the_first_byte_and_stamps_nothing_when_it_fails()
+        {
+            using (LocalSmtp plainServer = new LocalSmtp())
+            {
+                ElectronicInvoiceData data = Data(ItalianDataSet());
+
+                Assert.Throws<MailKit.Security.SslHandshakeException>(() => data.ExportAllDataToPEC("127.0.0.1", plainServer.Port, "fatture@localhost", "secret", true, "sdi@localhost"));
+
+                Assert.Empty(plainServer.Messages);
+            }
+            Assert.Single(tds.CallsOf("GetNextEIProgressiveAndIncrement"));
+            Assert.Empty(StampedInvoices());
+        }
+
         /// <summary>Runs the action while closing, on the same thread, each message dialog it opens; gives their texts.</summary>
         static List<string> ClosingDialogs(Action action)
         {
