@@ -385,7 +385,7 @@ namespace ReportEngine
             {
                 foreach (DataField df in structure.Header.DataFields)
                 {
-                    Cell cell = worksheet.Rows[df.RowIndex][df.ColumnIndex];
+                    Cell cell = worksheet.Rows[structure.Header.Start + df.RowIndex][df.ColumnIndex];
                     switch (df.Name)
                     {
                         case "FROMDATE":
@@ -425,7 +425,7 @@ namespace ReportEngine
                             break;
 
                         case "SEASON":
-                            global::ReportEngine.MELRATRA.Seasons season = ReportEngine.GetSeasonReportParameterValue(Subscription);
+                            global::RenviRen.Seasons season = ReportEngine.GetSeasonReportParameterValue(Subscription);
                             if (season != null)
                                 cell.Value = season.Code;
                             break;
@@ -516,7 +516,7 @@ namespace ReportEngine
             if (value is DateTime)
                 result = ((DateTime)value).ToShortDateString();
             else
-                result = (string)value;
+                result = value?.ToString();
             
             return result;
         }
@@ -559,7 +559,7 @@ namespace ReportEngine
             }
 
             // Lo stesso gruppo footer utilizzando questo campo
-            if ((string)currentGroup1FieldValue == (string)currentFieldValue) return false;
+            if (Equals(currentGroup1FieldValue, currentFieldValue)) return false;
 
             group1EndIndex = currentRowIndex;
             return true;
@@ -582,7 +582,7 @@ namespace ReportEngine
             }
 
             // Lo stesso gruppo footer utilizzando questo campo
-            if ((string)this.currentGroup2FieldValue == (string)currentGroup2FieldValue && (string)this.currentGroup1FieldValue == (string)currentGroup1FieldValue) return false;
+            if (Equals(this.currentGroup2FieldValue, currentGroup2FieldValue) && Equals(this.currentGroup1FieldValue, currentGroup1FieldValue)) return false;
 
             group2EndIndex = currentRowIndex;
             return true;
@@ -700,7 +700,7 @@ namespace ReportEngine
             // Get Datasource record            
             DataViewRecord record = DataSource[dataRowIndex];
 
-            foreach (MELRATRA.ReportColumns rc in Report.ReportColumnsCollection)
+            foreach (RenviRen.ReportColumns rc in Report.ReportColumnsCollection)
             {
                 Cell cell = worksheet.Cells[rc.Position + (sheetRowNo + rc.RowOffset).ToString()];
                 if (rc.IsFormula)
@@ -725,7 +725,7 @@ namespace ReportEngine
         {
             int maxOffSet = 0;
 
-            foreach (MELRATRA.ReportColumns rc in Report.ReportColumnsCollection)
+            foreach (RenviRen.ReportColumns rc in Report.ReportColumnsCollection)
             {
                 if (rc.RowOffset > maxOffSet)
                     maxOffSet = rc.RowOffset;
@@ -761,7 +761,7 @@ namespace ReportEngine
             }
         }
         
-        void SetCellFormula(Cell cell, MELRATRA.ReportColumns column)
+        void SetCellFormula(Cell cell, RenviRen.ReportColumns column)
         {
             int rowNumber = cell.RowIndex + 1;
 

@@ -65,7 +65,11 @@ namespace DevExpress.Spreadsheet
         {
             if (format == DocumentFormat.Csv)
                 throw new NotSupportedException("CSV documents are written only.");
-            SetBook(new XLWorkbook(stream));
+            // ClosedXML reads the source package again when saving: it gets a copy that the caller cannot close.
+            var copy = new MemoryStream();
+            stream.CopyTo(copy);
+            copy.Position = 0;
+            SetBook(new XLWorkbook(copy));
             return true;
         }
 
@@ -77,12 +81,6 @@ namespace DevExpress.Spreadsheet
                 return;
             }
             Book.SaveAs(stream);
-        }
-
-        public void SaveDocument(string fileName, DocumentFormat format)
-        {
-            using (var fs = new FileStream(fileName, FileMode.Create, FileAccess.Write))
-                SaveDocument(fs, format);
         }
 
         void WriteCsv(Stream stream, Worksheet sheet)
@@ -144,11 +142,6 @@ namespace DevExpress.Spreadsheet
             get { return new Worksheet(workbook, workbook.Book.Worksheet(index + 1)); }
         }
 
-        public Worksheet this[string name]
-        {
-            get { return new Worksheet(workbook, workbook.Book.Worksheet(name)); }
-        }
-
         public int Count
         {
             get { return workbook.Book.Worksheets.Count; }
@@ -157,11 +150,6 @@ namespace DevExpress.Spreadsheet
         public Worksheet Add(string name)
         {
             return new Worksheet(workbook, workbook.Book.AddWorksheet(name));
-        }
-
-        public Worksheet Add()
-        {
-            return new Worksheet(workbook, workbook.Book.AddWorksheet());
         }
 
         public Worksheet ActiveWorksheet
@@ -214,11 +202,6 @@ namespace DevExpress.Spreadsheet
         public CellCollection Cells { get { return new CellCollection(this); } }
         public WorksheetRanges Range { get { return new WorksheetRanges(this); } }
         public PictureCollection Pictures { get { return new PictureCollection(this); } }
-
-        public Cell this[int rowIndex, int columnIndex]
-        {
-            get { return new Cell(this, Sheet.Cell(rowIndex + 1, columnIndex + 1)); }
-        }
 
         /// <summary>The range from A1 to the last cell that holds a value, a formula or a format.</summary>
         public CellRange GetUsedRange()
@@ -276,8 +259,6 @@ namespace DevExpress.Spreadsheet
             XLRow = row;
         }
 
-        public int Index { get { return XLRow.RowNumber() - 1; } }
-
         public Cell this[int columnIndex]
         {
             get { return new Cell(sheet, XLRow.Cell(columnIndex + 1)); }
@@ -312,11 +293,6 @@ namespace DevExpress.Spreadsheet
             column.Delete();
         }
 
-        public void Delete()
-        {
-            column.Delete();
-        }
-
         public bool Visible
         {
             get { return !column.IsHidden; }
@@ -332,11 +308,6 @@ namespace DevExpress.Spreadsheet
         public Cell this[string reference]
         {
             get { return new Cell(sheet, sheet.Sheet.Cell(reference)); }
-        }
-
-        public Cell this[int rowIndex, int columnIndex]
-        {
-            get { return sheet[rowIndex, columnIndex]; }
         }
     }
 
@@ -367,13 +338,11 @@ namespace DevExpress.Spreadsheet
             XLRange = range;
         }
 
-        public Worksheet Worksheet { get { return sheet; } }
         public int RowCount { get { return XLRange.RowCount(); } }
         public int ColumnCount { get { return XLRange.ColumnCount(); } }
         public int LeftColumnIndex { get { return XLRange.RangeAddress.FirstAddress.ColumnNumber - 1; } }
         public int RightColumnIndex { get { return XLRange.RangeAddress.LastAddress.ColumnNumber - 1; } }
         public int TopRowIndex { get { return XLRange.RangeAddress.FirstAddress.RowNumber - 1; } }
-        public int BottomRowIndex { get { return XLRange.RangeAddress.LastAddress.RowNumber - 1; } }
 
         public string GetReferenceA1()
         {
@@ -441,7 +410,6 @@ namespace DevExpress.Spreadsheet
         }
 
         public int RowIndex { get { return XLCell.Address.RowNumber - 1; } }
-        public int ColumnIndex { get { return XLCell.Address.ColumnNumber - 1; } }
 
         public CellValue Value
         {
@@ -476,7 +444,7 @@ namespace DevExpress.Spreadsheet
             this.value = value;
         }
 
-        public static readonly CellValue Empty = new CellValue(null);
+        static readonly CellValue Empty = new CellValue(null);
 
         public CellValueType Type
         {
@@ -491,18 +459,10 @@ namespace DevExpress.Spreadsheet
             }
         }
 
-        public bool IsEmpty { get { return value == null; } }
-        public bool IsNumeric { get { return value is double; } }
-        public bool IsText { get { return value is string; } }
-        public bool IsDateTime { get { return value is DateTime; } }
-        public bool IsBoolean { get { return value is bool; } }
+        // A date compares as its serial number, as the sheet stores it.
+        double NumericValue { get { return value is DateTime ? ((DateTime)value).ToOADate() : value is double ? (double)value : 0; } }
 
-        public double NumericValue { get { return value is DateTime ? ((DateTime)value).ToOADate() : value is double ? (double)value : 0; } }
-        public string TextValue { get { return value as string; } }
-        public DateTime DateTimeValue { get { return value is DateTime ? (DateTime)value : value is double ? DateTime.FromOADate((double)value) : DateTime.MinValue; } }
-        public bool BooleanValue { get { return value is bool && (bool)value; } }
-
-        public static CellValue FromObject(object obj)
+        internal static CellValue FromObject(object obj)
         {
             if (obj == null || obj is DBNull) return Empty;
             if (obj is string || obj is DateTime || obj is bool) return new CellValue(obj);
@@ -539,7 +499,6 @@ namespace DevExpress.Spreadsheet
         public static implicit operator CellValue(int value) { return new CellValue((double)value); }
         public static implicit operator CellValue(double value) { return new CellValue(value); }
         public static implicit operator CellValue(DateTime value) { return new CellValue(value); }
-        public static implicit operator CellValue(bool value) { return new CellValue(value); }
 
         public static bool operator ==(CellValue a, CellValue b)
         {
