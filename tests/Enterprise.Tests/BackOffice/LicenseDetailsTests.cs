@@ -7,7 +7,8 @@ using Xunit;
 
 namespace Enterprise.Tests.BackOffice
 {
-    [Collection("BackOffice")]
+    // One collection with the 009 screen tests: both answer TelleRen.MessagesForm dialogs, so they must not run side by side.
+    [Collection("ElectronicInvoice")]
     public class LicenseDetailsTests
     {
         private static Stores AddStore(UnitOfWork unitOfWork)

@@ -26,7 +26,7 @@ namespace Enterprise.Tests.BackOffice
                     timer.Stop();
                 foreach (Form open in new List<Form>(EnumerateForms()))
                 {
-                    if (open is TelleRen.MessagesForm && open.Visible)
+                    if (open is TelleRen.MessagesForm && open.Visible && !open.InvokeRequired)
                     {
                         Messages.Add(Field<DevExpress.XtraEditors.LabelControl>(open, "labelControlMessage").Text);
                         open.DialogResult = Answer;

@@ -58,7 +58,7 @@ namespace BackOffice.ImportSpreadsheets
             for (int row = 0; ; row++)
             {
                 CellValue value = sheet.Cells["A" + (row + 1)].Value;
-                string code = value.IsEmpty ? "" : value.IsText ? value.TextValue.Trim() : value.NumericValue.ToString();
+                string code = value.Type == CellValueType.Empty ? "" : value.ToString().Trim();
                 if (code.Length == 0)
                     break;
                 command.Parameters["@ProductCode"].Value = code;
