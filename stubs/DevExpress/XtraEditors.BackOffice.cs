@@ -43,6 +43,18 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    public partial class LookUpEdit
+    {
+        /// <summary>Shows again the text of the current value.</summary>
+        public void RefreshEditValue() { Refresh(); }
+    }
+
+    public partial class GridLookUpEdit
+    {
+        /// <summary>Shows again the text of the current value.</summary>
+        public void RefreshEditValue() { Refresh(); }
+    }
+
     public partial class XtraForm
     {
         private FormIconOptions iconOptions;

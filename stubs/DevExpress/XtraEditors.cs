@@ -816,7 +816,7 @@ namespace DevExpress.XtraEditors
         public override string Text { get => LookUpProperties.GetDisplayText(EditValue); set { } }
     }
 
-    public class LookUpEdit : LookUpEditBase
+    public partial class LookUpEdit : LookUpEditBase
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)PropertiesCore;
@@ -828,7 +828,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemGridLookUpEdit Properties => (RepositoryItemGridLookUpEdit)PropertiesCore;
     }
 
-    public class GridLookUpEdit : GridLookUpEditBase { }
+    public partial class GridLookUpEdit : GridLookUpEditBase { }
 
     public class SearchLookUpEdit : GridLookUpEditBase
     {

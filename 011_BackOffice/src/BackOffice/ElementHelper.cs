@@ -50,6 +50,140 @@ namespace BackOffice
             properties.Columns.Add(new LookUpColumnInfo("Value", parameterAttribute ?? parameterName));
         }
 
+        public static void CreateProductTypeCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<ProductTypes>(properties, session, null);
+        }
+
+        public static void CreateVatsCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<Vats>(properties, session, null);
+        }
+
+        public static void CreateLinkageCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<Linkages>(properties, session, null);
+        }
+
+        public static void CreateUnitOfMeasureCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<UnitsOfMeasure>(properties, session, null);
+        }
+
+        public static void CreateCustomsCodeCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<CustomsCodes>(properties, session, null);
+        }
+
+        public static void CreateMaterialsCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<Materials>(properties, session, null);
+        }
+
+        public static void CreateThemesCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<Themes>(properties, session, null);
+        }
+
+        public static void CreateEventsCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<Events>(properties, session, null);
+        }
+
+        public static void CreateSeasonalityCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<Seasonalities>(properties, session, null);
+        }
+
+        public static void CreateCompositionCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<Compositions>(properties, session, null);
+        }
+
+        public static void CreateOriginCountriesCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<OriginCountries>(properties, session, null);
+        }
+
+        public static void CreateSeasonCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<Seasons>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute0CheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<ProductAttributes0>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute1CheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<ProductAttributes1>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute2CheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<ProductAttributes2>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute3CheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<ProductAttributes3>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute4CheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<ProductAttributes4>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute5CheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<ProductAttributes5>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute6CheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<ProductAttributes6>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute7CheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<ProductAttributes7>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute8CheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<ProductAttributes8>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute9CheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<ProductAttributes9>(properties, session, null);
+        }
+
+        public static void CreateProductGroupsCheckedComboBoxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<ProductGroups>(properties, session, null);
+        }
+
+        /// <summary>The suppliers: companies whose type is SUP.</summary>
+        public static void CreateProductSupplierCheckedComboboxEdit(RepositoryItemCheckedComboBoxEdit properties, Session session)
+        {
+            FillCheckedComboboxEdit<Companies>(properties, session, c => c.Type != null && c.Type.Code == "SUP");
+        }
+
+        /// <summary>
+        /// One item per object of the table, sorted by name: the value is the object's key (the first property named
+        /// ...Id), the text its Name.
+        /// </summary>
+        private static void FillCheckedComboboxEdit<T>(RepositoryItemCheckedComboBoxEdit properties, Session session, System.Func<T, bool> filter)
+        {
+            System.Reflection.PropertyInfo key = typeof(T).GetProperties().First(p => p.Name.EndsWith("Id") && (p.PropertyType == typeof(int) || p.PropertyType == typeof(string)));
+            System.Reflection.PropertyInfo name = typeof(T).GetProperty("Name");
+            properties.Items.Clear();
+            foreach (T item in new XPCollection<T>(session).Cast<T>().Where(i => filter == null || filter(i)).OrderBy(i => (string)name.GetValue(i)))
+                properties.Items.Add(new CheckedListBoxItem(key.GetValue(item), (string)name.GetValue(item)));
+        }
+
         public class StoreSetupValue
         {
             public StoreSetupValue(string value)

@@ -40,6 +40,7 @@ namespace BackOffice
             AddScreen("Licence details", () => new DetailForms.LicenseDetailsForm(new DevExpress.Xpo.UnitOfWork()));
             AddScreen("Producers", () => new TablesEditors.ProducersForm());
             AddScreen("Picking lists", () => new PickingListForm());
+            AddScreen("Products filter", () => new ProductsFilterForm());
             AddScreen("Lock", () => new LockForm());
             AddScreen("New manual movement", () => new NewManualMovementForm());
         }

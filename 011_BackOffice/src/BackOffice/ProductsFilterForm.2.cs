@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using TelleRen;
-using TelleRen.DbModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Data;

@@ -1,4 +1,3 @@
-using TelleRen.BL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;

@@ -121,5 +121,25 @@ namespace Enterprise.Tests.BackOffice
                 lines.IsEditable = false;
             }
         }
+    
+        [Fact]
+        public void ProductsFilter_RefusesNegativeOrReversedPrices()
+        {
+            using (var answerer = new MessageAnswerer())
+            using (var form = new ProductsFilterForm())
+            {
+                form.Show();
+                var ok = MessageAnswerer.Field<SimpleButton>(form, "simpleButtonOk");
+                answerer.Messages.Clear();
+                form.spinEditPriceGT.EditValue = 20m;
+                form.spinEditPriceLT.EditValue = 10m;
+                ok.PerformClick();
+                form.spinEditPriceGT.EditValue = -1m;
+                form.spinEditPriceLT.EditValue = 10m;
+                ok.PerformClick();
+                Assert.Equal(new[] { global::BackOffice.Properties.Resources.GeneralPriceRangeNotValid, global::BackOffice.Properties.Resources.GeneralPriceNegativ }, answerer.Messages);
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            }
+        }
     }
 }
