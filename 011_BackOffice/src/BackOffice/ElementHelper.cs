@@ -21,7 +21,7 @@ namespace BackOffice
         {
             properties.DataSource = new XPCollection<Stores>(session, null, new SortProperty("Code", DevExpress.Xpo.DB.SortingDirection.Ascending));
             properties.DisplayMember = "Name";
-            properties.ValueMember = "This";
+            properties.ValueMember = "";
             properties.Columns.Clear();
             properties.Columns.Add(new LookUpColumnInfo("Code", Properties.Resources.GeneralStoreCode));
             properties.Columns.Add(new LookUpColumnInfo("Name", Properties.Resources.GeneralStoreName));
@@ -182,6 +182,136 @@ namespace BackOffice
             properties.Items.Clear();
             foreach (T item in new XPCollection<T>(session).Cast<T>().Where(i => filter == null || filter(i)).OrderBy(i => (string)name.GetValue(i)))
                 properties.Items.Add(new CheckedListBoxItem(key.GetValue(item), (string)name.GetValue(item)));
+        }
+
+        public static void CreateVatsLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<Vats>(properties, session, null);
+        }
+
+        public static void CreateProductTypesLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<ProductTypes>(properties, session, null);
+        }
+
+        public static void CreateSizeClassesSearchLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<SizeClasses>(properties, session, null);
+        }
+
+        public static void CreateLinkagesLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<Linkages>(properties, session, null);
+        }
+
+        public static void CreateUnitsOfMeasureLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<UnitsOfMeasure>(properties, session, null);
+        }
+
+        public static void CreateProductGroupsSearchLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<ProductGroups>(properties, session, null);
+        }
+
+        public static void CreateSeasonalityLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<Seasonalities>(properties, session, null);
+        }
+
+        public static void CreateCompositionsLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<Compositions>(properties, session, null);
+        }
+
+        public static void CreateOriginCountriesLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<OriginCountries>(properties, session, null);
+        }
+
+        public static void CreateCustomsCodesLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<CustomsCodes>(properties, session, null);
+        }
+
+        public static void CreateMaterialsSearchLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<Materials>(properties, session, null);
+        }
+
+        public static void CreateThemesLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<Themes>(properties, session, null);
+        }
+
+        public static void CreateEventsLookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<Events>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute0LookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<ProductAttributes0>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute1LookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<ProductAttributes1>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute2LookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<ProductAttributes2>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute3LookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<ProductAttributes3>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute4LookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<ProductAttributes4>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute5LookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<ProductAttributes5>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute6LookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<ProductAttributes6>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute7LookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<ProductAttributes7>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute8LookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<ProductAttributes8>(properties, session, null);
+        }
+
+        public static void CreateProductAttribute9LookupEdit(RepositoryItemLookUpEditBase properties, Session session)
+        {
+            FillLookupEdit<ProductAttributes9>(properties, session, null);
+        }
+
+        /// <summary>The lines of the given producer.</summary>
+        public static void CreateProducersLinesSearchLookupEditFilterByProducerId(RepositoryItemLookUpEditBase properties, Session session, Producers producer)
+        {
+            FillLookupEdit<ProducerLines>(properties, session, l => producer != null && l.ProducerId == producer);
+        }
+
+        /// <summary>The objects of the table, sorted by name; the editor's value is the object itself.</summary>
+        private static void FillLookupEdit<T>(RepositoryItemLookUpEditBase properties, Session session, System.Func<T, bool> filter)
+        {
+            System.Reflection.PropertyInfo name = typeof(T).GetProperty("Name");
+            properties.DataSource = new XPCollection<T>(session).Cast<T>().Where(i => filter == null || filter(i)).OrderBy(i => (string)name.GetValue(i)).ToList();
+            properties.DisplayMember = "Name";
+            properties.ValueMember = "";
         }
 
         public class StoreSetupValue

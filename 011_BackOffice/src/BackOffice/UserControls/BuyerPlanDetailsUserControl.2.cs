@@ -5,6 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BackOffice.Properties;
+using Resources = BackOffice.Properties.Resources;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using DevExpress.Utils;

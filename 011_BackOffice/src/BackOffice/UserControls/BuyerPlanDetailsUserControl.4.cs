@@ -9,9 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using IExcelXPO;
 using RenviRen;
-using FeaturePermissions;
 
 namespace BackOffice.UserControls
 {
