@@ -73,3 +73,9 @@ namespace DevExpress.XtraBars
     {
     }
 }
+
+namespace DevExpress.XtraEditors.Controls
+{
+    /// <summary>When a popup editor opens its drop-down on a click in its text.</summary>
+    public enum ShowDropDown { Never, SingleClick, DoubleClick }
+}

@@ -41,6 +41,7 @@ namespace BackOffice
             AddScreen("Producers", () => new TablesEditors.ProducersForm());
             AddScreen("Picking lists", () => new PickingListForm());
             AddScreen("Products filter", () => new ProductsFilterForm());
+            AddScreen("Season planning", () => new SeasonPlanningForm());
             AddScreen("Lock", () => new LockForm());
             AddScreen("New manual movement", () => new NewManualMovementForm());
         }
