@@ -64,7 +64,7 @@ namespace DevExpress.Drawing
         public float Bottom { get; set; }
     }
 
-    public class DXBitmap
+    public partial class DXBitmap
     {
         public DXBitmap(Image image)
         {

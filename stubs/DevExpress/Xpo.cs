@@ -530,7 +530,7 @@ namespace DevExpress.Xpo
 
     public enum PersistentCriteriaEvaluationBehavior { BeforeTransaction, InTransaction }
 
-    public class Session : Component
+    public partial class Session : Component
     {
         IDataLayer dataLayer;
         internal readonly List<PersistentBase> newObjects = new List<PersistentBase>();

@@ -65,7 +65,7 @@ namespace DevExpress.XtraEditors
         public bool LineVisible { get; set; }
     }
 
-    public class SimpleButton : Button
+    public partial class SimpleButton : Button
     {
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
@@ -73,7 +73,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A toggle button: a check box drawn as a button.</summary>
-    public class CheckButton : CheckBox
+    public partial class CheckButton : CheckBox
     {
         public CheckButton() { base.Appearance = System.Windows.Forms.Appearance.Button; }
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -242,7 +242,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A text box editor; EditValue is the typed text (a decimal under a numeric mask).</summary>
-    public class TextEdit : BaseEdit
+    public partial class TextEdit : BaseEdit
     {
         public TextEdit()
         {
@@ -780,7 +780,7 @@ namespace DevExpress.XtraEditors
         public override string Text { get => LookUpProperties.GetDisplayText(EditValue); set { } }
     }
 
-    public class LookUpEdit : LookUpEditBase
+    public partial class LookUpEdit : LookUpEditBase
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)PropertiesCore;
@@ -963,7 +963,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void CustomDisplayTextEventHandler(object sender, CustomDisplayTextEventArgs e);
 
-    public class LookUpColumnInfo
+    public partial class LookUpColumnInfo
     {
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
@@ -1061,7 +1061,7 @@ namespace DevExpress.XtraEditors.Controls
         public void EndUpdate() { }
     }
 
-    public class RadioGroupItem
+    public partial class RadioGroupItem
     {
         public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
@@ -1071,7 +1071,7 @@ namespace DevExpress.XtraEditors.Controls
         public bool Enabled { get; set; } = true;
     }
 
-    public class RadioGroupItemCollection : CollectionBase
+    public partial class RadioGroupItemCollection : CollectionBase
     {
         public RadioGroupItem this[int index] => (RadioGroupItem)List[index];
         public int Add(RadioGroupItem item) { int i = List.Add(item); Changed?.Invoke(this, EventArgs.Empty); return i; }

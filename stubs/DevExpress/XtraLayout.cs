@@ -118,7 +118,7 @@ namespace DevExpress.XtraLayout
     {
         public LayoutGroup() { Items = new LayoutGroupItemCollection(this); }
         public LayoutGroupItemCollection Items { get; }
-        public bool EnableIndentsWithoutBorders { get; set; }
+        public DevExpress.Utils.DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
         public bool MoveFocusRightToLeft { get; set; }
         public LayoutMode LayoutMode { get; set; }

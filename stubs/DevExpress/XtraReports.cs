@@ -234,7 +234,7 @@ namespace DevExpress.XtraReports.UI
         public ImageAlignment ImageAlignment { get; set; }
     }
 
-    public class XRBarCode : XRControl
+    public partial class XRBarCode : XRControl
     {
         public TextAlignment Alignment { get; set; }
         public bool AutoModule { get; set; }
@@ -338,7 +338,7 @@ namespace DevExpress.XtraReports.UI
     public class PageHeaderBand : Band { }
     public class PageFooterBand : Band { }
     public class ReportHeaderBand : Band { }
-    public class ReportFooterBand : Band { }
+    public partial class ReportFooterBand : Band { }
     public class GroupFooterBand : Band { }
 
     public class GroupHeaderBand : Band
@@ -400,7 +400,7 @@ namespace DevExpress.XtraReports.UI
         public bool PrintOnEmptyDataSource { get; set; } = true;
     }
 
-    public class XtraReport : Band, ISupportInitialize
+    public partial class XtraReport : Band, ISupportInitialize
     {
         byte[] layout;
 

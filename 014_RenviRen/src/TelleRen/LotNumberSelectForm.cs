@@ -9,6 +9,8 @@ using DevExpress.Data.Filtering;
 using System.Data;
 using TelleRen.Properties;
 
+using Resources = TelleRen.Properties.Resources;
+
 namespace TelleRen
 {
     public partial class LotNumberSelectForm : XtraForm

@@ -12,6 +12,8 @@ using TelleRen.Properties;
 using TelleRen.Shipment;
 using DevExpress.XtraEditors.Controls;
 
+using Resources = TelleRen.Properties.Resources;
+
 namespace TelleRen
 {
 	public class OrderCarrierForm : XtraForm

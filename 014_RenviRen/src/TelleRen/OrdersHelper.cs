@@ -16,8 +16,11 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using TelleRen.Properties;
 
+using Resources = TelleRen.Properties.Resources;
+
 namespace TelleRen
 {
+    using DocumentFormat = DevExpress.Spreadsheet.DocumentFormat;
     public static class OrdersHelper
     {
         public static void SendOrdersToSupplier(List<Int32> ordersList)

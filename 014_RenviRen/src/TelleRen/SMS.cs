@@ -10,6 +10,8 @@ using Newtonsoft.Json;
 using static TelleRen.EVLEDEXIntf;
 using TelleRen.Properties;
 
+using Resources = TelleRen.Properties.Resources;
+
 namespace TelleRen
 {
     namespace SMS

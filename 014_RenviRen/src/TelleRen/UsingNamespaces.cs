@@ -15,3 +15,16 @@ namespace TelleRen
     {
     }
 }
+
+// Outside namespaces that files of 014 name in using lines only: their stand-ins hold no type in them,
+// and a namespace without a type does not reach the compiler through a reference.
+namespace DevExpress.Utils.Serializing { }
+namespace DevExpress.PivotGrid.DataSources { }
+namespace DevExpress.DataAccess.ConnectionParameters { }
+namespace DevExpress.DataAccess.Sql { }
+namespace DevExpress.DataAccess.Excel { }
+namespace DevExpress.XtraRichEdit.Internal { }
+namespace DevExpress.XtraRichEdit.Model { }
+namespace DevExpress.XtraDataLayout { }
+namespace Dojo.Cloud { }
+namespace Dojo.Data { }

@@ -56,6 +56,22 @@ namespace TelleRen.DataSources
                 Columns.Add("TotalGrossValueVatExcluded", typeof(decimal));
                 Columns.Add("TotalNetValueVatIncluded", typeof(decimal));
                 Columns.Add("TotalVatValue", typeof(decimal));
+                Columns.Add("TaxFreeCode", typeof(string));
+                Columns.Add("VatDescription1", typeof(string));
+                Columns.Add("Rate1", typeof(decimal));
+                Columns.Add("NetValueVatExcluded1", typeof(decimal));
+                Columns.Add("VatValue1", typeof(decimal));
+                Columns.Add("NetValueVatIncluded1", typeof(decimal));
+                Columns.Add("VatDescription2", typeof(string));
+                Columns.Add("Rate2", typeof(decimal));
+                Columns.Add("NetValueVatExcluded2", typeof(decimal));
+                Columns.Add("VatValue2", typeof(decimal));
+                Columns.Add("NetValueVatIncluded2", typeof(decimal));
+                Columns.Add("VatDescription3", typeof(string));
+                Columns.Add("Rate3", typeof(decimal));
+                Columns.Add("NetValueVatExcluded3", typeof(decimal));
+                Columns.Add("VatValue3", typeof(decimal));
+                Columns.Add("NetValueVatIncluded3", typeof(decimal));
             }
 
             public int Count => Rows.Count;
@@ -158,6 +174,104 @@ namespace TelleRen.DataSources
                 set { this["TotalVatValue"] = value; }
             }
             public bool IsTotalVatValueNull() => IsNull("TotalVatValue");
+
+            public string TaxFreeCode
+            {
+                get { return Field<string>(this, "TaxFreeCode"); }
+                set { this["TaxFreeCode"] = value; }
+            }
+
+            public bool IsTaxFreeCodeNull() => IsNull("TaxFreeCode");
+
+            public string VatDescription1
+            {
+                get { return Field<string>(this, "VatDescription1"); }
+                set { this["VatDescription1"] = value; }
+            }
+
+            public decimal Rate1
+            {
+                get { return Field<decimal>(this, "Rate1"); }
+                set { this["Rate1"] = value; }
+            }
+
+            public decimal NetValueVatExcluded1
+            {
+                get { return Field<decimal>(this, "NetValueVatExcluded1"); }
+                set { this["NetValueVatExcluded1"] = value; }
+            }
+
+            public decimal VatValue1
+            {
+                get { return Field<decimal>(this, "VatValue1"); }
+                set { this["VatValue1"] = value; }
+            }
+
+            public decimal NetValueVatIncluded1
+            {
+                get { return Field<decimal>(this, "NetValueVatIncluded1"); }
+                set { this["NetValueVatIncluded1"] = value; }
+            }
+
+            public string VatDescription2
+            {
+                get { return Field<string>(this, "VatDescription2"); }
+                set { this["VatDescription2"] = value; }
+            }
+
+            public decimal Rate2
+            {
+                get { return Field<decimal>(this, "Rate2"); }
+                set { this["Rate2"] = value; }
+            }
+
+            public decimal NetValueVatExcluded2
+            {
+                get { return Field<decimal>(this, "NetValueVatExcluded2"); }
+                set { this["NetValueVatExcluded2"] = value; }
+            }
+
+            public decimal VatValue2
+            {
+                get { return Field<decimal>(this, "VatValue2"); }
+                set { this["VatValue2"] = value; }
+            }
+
+            public decimal NetValueVatIncluded2
+            {
+                get { return Field<decimal>(this, "NetValueVatIncluded2"); }
+                set { this["NetValueVatIncluded2"] = value; }
+            }
+
+            public string VatDescription3
+            {
+                get { return Field<string>(this, "VatDescription3"); }
+                set { this["VatDescription3"] = value; }
+            }
+
+            public decimal Rate3
+            {
+                get { return Field<decimal>(this, "Rate3"); }
+                set { this["Rate3"] = value; }
+            }
+
+            public decimal NetValueVatExcluded3
+            {
+                get { return Field<decimal>(this, "NetValueVatExcluded3"); }
+                set { this["NetValueVatExcluded3"] = value; }
+            }
+
+            public decimal VatValue3
+            {
+                get { return Field<decimal>(this, "VatValue3"); }
+                set { this["VatValue3"] = value; }
+            }
+
+            public decimal NetValueVatIncluded3
+            {
+                get { return Field<decimal>(this, "NetValueVatIncluded3"); }
+                set { this["NetValueVatIncluded3"] = value; }
+            }
         }
 
         public class ReportRowsDataTable : TypedTableBase<ReportRowsRow>
@@ -329,7 +443,7 @@ namespace TelleRen.DataSources.ReservationsDataSetTableAdapters
     /// <summary>Fills POSClientOrdersReportGetClinicalStatus from the stored procedure POSClientOrdersReportGetClinicalStatus.</summary>
     public class POSClientOrdersReportGetClinicalStatusTableAdapter : TableAdapterBase
     {
-        public int Fill(ReservationsDataSet.POSClientOrdersReportGetClinicalStatusDataTable dataTable, Guid orderId)
+        public int Fill(ReservationsDataSet.POSClientOrdersReportGetClinicalStatusDataTable dataTable, Guid? orderId)
         {
             SqlCommand command = CreateCommand("POSClientOrdersReportGetClinicalStatus", CommandType.StoredProcedure);
             AddParameter(command, "@OrderId", orderId);

@@ -32,7 +32,7 @@ namespace TelleRen.Reports
                     return;
                 ProductName = glasses.ProductName;
                 Lenses = string.Join(", ", glasses.OrderDetailsChildsCollection.Select(c => c.ProductName).Where(n => !string.IsNullOrEmpty(n)));
-                Orders order = glasses.OrderId;
+                RenviRen.Orders order = glasses.OrderId;
                 if (order != null)
                 {
                     OrderNumber = order.OrderNumber.ToString();

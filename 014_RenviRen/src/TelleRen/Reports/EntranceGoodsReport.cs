@@ -2,6 +2,8 @@ using TelleRen.DataSources;
 using System;
 using RenviRen;
 
+using EntranceGoodsReportDataSetTableAdapters = TelleRen.DataSources.EntranceGoodsReportDataSetTableAdapters;
+
 namespace TelleRen.Reports
 {
     public class EntranceGoodsReport : XtraReportBase

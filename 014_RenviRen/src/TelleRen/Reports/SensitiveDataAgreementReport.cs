@@ -11,6 +11,8 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
 
+using Resources = TelleRen.Properties.Resources;
+
 namespace TelleRen.Reports
 {
     public class SensitiveDataAgreementReport : RTFReportBase

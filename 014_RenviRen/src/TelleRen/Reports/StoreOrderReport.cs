@@ -2,6 +2,8 @@ using TelleRen.DataSources;
 using System;
 using System.Data.SqlClient;
 
+using StoreOrderReportDataSetTableAdapters = TelleRen.DataSources.StoreOrderReportDataSetTableAdapters;
+
 namespace TelleRen.Reports
 {
     public class StoreOrderReport : XtraReportBase

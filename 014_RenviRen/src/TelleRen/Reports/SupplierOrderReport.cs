@@ -4,6 +4,8 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
+using OrdersDataSetTableAdapters = TelleRen.DataSources.OrdersDataSetTableAdapters;
+
 namespace TelleRen.Reports
 {
     public class SupplierOrderReport : XtraReportBase

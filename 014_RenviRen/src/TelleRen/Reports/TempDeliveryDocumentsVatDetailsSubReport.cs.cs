@@ -238,7 +238,7 @@ namespace TelleRen.Reports
         private DevExpress.XtraReports.UI.XRLabel xrLabel2;
         private DevExpress.XtraReports.UI.XRLabel xrLabel1;
         private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
-        private DeliveryDocumentsReportDataSetTableAdapters.DeliveryDocumentsInvoicePrintRowsTableAdapter deliveryDocumentsInvoicePrintRowsTableAdapter;
+        private DataSources.DeliveryDocumentsReportDataSetTableAdapters.DeliveryDocumentsInvoicePrintRowsTableAdapter deliveryDocumentsInvoicePrintRowsTableAdapter;
 
         private System.ComponentModel.IContainer components = null;
 
