@@ -1,0 +1,108 @@
+using System;
+using System.Data;
+using System.Linq;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Enterprise.Tests.PromoEngineTests;
+using global::RenviRen;
+using TelleRen;
+using TelleRen.Labels;
+using TelleRen.Payments;
+using Xunit;
+
+namespace Enterprise.Tests.TelleRen
+{
+    /// <summary>TelleRen's jobs; they share TelleRen.Defaults, so they run one after the other.</summary>
+    [Collection("TelleRen")]
+    public class TelleRenJobsTests
+    {
+        [Fact]
+        public void Rounder_RoundsToFiveCentsAndToCents()
+        {
+            Assert.Equal(1.05m, Rounder.FullRound(1.03m));
+            Assert.Equal(1.00m, Rounder.FullRound(1.02m));
+            Assert.Equal(1.05m, Rounder.RoundToNearestDown(1.09m));
+            Assert.Equal(2.35m, Rounder.Round(2.345m));
+            Assert.Equal(-2.35m, Rounder.Round(-2.345m));
+        }
+
+        [Fact]
+        public void PriceConvertor_WritesTheAmountInWords()
+        {
+            Assert.Equal("zero", PriceConvertor.Prep_number(0m));
+            Assert.Equal("Numar prea mare", PriceConvertor.Prep_number(10000000m));
+            string words = PriceConvertor.Prep_number(121.5m);
+            Assert.EndsWith(" si cincizeci Bani", words);
+        }
+
+        public class Setting
+        {
+            public string Name { get; set; }
+            public int Value { get; set; }
+        }
+
+        [Fact]
+        public void XmlManager_RoundTripsAndAnswersDefaultOnBadXml()
+        {
+            byte[] xml = XmlManager<Setting>.Serialize(new Setting { Name = "Printer", Value = 3 }, XmlManager<Setting>.EncodingType.Utf8);
+            Assert.Contains("utf-8", System.Text.Encoding.UTF8.GetString(xml));
+            var back = XmlManager<Setting>.Deserialize(xml);
+            Assert.Equal("Printer", back.Name);
+            Assert.Equal(3, back.Value);
+            Assert.Null(XmlManager<Setting>.Deserialize(System.Text.Encoding.UTF8.GetBytes("<nope/>")));
+        }
+
+        private static string NewStore()
+        {
+            string cs = "data source=localhost;initial catalog=TelleRen" + Guid.NewGuid().ToString("N") + ";integrated security=SSPI";
+            return cs;
+        }
+
+        [Fact]
+        public void LabelsGenerator_FillsTheZplFormWithTheRowsVariables()
+        {
+            Defaults.RemoteConnectionString = NewStore();
+            using (var uow = new UnitOfWork(XpoDefault.GetDataLayer(Defaults.RemoteConnectionString, AutoCreateOption.SchemaAlreadyExists)))
+            {
+                new LabelTypes(uow) { IdLabelType = 4, LabelTypeCode = 'S', FormDefinition = "unused" };
+                uow.CommitChanges();
+            }
+            var table = new DataTable();
+            table.Columns.Add("FormDefinition");
+            table.Columns.Add("LabelCount", typeof(int));
+            table.Columns.Add("Vars", typeof(int));
+            table.Columns.Add("Var0");
+            table.Columns.Add("Var1");
+            DataRow row = table.Rows.Add("^XA^FD{Var0}^FS^FD{Var1}^FS^PQ{LabelCount}^XZ", 2, 2, "8001234567890", "12,50");
+
+            var generator = new LabelsGenerator { LabelTypeId = 4, DataRow = row };
+
+            Assert.Equal("^XA^FD8001234567890^FS^FD12,50^FS^PQ2^XZ", generator.GenerateLabels());
+
+            generator.LabelTypeId = 5;
+            Assert.Equal("Etichetta di default '5' non definita!", Assert.Throws<Exception>(() => generator.GenerateLabels()).Message);
+        }
+
+        [Fact]
+        public void Cashmatic_LogsInWhenRenewFailsAndSendsTheTokenWithThePayment()
+        {
+            using (var server = new LocalHttp((method, path, body) =>
+            {
+                if (path == "/api/user/RenewToken") return LocalHttp.Reply("{\"code\":\"1\",\"message\":\"expired\"}");
+                if (path == "/api/user/Login") return LocalHttp.Reply("{\"code\":\"0\",\"data\":{\"token\":\"TOKEN1\"}}");
+                return LocalHttp.Reply("{\"code\":\"0\",\"data\":{}}");
+            }))
+            {
+                var client = new CashmaticClient("till", "pwd", server.Url);
+                client.RenewOrLogin();
+                var answer = client.StartPayment(12.5m);
+
+                Assert.Equal("0", answer.code);
+                Assert.Equal(3, server.Requests.Count);
+                Assert.StartsWith("POST /api/transaction/StartPayment", server.Requests[2]);
+                Assert.Equal("TOKEN1", server.Authorizations[2]);
+            }
+            Assert.Throws<CashmaticException>(() => new CashmaticClient("", "", "http://127.0.0.1:1").RenewOrLogin());
+        }
+    }
+}
