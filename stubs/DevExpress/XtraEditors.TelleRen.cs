@@ -48,3 +48,13 @@ namespace DevExpress.XtraEditors
         public object GetColumnValue(LookUpColumnInfo column) => GetColumnValue(column.FieldName);
     }
 }
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>The designer code brackets the settings of an editor with BeginInit/EndInit.</summary>
+    public partial class RepositoryItem : ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

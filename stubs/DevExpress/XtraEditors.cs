@@ -1084,7 +1084,7 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>The settings of an editor (its Properties), also used as an in-place editor of grid columns.</summary>
-    public class RepositoryItem : Component
+    public partial class RepositoryItem : Component
     {
         public string Name { get; set; }
         public bool AutoHeight { get; set; } = true;
