@@ -1,0 +1,56 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using global::RenviRen;
+using PromoEngine;
+using TelleRen;
+using Xunit;
+
+namespace Enterprise.Tests.TelleRen
+{
+    [Collection("TelleRen")]
+    public class TelleRenOrderJobsTests
+    {
+        private const string NoServer = "Data Source=127.0.0.1,1;Initial Catalog=IPOS;User ID=sa;Password=x;Connect Timeout=2";
+
+        private static UnitOfWork NewStore()
+        {
+            return new UnitOfWork(XpoDefault.GetDataLayer("data source=localhost;initial catalog=TelleRenOrders" + Guid.NewGuid().ToString("N"), AutoCreateOption.SchemaAlreadyExists));
+        }
+
+        [Fact]
+        public void PromotionsHelper_ClearsTheOldDiscountsAndHandsTheOrderRowsToTheEngine()
+        {
+            using (var uow = NewStore())
+            {
+                var contact = new Contacts(uow);
+                var order = new Orders(uow) { CreateContactId = contact, IsVoucherCumulative = true };
+                var style = new Styles(uow);
+                var promoted = new OrderDetails(uow) { OrderId = order, StyleId = style, OrderedQuantity = 2, GrossUnitValueVatIncluded = 50, VatRate = 0.22m, DiscountValue = 0, OrderDetailRowNumber = 1, ApplyPromoEngine = true };
+                var repriced = new OrderDetails(uow) { OrderId = order, StyleId = style, OrderedQuantity = 1, GrossUnitValueVatIncluded = 30, VatRate = 0.22m, DiscountValue = 0, OrderDetailRowNumber = 2, ApplyPromoEngine = true, IsOriginalPriceChanged = true };
+                var cause = new DiscountCauses(uow);
+                PromotionsHelper.AddDiscount(uow, promoted, 5, cause, PromotionsHelper.DiscountTypes.PR, 9);
+                Assert.Equal(5m, promoted.DiscountValue);
+
+                var engine = new Engine(NoServer, NoServer, 1);
+                // The engine reads the products of the cart from SQL Server.
+                Assert.ThrowsAny<SqlException>(() => PromotionsHelper.ApplyPromotionByEngine(engine, order, uow, cause, PromotionsHelper.DiscountTypes.PR));
+
+                Assert.Equal(0m, promoted.DiscountValue);
+                Assert.Equal(100m, promoted.NetRowValueVatIncluded);
+                var cart = (ShoppingCart)typeof(Engine).GetField("cart", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(engine);
+                Assert.Equal(contact.ContactId, cart.ContactId);
+                Assert.Equal(2, cart.Items.Count);
+                var first = cart.Items.Single(i => i.RowNumber == 1);
+                Assert.True(first.CanApplyPromotions);
+                Assert.Equal(2m, first.Quantity);
+                Assert.Equal(50m, first.OriginalUnitValueVatIncluded);
+                Assert.Equal(style.StyleId, first.StyleId);
+                Assert.False(cart.Items.Single(i => i.RowNumber == 2).CanApplyPromotions);
+            }
+        }
+    }
+}
