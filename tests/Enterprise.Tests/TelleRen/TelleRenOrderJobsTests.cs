@@ -52,5 +52,36 @@ namespace Enterprise.Tests.TelleRen
                 Assert.False(cart.Items.Single(i => i.RowNumber == 2).CanApplyPromotions);
             }
         }
+
+        [Fact]
+        public void ReportsHelper_MergesTheSignedAgreementIntoItsLayoutAndExportsAPdf()
+        {
+            Defaults.ConnectionString = "data source=localhost;initial catalog=TelleRenReports" + Guid.NewGuid().ToString("N");
+            Guid attachmentId;
+            using (var uow = new UnitOfWork(XpoDefault.GetDataLayer(Defaults.ConnectionString, AutoCreateOption.DatabaseAndSchema)))
+            {
+                var layout = new Layouts(uow)
+                {
+                    Type = "SNS",
+                    Layout = System.Text.Encoding.ASCII.GetBytes(@"{\rtf1\ansi Consenso di {\field{\*\fldinst MERGEFIELD OwnerName}{\fldrslt OwnerName}} per {\field{\*\fldinst MERGEFIELD CompanyName}{\fldrslt CompanyName}}\par}")
+                };
+                var data = new global::TelleRen.Reports.SensitiveDataAgreementReport.SensitiveDataDataSource { OwnerName = "Mario Rossi", CompanyName = "Ottica Srl" };
+                var attachment = new Attachments(uow)
+                {
+                    LayoutType = "SNS",
+                    LayoutId = layout,
+                    BinaryData = XmlManager<global::TelleRen.Reports.SensitiveDataAgreementReport.SensitiveDataDataSource>.Serialize(data)
+                };
+                uow.CommitChanges();
+                attachmentId = attachment.AttachmentId;
+            }
+
+            var report = global::TelleRen.Reports.ReportsHelper.LoadDataReport(attachmentId);
+            string pdf = System.Text.Encoding.ASCII.GetString(report.ExportToPdf().ToArray());
+
+            Assert.IsType<global::TelleRen.Reports.SensitiveDataAgreementReport>(report);
+            Assert.StartsWith("%PDF", pdf);
+            Assert.Contains("Consenso di Mario Rossi per Ottica Srl", pdf);
+        }
     }
 }
