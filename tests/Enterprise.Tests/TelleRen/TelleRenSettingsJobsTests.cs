@@ -72,5 +72,30 @@ namespace Enterprise.Tests.TelleRen
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void HealthInsurance_ReadsItsEndpointsAndRefusesAnExportWithIncompleteOwnerData()
+        {
+            Defaults.ConnectionString = NoServer;
+            using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.GetDataLayer("data source=localhost;initial catalog=TelleRenHI" + Guid.NewGuid().ToString("N"), DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists)))
+            using (var op = new OperatorAnswers())
+            {
+                var company = new global::RenviRen.Companies(uow) { FiscalCode = "RSSMRA80A01H501U", VatCode = "01234567890" };
+                var unsent = new System.Collections.Generic.List<global::TelleRen.DataSources.HealthInsuranceCardDataSet.HealthInsuranceReceiptsRow>();
+
+                var healthInsurance = new global::TelleRen.HealthInsurance.HealthInsurance(uow);
+
+                // No setting in the database: the endpoints are the test defaults the code names.
+                Assert.Equal("https://invioSS730pTest.sanita.finanze.it/InvioTelematicoSS730pMtomWeb/InvioTelematicoSS730pMtomPort", healthInsurance.testAsyncEndpoint);
+                Assert.Equal("https://invioSS730p.sanita.finanze.it/DocumentoSpesa730pWeb/DocumentoSpesa730pPort", healthInsurance.prodSyncEndpoint);
+
+                Assert.StartsWith("Impostazioni tessera sanitaria mancanti!", Assert.Throws<Exception>(() => healthInsurance.ExportToXML("unused.xml", unsent, company)).Message);
+
+                // A structure (ST) owner needs region, ASL and SSA codes.
+                new global::RenviRen.HealthInsuranceSettings(uow) { CompanyId = company, OwnerType = "ST", RegionCode = "120", ASLCode = "201" };
+                uow.CommitChanges();
+                Assert.Equal("Health Insurance Card data not correct. Insert credentials or use manual ICCard input.", Assert.Throws<Exception>(() => healthInsurance.ExportToXML("unused.xml", unsent, company)).Message);
+            }
+        }
     }
 }
