@@ -83,5 +83,34 @@ namespace Enterprise.Tests.TelleRen
             Assert.StartsWith("%PDF", pdf);
             Assert.Contains("Consenso di Mario Rossi per Ottica Srl", pdf);
         }
+
+        [Fact]
+        public void ContactsValidationProvider_ChecksTheVatNumberDigitAndTheItalianFiscalCodeLength()
+        {
+            using (var uow = NewStore())
+            using (var provider = new ContactsValidationProvider { UnitOfWork = uow })
+            {
+                Assert.True(provider.ValidateItalianVatNumber("01234567897"));
+                Assert.False(provider.ValidateItalianVatNumber("01234567890"));
+                Assert.False(provider.ValidateItalianVatNumber("0123456789A"));
+                Assert.False(provider.ValidateItalianVatNumber("0123456789"));
+                Assert.True(provider.ValidateItalianVatNumber("-"));
+
+                var italy = new Countries(uow) { CodeISO2 = "IT" };
+                provider.Country = new DevExpress.XtraEditors.LookUpEdit { EditValue = italy };
+                provider.FiscalCode = new DevExpress.XtraEditors.TextEdit { Text = "RSSMRA80A01" };
+                provider.PersonType = ContactsValidationProvider.PersonTypes.IndividualPerson;
+                var e = new System.ComponentModel.CancelEventArgs();
+
+                Assert.False(provider.ValidateFiscalCode(e));
+                Assert.True(e.Cancel);
+                Assert.Equal("Fiscal Code should be 16 characters.", provider.FiscalCode.ErrorText);
+
+                // A foreign contact's fiscal code is not checked.
+                provider.FiscalCode.ErrorText = null;
+                italy.CodeISO2 = "FR";
+                Assert.True(provider.ValidateFiscalCode(null));
+            }
+        }
     }
 }
