@@ -112,5 +112,18 @@ namespace Enterprise.Tests.TelleRen
                 Assert.True(provider.ValidateFiscalCode(null));
             }
         }
+
+        [Fact]
+        public void SignTransaction_ReadsTheTextToSignFromSqlForKnownTypesOnly()
+        {
+            using (var con = new SqlConnection(NoServer))
+            {
+                Assert.Equal("Unknown transaction type", Assert.Throws<Exception>(() =>
+                    global::TelleRen.Signing.SignTransactionClass.SignTransaction(1, 1, Guid.NewGuid(), null, "INVOICE", con, null)).Message);
+                // The type is matched in any case: a store day close reads its content string from SQL Server.
+                Assert.ThrowsAny<SqlException>(() => global::TelleRen.Signing.SignTransactionClass.SignTransaction(1, 1, Guid.NewGuid(), new byte[] { 1 }, "sdc", con, null));
+            }
+            Assert.ThrowsAny<SqlException>(() => ReceiptsSigner.SignReceipts(1, 1, NoServer));
+        }
     }
 }
