@@ -68,7 +68,7 @@ namespace DevExpress.XtraEditors
         public bool LineVisible { get; set; }
     }
 
-    public class SimpleButton : Button
+    public partial class SimpleButton : Button
     {
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -82,7 +82,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A toggle button: a check box drawn as a button.</summary>
-    public class CheckButton : CheckBox
+    public partial class CheckButton : CheckBox
     {
         public CheckButton() { base.Appearance = System.Windows.Forms.Appearance.Button; }
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
@@ -264,7 +264,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A text box editor; EditValue is the typed text (a decimal under a numeric mask).</summary>
-    public class TextEdit : BaseEdit
+    public partial class TextEdit : BaseEdit
     {
         public TextEdit()
         {
@@ -816,7 +816,7 @@ namespace DevExpress.XtraEditors
         public override string Text { get => LookUpProperties.GetDisplayText(EditValue); set { } }
     }
 
-    public class LookUpEdit : LookUpEditBase
+    public partial class LookUpEdit : LookUpEditBase
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)PropertiesCore;
@@ -1013,7 +1013,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void CustomDisplayTextEventHandler(object sender, CustomDisplayTextEventArgs e);
 
-    public class LookUpColumnInfo
+    public partial class LookUpColumnInfo
     {
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; }
@@ -1112,7 +1112,7 @@ namespace DevExpress.XtraEditors.Controls
         public void EndUpdate() { }
     }
 
-    public class RadioGroupItem
+    public partial class RadioGroupItem
     {
         public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
@@ -1125,7 +1125,7 @@ namespace DevExpress.XtraEditors.Controls
         public bool Enabled { get; set; } = true;
     }
 
-    public class RadioGroupItemCollection : CollectionBase
+    public partial class RadioGroupItemCollection : CollectionBase
     {
         public RadioGroupItem this[int index] => (RadioGroupItem)List[index];
         public int Add(RadioGroupItem item) { int i = List.Add(item); Changed?.Invoke(this, EventArgs.Empty); return i; }
@@ -1139,7 +1139,7 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>The settings of an editor (its Properties), also used as an in-place editor of grid columns.</summary>
-    public class RepositoryItem : Component, ISupportInitialize
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
         public void BeginInit() { }
         public void EndInit() => OwnerEdit?.ShowValue();
