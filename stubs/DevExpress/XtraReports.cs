@@ -227,7 +227,7 @@ namespace DevExpress.XtraReports.UI
         public ImageAlignment ImageAlignment { get; set; }
     }
 
-    public class XRBarCode : XRControl
+    public partial class XRBarCode : XRControl
     {
         public TextAlignment Alignment { get; set; }
         public bool AutoModule { get; set; }
@@ -329,7 +329,7 @@ namespace DevExpress.XtraReports.UI
     public class BottomMarginBand : Band { }
     public class PageHeaderBand : Band { }
     public class ReportHeaderBand : Band { }
-    public class ReportFooterBand : Band
+    public partial class ReportFooterBand : Band
     {
         public bool PrintAtBottom { get; set; }
     }
@@ -386,7 +386,7 @@ namespace DevExpress.XtraReports.UI
         public int DetailCountOnEmptyDataSource { get; set; } = 1;
     }
 
-    public class XtraReport : Band, ISupportInitialize
+    public partial class XtraReport : Band, ISupportInitialize
     {
         byte[] layout;
 
