@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Enterprise.Tests.IPosUpdater
 {
-    // The SFTP server of the updates is sshd's internal-sftp on localhost:22922, for the user of the program's settings
+    // The SFTP server of the updates is sshd's internal-sftp on a free localhost port, for the user of the program's settings
     // (.ci/run creates it); the web service of GetVersion is not there, so the updater installs anyway.
     public class UpdaterTests
     {
@@ -21,8 +21,12 @@ namespace Enterprise.Tests.IPosUpdater
             File.WriteAllText(Path.Combine(root, "PROD", "WS v1.10.0", "InstallWebServices.bat"), "@echo install");
             File.WriteAllText(Path.Combine(root, "PROD", "WS v1.10.0", "bin", "Service.dll"), "dll");
             Run("ssh-keygen", $"-q -t ed25519 -N \"\" -f \"{work}/hostkey\"");
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
             File.WriteAllText(Path.Combine(work, "sshd_config"),
-                $"Port 22922\nListenAddress 127.0.0.1\nHostKey {work}/hostkey\nPidFile {work}/sshd.pid\nUsePAM no\n" +
+                $"Port {port}\nListenAddress 127.0.0.1\nHostKey {work}/hostkey\nPidFile {work}/sshd.pid\nUsePAM no\n" +
                 $"PasswordAuthentication yes\nKbdInteractiveAuthentication no\nAllowUsers IposWsXXXXXX\n" +
                 $"Subsystem sftp internal-sftp\nForceCommand internal-sftp -d {root}\n");
             Directory.CreateDirectory("/run/sshd");
@@ -36,6 +40,7 @@ namespace Enterprise.Tests.IPosUpdater
                     var settings = typeof(global::IPosUpdater.Updater).Assembly.GetType("IPosUpdater.Properties.Settings");
                     var current = (System.Configuration.SettingsBase)settings.GetProperty("Default").GetValue(null);
                     current["SftpHost"] = "localhost";
+                    current["SftpPort"] = port;
 
                     new global::IPosUpdater.Updater().Update();
 
@@ -45,7 +50,8 @@ namespace Enterprise.Tests.IPosUpdater
                 }
                 finally
                 {
-                    sshd.Kill();
+                    if (!sshd.HasExited)
+                        sshd.Kill();
                     Directory.Delete(work, true);
                 }
             }
