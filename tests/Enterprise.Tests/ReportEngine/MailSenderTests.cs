@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
+using Enterprise.Tests.ElectronicInvoice;
 using System.IO;
 using System.Net.Mail;
 using System.Text;
@@ -24,14 +28,41 @@ namespace Enterprise.Tests.ReportEngineTests
         }
 
         [Fact]
-        public void TestSmtp_SendsTheTestMailToTheAddress()
+        public void SmtpTestStart_SendsTheTestMailThroughTheSmtpServerOfStoreSetup()
         {
+            using (var tds = new LocalTds())
             using (var server = new SmtpListener())
             {
-                LocalSender(server, "reports@example.test").TestSMTP("to@example.test");
+                var storeSetup = new Dictionary<string, string> { { "SmtpHost", "127.0.0.1" }, { "SmtpPort", server.Port.ToString() } };
+                tds.OutputValue = (call, name) => storeSetup.TryGetValue((string)call.Parameters["@ParameterAttribute"], out string value) ? value : null;
+                string connectionString = SettingsHelper.DefaultConnectionString;
+                SettingsHelper.DefaultConnectionString = tds.ConnectionString;
+                var dialogs = new List<string>();
+                try
+                {
+                    using (var timer = new Timer { Interval = 100 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                            {
+                                dialogs.Add(open.Text);
+                                open.Close();
+                            }
+                        };
+                        timer.Start();
+                        typeof(SettingsHelper).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "SMTPTEST", "to@example.test" } });
+                    }
+                }
+                finally
+                {
+                    SettingsHelper.DefaultConnectionString = connectionString;
+                }
                 server.Dispose();
 
-                Assert.Contains("MAIL FROM:<reports@example.test>", server.Commands);
+                Assert.Equal(new[] { "Report Engine" }, dialogs);
+                Assert.Contains(server.Commands, c => c.StartsWith("AUTH PLAIN "));
+                Assert.Contains("MAIL FROM:<reports@mailer.example>", server.Commands);
                 Assert.Contains("RCPT TO:<to@example.test>", server.Commands);
                 Assert.Contains("Subject: IPOS Reports TEST EMAIL", server.Data);
                 Assert.Contains("Configuration OK", server.Data);

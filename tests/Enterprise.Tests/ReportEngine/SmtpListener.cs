@@ -8,7 +8,7 @@ using System.Threading;
 
 namespace Enterprise.Tests.ReportEngineTests
 {
-    /// <summary>A one-message SMTP server on 127.0.0.1: keeps the commands and the DATA it is sent, then stops.</summary>
+    /// <summary>A one-message SMTP server on 127.0.0.1 that accepts any AUTH PLAIN login: keeps the commands and the DATA it is sent, then stops.</summary>
     sealed class SmtpListener : IDisposable
     {
         readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
@@ -50,6 +50,13 @@ namespace Enterprise.Tests.ReportEngineTests
                             Data = data.ToString();
                             writer.WriteLine("250 queued");
                         }
+                        else if (verb == "EHLO")
+                        {
+                            writer.WriteLine("250-localhost");
+                            writer.WriteLine("250 AUTH PLAIN");
+                        }
+                        else if (verb == "AUTH")
+                            writer.WriteLine("235 accepted");
                         else if (verb == "QUIT")
                         {
                             writer.WriteLine("221 bye");
