@@ -32,6 +32,8 @@ namespace Enterprise.Tests.PromoEngineTests
 
         public readonly List<string> Authorizations = new List<string>();
 
+        public readonly List<System.Collections.Specialized.NameValueCollection> Headers = new List<System.Collections.Specialized.NameValueCollection>();
+
         public string Url { get; }
 
         public LocalHttp(Func<string, string, string, Tuple<int, string>> handler)
@@ -65,6 +67,7 @@ namespace Enterprise.Tests.PromoEngineTests
                 {
                     Requests.Add(context.Request.HttpMethod + " " + path + (body.Length > 0 ? " " + body : ""));
                     Authorizations.Add(context.Request.Headers["Authorization"]);
+                    Headers.Add(context.Request.Headers);
                 }
                 Tuple<int, string> answer;
                 try { answer = handler(context.Request.HttpMethod, path, body); }
