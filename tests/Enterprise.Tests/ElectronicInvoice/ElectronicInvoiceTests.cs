@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using Timer = System.Windows.Forms.Timer;
 using System.Xml.Linq;
 using ElectronicInvoice;
 using ElectronicInvoice.DataSources;
@@ -329,30 +328,10 @@ namespace Enterprise.Tests.ElectronicInvoice
         /// <summary>Runs the action while closing, on the same thread, each message dialog it opens; gives their texts.</summary>
         static List<string> ClosingDialogs(Action action)
         {
-            List<string> texts = new List<string>();
-            using (Timer timer = new Timer { Interval = 100 })
+            using (var operatorAnswers = new Enterprise.Tests.TelleRenTests.OperatorAnswers())
             {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                        if (open is TelleRen.MessagesForm)
-                        {
-                            texts.Add(string.Join(" ", AllControls(open).OfType<DevExpress.XtraEditors.LabelControl>().Select(l => l.Text)));
-                            open.Close();
-                        }
-                };
-                timer.Start();
                 action();
-            }
-            return texts;
-        }
-
-        static IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control inner in AllControls(c)) yield return inner;
+                return operatorAnswers.Messages;
             }
         }
 
