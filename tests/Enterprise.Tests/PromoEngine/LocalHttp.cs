@@ -30,9 +30,9 @@ namespace Enterprise.Tests.PromoEngineTests
 
         public readonly List<string> Requests = new List<string>();
 
-        public readonly List<string> Authorizations = new List<string>();
-
         public readonly List<System.Collections.Specialized.NameValueCollection> Headers = new List<System.Collections.Specialized.NameValueCollection>();
+
+        public List<string> Authorizations => Headers.ConvertAll(headers => headers["Authorization"]);
 
         public string Url { get; }
 
@@ -66,7 +66,6 @@ namespace Enterprise.Tests.PromoEngineTests
                 lock (Requests)
                 {
                     Requests.Add(context.Request.HttpMethod + " " + path + (body.Length > 0 ? " " + body : ""));
-                    Authorizations.Add(context.Request.Headers["Authorization"]);
                     Headers.Add(context.Request.Headers);
                 }
                 Tuple<int, string> answer;
