@@ -44,7 +44,8 @@ namespace Enterprise.Tests.ReportEngineTests
                     {
                         timer.Tick += (s, e) =>
                         {
-                            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                            // Only this thread's message boxes: forms of tests running beside this one are theirs to close.
+                            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.GetType().DeclaringType == typeof(MessageBox) && !f.InvokeRequired).ToList())
                             {
                                 dialogs.Add(open.Text);
                                 open.Close();

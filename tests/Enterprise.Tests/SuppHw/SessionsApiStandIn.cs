@@ -30,7 +30,14 @@ namespace Enterprise.Tests.SuppHw
         {
             auth = new ServiceHost(this, new Uri("http://localhost:18090/auth_service_v2"));
             auth.AddServiceEndpoint(typeof(auth_service_v2PortType), new BasicHttpBinding(), "");
-            auth.Open();
+            // Mono's ServiceHost.Open leaves an ambient TransactionScope on its thread, completed at Close: that
+            // thread is its own, not the test runner's, whose next test's SQL connection would refuse it.
+            Exception error = null;
+            var open = new Thread(() => { try { auth.Open(); } catch (Exception ex) { error = ex; } });
+            open.Start();
+            open.Join();
+            if (error != null)
+                throw error;
             listener.Prefixes.Add("http://localhost:18089/v2/sessions/");
             listener.Start();
             loop = new Thread(Serve) { IsBackground = true };
