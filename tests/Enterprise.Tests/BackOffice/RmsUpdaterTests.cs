@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using BackOffice;
@@ -30,11 +29,7 @@ namespace Enterprise.Tests.BackOffice
             using (var form = new frmRMSUpdater())
             {
                 IntPtr handle = form.Handle;
-                int port;
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
+                int port = PromoEngineTests.LocalHttp.FreePort();
                 frmRMSUpdater self = form;
                 var listener = new Listener(port, ref self);
                 try

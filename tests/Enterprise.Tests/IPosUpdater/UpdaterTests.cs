@@ -21,10 +21,7 @@ namespace Enterprise.Tests.IPosUpdater
             File.WriteAllText(Path.Combine(root, "PROD", "WS v1.10.0", "InstallWebServices.bat"), "@echo install");
             File.WriteAllText(Path.Combine(root, "PROD", "WS v1.10.0", "bin", "Service.dll"), "dll");
             Run("ssh-keygen", $"-q -t ed25519 -N \"\" -f \"{work}/hostkey\"");
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = PromoEngineTests.LocalHttp.FreePort();
             File.WriteAllText(Path.Combine(work, "sshd_config"),
                 $"Port {port}\nListenAddress 127.0.0.1\nHostKey {work}/hostkey\nPidFile {work}/sshd.pid\nUsePAM no\n" +
                 $"PasswordAuthentication yes\nKbdInteractiveAuthentication no\nAllowUsers IposWsXXXXXX\n" +

@@ -39,15 +39,21 @@ namespace Enterprise.Tests.PromoEngineTests
         public LocalHttp(Func<string, string, string, Tuple<int, string>> handler)
         {
             this.handler = handler;
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Url = "http://127.0.0.1:" + port + "/";
+            Url = "http://127.0.0.1:" + FreePort() + "/";
             listener.Prefixes.Add(Url);
             listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
             stopTimer = new Timer(_ => Dispose(), null, 60000, Timeout.Infinite);
+        }
+
+        /// <summary>A port on 127.0.0.1 that nothing listens on now.</summary>
+        public static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         public static Tuple<int, string> Reply(string content, int status = 200) => Tuple.Create(status, content);
