@@ -169,7 +169,9 @@ namespace DevExpress.XtraGrid
         public void RefreshDataSource()
         {
             var cm = Grid.DataSource == null ? null : Grid.BindingContext?[Grid.DataSource, Grid.DataMember];
+            var selected = Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).ToArray();
             if (cm is CurrencyManager c) c.Refresh();
+            foreach (int i in selected) if (i < Grid.Rows.Count) Grid.Rows[i].Selected = true;
             Grid.Invalidate();
         }
 

@@ -346,7 +346,7 @@ namespace Enterprise.Tests.ElectronicInvoice
         }
 
         [Fact]
-        public void Screen_opens_and_Load_calls_the_stored_procedures_with_store_period_and_load_type()
+        public void Screen_opens_Load_calls_the_stored_procedures_with_store_period_and_load_type_and_Export_takes_every_loaded_row()
         {
             tds.Answer = call => call.Name == "SpesometroRecordCedentePrestatoreDTE_1_14_11" ? "IT" : null;
             using (ExportElectronicInvoice screen = new ExportElectronicInvoice())
@@ -365,6 +365,27 @@ namespace Enterprise.Tests.ElectronicInvoice
                 Assert.Equal(DateTime.Today.AddMonths(-1), invoices.Parameters["@FromDate"]);
                 Assert.Equal(DateTime.Today, invoices.Parameters["@ToDate"]);
                 Assert.Equal("N", invoices.Parameters["@LoadType"]);
+
+                // Loaded again (Carica clears the rows on screen) with two customers, filled as the stored procedures give them:
+                // all rows stay selected, all are exported.
+                SpesometroDataSet ds = ItalianDataSet(Field<SpesometroDataSet>(screen, "spesometroDataSet1"));
+                Guid other = Guid.NewGuid(), otherInvoice = Guid.NewGuid();
+                ds.SpesometroDDT.TableCleared += (s, e) =>
+                {
+                    ds.SpesometroRecordCedentePrestatoreDTE.Clear();
+                    ItalianDataSet(ds);
+                    var row = ds.SpesometroCessionarioDTE.NewSpesometroCessionarioDTERow();
+                    row.ItemArray = ds.SpesometroCessionarioDTE[0].ItemArray;
+                    row.ContactId = other; row.InvoiceId = otherInvoice;
+                    ds.SpesometroCessionarioDTE.AddSpesometroCessionarioDTERow(row);
+                    AddInvoice(ds, other, otherInvoice, "TD01", "2026-12-07", "3/A", 30.50m, null, null);
+                };
+                ClosingDialogs(() => Field<DevExpress.XtraBars.BarLargeButtonItem>(screen, "barLargeButtonItemLoad").PerformClick());
+                string exports = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Fattura Elettronica");
+                bool existed = Directory.Exists(exports);
+                ClosingDialogs(() => Field<DevExpress.XtraEditors.SimpleButton>(screen, "sbExportToXMLElectronicInvoice").PerformClick());
+                if (!existed) Directory.Delete(exports, true);
+                Assert.Equal(new HashSet<Guid> { Invoice1, Invoice2, CreditNote, otherInvoice }, StampedInvoices());
             }
         }
 
