@@ -60,7 +60,11 @@ namespace C1.Win.C1Preview
 
         public void Print()
         {
-            base.Document?.Print();
+            PrintDocument doc = base.Document;
+            if (doc == null) return;
+            PrintController preview = doc.PrintController;
+            doc.PrintController = new StandardPrintController();
+            try { doc.Print(); } finally { doc.PrintController = preview; }
         }
 
         public void BeginInit() { }
@@ -166,8 +170,8 @@ namespace C1.Win.C1Preview
             bars.Navigation.GoPrev.Click += (s, e) => PreviewPane.StartPage = Math.Max(0, PreviewPane.StartPage - 1);
             bars.Navigation.GoNext.Click += (s, e) => PreviewPane.StartPage = PreviewPane.StartPage + 1;
             bars.Navigation.GoLast.Click += (s, e) => PreviewPane.StartPage = int.MaxValue / 2;
-            bars.Zoom.ZoomIn.Click += (s, e) => PreviewPane.Zoom *= 1.25;
-            bars.Zoom.ZoomOut.Click += (s, e) => PreviewPane.Zoom /= 1.25;
+            bars.Zoom.ZoomIn.Click += (s, e) => PreviewPane.Zoom = (PreviewPane.Zoom > 0 ? PreviewPane.Zoom : 1.0) * 1.25;
+            bars.Zoom.ZoomOut.Click += (s, e) => PreviewPane.Zoom = (PreviewPane.Zoom > 0 ? PreviewPane.Zoom : 1.0) / 1.25;
             Controls.Add(PreviewPane);
             Controls.Add(toolStrip);
         }
