@@ -26,6 +26,7 @@ namespace WebApi.Controllers.Sync
 
                 var promotionsDto = await _context.Set<Promotion>()
                     .Where(p => p.LastUpdateTime > lastUpdateTime)
+                    .Where(p => promotionIdsToGet.Contains(p.PromotionId))
                     .OrderBy(x => x.LastUpdateTime)
                     .Skip(skip)
                     .Take(top)

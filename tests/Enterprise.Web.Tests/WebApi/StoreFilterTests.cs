@@ -36,11 +36,13 @@ public class StoreFilterTests
     }
 
     [Fact]
-    public async Task PromotionStoresAndTranslationsFollowTheStore()
+    public async Task PromotionsPromotionStoresAndTranslationsFollowTheStore()
     {
         using var api = new WebApiFactory();
         await api.SeedAsync(new Country { CountryId = 5, LanguageId = "DE" }, new Country { CountryId = 6, LanguageId = "FR" },
             new Store { StoreId = 1, CountryId = 5 }, new Store { StoreId = 2, CountryId = 6 },
+            new Promotion { PromotionId = 1, Code = "P1", Name = "P1", LastUpdateTime = T0.AddDays(1) },
+            new Promotion { PromotionId = 2, Code = "P2", Name = "P2", LastUpdateTime = T0.AddDays(2) },
             new PromotionStore { PromotionId = 1, StoreId = 1 }, new PromotionStore { PromotionId = 2, StoreId = 2 },
             new Translation { TranslationId = 1, LanguageId = "DE", Key = "k", Name = "Hallo" },
             new Translation { TranslationId = 2, LanguageId = "EN", Key = "k", Name = "Hello" });
@@ -48,6 +50,9 @@ public class StoreFilterTests
 
         var promotions = await client.GetFromJsonAsync<List<PromotionStoreDto>>("api/PromotionStores?storeId=1");
         Assert.Equal(new[] { 1 }, promotions!.Select(p => p.PromotionId));
+        // The first page is the store's first promotion, not the first of all.
+        var page = await client.GetFromJsonAsync<List<PromotionDto>>($"api/Promotions?storeId=2&top=1&skip=0&lastUpdateTime={T0:s}");
+        Assert.Equal(new[] { 2 }, page!.Select(p => p.PromotionId));
 
         var german = await client.GetFromJsonAsync<List<TranslationDto>>("api/Translations?storeId=1");
         Assert.Equal(new[] { "Hallo" }, german!.Select(t => t.Name));
