@@ -41,7 +41,8 @@ namespace BackOffice
             bsiExport = new BarSubItem();
             toolStripButtonSave = new ToolStripButton(Properties.Resources.GeneralSave);
             toolStripButtonClose = new ToolStripButton(Properties.Resources.GeneralClose);
-            toolStripActions = new ToolStrip(toolStripButtonSave, toolStripButtonClose);
+            toolStripActions = new ToolStrip();
+            toolStripActions.Items.AddRange(new ToolStripItem[] { toolStripButtonSave, toolStripButtonClose });
             ValidationProvider = new DXValidationProvider();
             Controls.Add(lcMain);
             Controls.Add(toolStripActions);

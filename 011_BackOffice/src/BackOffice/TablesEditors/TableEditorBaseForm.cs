@@ -29,7 +29,8 @@ namespace BackOffice.TablesEditors
             toolStripButtonDelete = new ToolStripButton(Properties.Resources.GeneralDelete);
             toolStripButtonSave = new ToolStripButton(Properties.Resources.GeneralSave);
             toolStripButtonClose = new ToolStripButton(Properties.Resources.GeneralClose);
-            toolStripActions = new ToolStrip(toolStripButtonAdd, toolStripButtonDelete, toolStripButtonSave, toolStripButtonClose);
+            toolStripActions = new ToolStrip();
+            toolStripActions.Items.AddRange(new ToolStripItem[] { toolStripButtonAdd, toolStripButtonDelete, toolStripButtonSave, toolStripButtonClose });
             Controls.Add(panelControlMain);
             Controls.Add(toolStripActions);
             toolStripButtonAdd.Click += (s, e) => AddRow();
