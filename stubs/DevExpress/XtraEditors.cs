@@ -1274,13 +1274,16 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
-        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public RepositoryItemComboBox() : this(new ComboBoxItemCollection()) { }
+        protected RepositoryItemComboBox(ComboBoxItemCollection items) { Items = items; }
+        public ComboBoxItemCollection Items { get; }
         public int DropDownRows { get; set; } = 7;
     }
 
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
-        public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
+        public RepositoryItemImageComboBox() : base(new ImageComboBoxItemCollection()) { }
+        public new ImageComboBoxItemCollection Items => (ImageComboBoxItemCollection)base.Items;
         public object SmallImages { get; set; }
         public object LargeImages { get; set; }
         public DevExpress.Utils.HorzAlignment GlyphAlignment { get; set; }
