@@ -503,6 +503,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public const int InvalidRowHandle = int.MinValue + 1;
         int focusedRowHandle = InvalidRowHandle;
+        int editedRowHandle = InvalidRowHandle;
         object activeFilterCriteria;
         DataGridView attached;
 
@@ -600,7 +601,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.CellValueNeeded += Grid_CellValueNeeded;
                 g.CellValuePushed += Grid_CellValuePushed;
                 g.CurrentCellChanged += (s, e) => UpdateFocusedRow();
-                g.RowValidating += Grid_RowValidating;
+                g.RowLeave += Grid_RowLeave;
                 g.CellBeginEdit += (s, e) => { var c = new CancelEventArgs(); ShowingEditor?.Invoke(this, c); e.Cancel = c.Cancel; };
                 g.DataError += (s, e) => e.ThrowException = false;
                 g.DataBindingComplete += (s, e) => UpdateFocusedRow();
@@ -730,21 +731,45 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var column = ColumnOf(e.ColumnIndex);
             if (column == null || e.RowIndex < 0) return;
+            editedRowHandle = e.RowIndex;
             column.ColumnEdit?.RaiseEditValueChanged(this);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, column, GetRowCellValue(e.RowIndex, column)));
         }
 
-        void Grid_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        /// <summary>
+        /// Leaving a row the user edited checks it; a refused row gets the focus back. Mono's DataGridView raises no
+        /// RowValidating and raises RowLeave on every cell move, so the check runs once the current cell has moved.
+        /// </summary>
+        void Grid_RowLeave(object sender, DataGridViewCellEventArgs e)
         {
-            if (ValidateRow == null || e.RowIndex < 0 || e.RowIndex >= RowCount || !Grid.IsCurrentRowDirty) return;
-            var args = new ValidateRowEventArgs(e.RowIndex, GetRow(e.RowIndex));
-            ValidateRow(this, args);
-            if (args.Valid) return;
-            var invalid = new InvalidRowExceptionEventArgs(e.RowIndex, args.Row, args.ErrorText);
+            int rowHandle = e.RowIndex;
+            if (rowHandle != editedRowHandle) return;
+            Grid.BeginInvoke((Action)(() =>
+            {
+                if (rowHandle == editedRowHandle && Grid.CurrentCell?.RowIndex != rowHandle && !ValidateEditedRow()) FocusedRowHandle = rowHandle;
+            }));
+        }
+
+        /// <summary>Raises ValidateRow for the row whose cells were edited since it last passed; false when the row is refused.</summary>
+        bool ValidateEditedRow()
+        {
+            int rowHandle = editedRowHandle, focused = focusedRowHandle;
+            if (ValidateRow == null || !IsValidRowHandle(rowHandle)) return true;
+            var args = new ValidateRowEventArgs(rowHandle, GetRow(rowHandle));
+            // The handlers read and mark (SetColumnError) the checked row as the focused one, as while it had the focus.
+            focusedRowHandle = rowHandle;
+            try { ValidateRow(this, args); }
+            finally { focusedRowHandle = focused; }
+            if (args.Valid) { editedRowHandle = InvalidRowHandle; return true; }
+            // Without a row text, the column errors the handler set are the message.
+            var row = Grid.Rows[rowHandle];
+            string errorText = args.ErrorText != "" ? args.ErrorText
+                : string.Join(Environment.NewLine, new[] { row.ErrorText }.Concat(row.Cells.Cast<DataGridViewCell>().Select(c => c.ErrorText)).Where(t => !string.IsNullOrEmpty(t)));
+            var invalid = new InvalidRowExceptionEventArgs(rowHandle, args.Row, errorText);
             InvalidRowException?.Invoke(this, invalid);
             if (invalid.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.DisplayError)
                 MessageBox.Show(invalid.ErrorText, invalid.WindowCaption);
-            if (invalid.ExceptionMode != DevExpress.XtraEditors.Controls.ExceptionMode.Ignore) e.Cancel = true;
+            return invalid.ExceptionMode == DevExpress.XtraEditors.Controls.ExceptionMode.Ignore;
         }
 
         public int RowCount => List?.Count ?? 0;
@@ -855,7 +880,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool UpdateCurrentRow()
         {
-            if (!CloseEditor()) return false;
+            if (!CloseEditor() || !ValidateEditedRow()) return false;
             var g = Grid;
             if (g?.DataSource != null && g.BindingContext?[g.DataSource, g.DataMember] is CurrencyManager cm) cm.EndCurrentEdit();
             return true;

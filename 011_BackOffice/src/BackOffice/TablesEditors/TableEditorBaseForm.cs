@@ -94,6 +94,9 @@ namespace BackOffice.TablesEditors
         {
             try
             {
+                // The row being edited is checked (ValidateRow) before anything is saved.
+                if (gridView != null && !gridView.UpdateCurrentRow())
+                    return;
                 GetUnitOfWork().CommitChanges();
                 TelleRen.Messages.ShowMessageInfo(Properties.Resources.General_SaveSuccessfully);
             }
