@@ -29,7 +29,8 @@ namespace BackOffice.TablesEditors
             toolStripButtonDelete = new ToolStripButton(Properties.Resources.GeneralDelete);
             toolStripButtonSave = new ToolStripButton(Properties.Resources.GeneralSave);
             toolStripButtonClose = new ToolStripButton(Properties.Resources.GeneralClose);
-            toolStripActions = new ToolStrip(toolStripButtonAdd, toolStripButtonDelete, toolStripButtonSave, toolStripButtonClose);
+            toolStripActions = new ToolStrip();
+            toolStripActions.Items.AddRange(new ToolStripItem[] { toolStripButtonAdd, toolStripButtonDelete, toolStripButtonSave, toolStripButtonClose });
             Controls.Add(panelControlMain);
             Controls.Add(toolStripActions);
             toolStripButtonAdd.Click += (s, e) => AddRow();
@@ -93,6 +94,9 @@ namespace BackOffice.TablesEditors
         {
             try
             {
+                // The row being edited is checked (ValidateRow) before anything is saved.
+                if (gridView != null && !gridView.UpdateCurrentRow())
+                    return;
                 GetUnitOfWork().CommitChanges();
                 TelleRen.Messages.ShowMessageInfo(Properties.Resources.General_SaveSuccessfully);
             }
