@@ -17,7 +17,7 @@ namespace DevExpress.Xpo.DB
         AutoCreateOption AutoCreateOption { get; }
     }
 
-    /// <summary>Holds the connection string of the host (SQL Server); the XpoProvider=…; part is dropped when connecting.</summary>
+    /// <summary>Holds the connection string of the host (SQL Server, or XpoProvider=InMemoryDataStore); the XpoProvider=…; part is dropped when connecting.</summary>
     public class ConnectionProviderSql : IDataStore
     {
         public static int GlobalDefaultCommandTimeout = 30;
@@ -30,6 +30,15 @@ namespace DevExpress.Xpo.DB
 
         public string ConnectionString { get; private set; }
         public AutoCreateOption AutoCreateOption { get; private set; }
+
+        /// <summary>True for XPO's in-memory provider (XpoProvider=InMemoryDataStore): its objects are kept in memory, not in tables.</summary>
+        public static bool IsInMemory(string connectionString)
+        {
+            foreach (string part in connectionString.Split(';'))
+                if (part.Replace(" ", "").Equals("XpoProvider=InMemoryDataStore", StringComparison.OrdinalIgnoreCase))
+                    return true;
+            return false;
+        }
 
         public static string StripXpoProvider(string connectionString)
         {

@@ -5,9 +5,9 @@ namespace DevExpress.Xpo
     public partial class Session
     {
         /// <summary>
-        /// The object with that key. The in-memory store is the only copy there is, so reading it
-        /// "again from the database" reads the same store.
+        /// The object with that key; with alwaysGetFromDb its row is read again from the database (the
+        /// in-memory store is the only copy there is).
         /// </summary>
-        public T GetObjectByKey<T>(object id, bool alwaysGetFromDb) => GetObjectByKey<T>(id);
+        public T GetObjectByKey<T>(object id, bool alwaysGetFromDb) => (T)GetObjectByKey(typeof(T), id, alwaysGetFromDb);
     }
 }

@@ -1,22 +1,29 @@
 // Stand-in for DevExpress XPO (DevExpress.Xpo), the object-relational layer the data model is written on.
-// A plain in-memory object store: objects created in a Session, or committed by a UnitOfWork, are kept per data
-// layer (one store per connection string), so a later session on the same data layer finds them. FindObject,
-// GetObjectByKey, XPCollection, Query<T>() read that store; GetCollection answers the objects whose association
-// property points back; int identity keys are numbered on save, Guid keys take XpoDefault.NewGuid.
+// A data layer made from a SQL Server connection string reads the persistent classes from their tables through
+// System.Data.SqlClient (table = class name or its [Persistent] name; columns = the persistent members or their
+// [Persistent] names; a reference member holds the referenced object's key; the key is [Key] or Oid): XPCollection,
+// Query<T>(), FindObject, GetObjectByKey, XPView, GetObjects and association collections load the rows (the criteria
+// as a WHERE with parameters where SQL can answer them, then the whole criteria by the evaluator), each row one object
+// per session. Save, CommitChanges and CommitTransaction write INSERT / UPDATE / DELETE with parameters. No schema is
+// created. The connection string XpoProvider=InMemoryDataStore keeps the objects in memory instead, one store per
+// connection string: objects created in a Session, or committed by a UnitOfWork, are found by later sessions on it;
+// int identity keys are numbered on save, Guid keys take XpoDefault.NewGuid.
 // The raw-SQL members (ExecuteQuery, ExecuteQueryWithMetadata, ExecuteSprocParametrized, ExecuteScalar) run their
-// SQL through System.Data.SqlClient on the data layer's connection string: that host is SQL Server. No schema is
-// created. Own code written from the callers.
+// SQL through System.Data.SqlClient on the data layer's connection string. Own code written from the callers.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Globalization;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.DB;
+using DevExpress.Xpo.Metadata;
 
 namespace DevExpress.Xpo
 {
@@ -134,8 +141,28 @@ namespace DevExpress.Xpo
 
         protected PersistentBase() : this(null) { }
 
+        [ThreadStatic] static Session loadingInto;
+
+        /// <summary>An object for a row read from the database: neither new nor constructed as a new one.</summary>
+        internal static PersistentBase CreateLoaded(Type type, Session session)
+        {
+            loadingInto = session;
+            try
+            {
+                return (PersistentBase)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { session }, null);
+            }
+            finally { loadingInto = null; }
+        }
+
         protected PersistentBase(Session session)
         {
+            if (loadingInto != null)
+            {
+                this.session = loadingInto;
+                loadingInto = null;
+                IsLoading = true;
+                return;
+            }
             this.session = session ?? XpoDefault.Session;
             this.session.RegisterNew(this);
             ClassMeta.Get(GetType()).AssignNewGuidKey(this);
@@ -291,7 +318,35 @@ namespace DevExpress.Xpo
         }
     }
 
-    /// <summary>What the store knows of a persistent class: its key and its association properties.</summary>
+    /// <summary>A persistent member as its table holds it: the column, and the member's value read and written.</summary>
+    internal sealed class ColumnMap
+    {
+        public MemberInfo Member;
+        public string Name;
+        public Type Type;
+        public bool IsReference;
+        public bool FetchOnly;
+        public ValueConverter Converter;
+        public Func<object, object> Get;
+        public Action<object, object> Set;
+
+        /// <summary>The member's value as the column takes it (a referenced object as its key).</summary>
+        public object ToDb(object obj)
+        {
+            object value = Get(obj);
+            if (Converter != null) value = Converter.ConvertToStorageType(value);
+            if (value == null && (Converter != null || Type == typeof(byte[]))) return SqlBinary.Null;
+            return ClassMeta.ToDb(value);
+        }
+
+        public void FromDb(object obj, object value)
+        {
+            if (value is DBNull) value = null;
+            Set(obj, Converter != null ? Converter.ConvertFromStorageType(value) : ClassMeta.FromDb(value, Type));
+        }
+    }
+
+    /// <summary>What the store knows of a persistent class: its key, its table and columns, its association properties.</summary>
     internal sealed class ClassMeta
     {
         static readonly Dictionary<Type, ClassMeta> cache = new Dictionary<Type, ClassMeta>();
@@ -299,6 +354,9 @@ namespace DevExpress.Xpo
         public readonly Type Type;
         public readonly PropertyInfo Key;
         public readonly bool AutoGenerate;
+        public readonly string Table;
+        public readonly List<ColumnMap> Columns = new List<ColumnMap>();
+        public readonly ColumnMap KeyColumn;
 
         ClassMeta(Type type)
         {
@@ -308,6 +366,63 @@ namespace DevExpress.Xpo
                 var k = (KeyAttribute)Attribute.GetCustomAttribute(p, typeof(KeyAttribute));
                 if (k != null) { Key = p; AutoGenerate = k.AutoGenerate; break; }
             }
+            if (Key == null) Key = type.GetProperty("Oid");
+            var table = (PersistentAttribute)Attribute.GetCustomAttribute(type, typeof(PersistentAttribute));
+            Table = Quote(table != null && table.MapTo != null ? table.MapTo : type.Name);
+            foreach (var p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                if (p.GetIndexParameters().Length == 0 && p.CanRead && p.GetSetMethod() != null
+                    && !Attribute.IsDefined(p, typeof(NonPersistentAttribute)) && !Attribute.IsDefined(p, typeof(PersistentAliasAttribute)))
+                    AddColumn(p, p.PropertyType, o => p.GetValue(o, null), (o, v) => p.SetValue(o, v, null));
+            for (var t = type; t != null && t != typeof(PersistentBase); t = t.BaseType)
+                foreach (var f in t.GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                    if (Attribute.IsDefined(f, typeof(PersistentAttribute)))
+                        AddColumn(f, f.FieldType, f.GetValue, f.SetValue);
+            KeyColumn = Columns.FirstOrDefault(c => c.Member == Key);
+        }
+
+        void AddColumn(MemberInfo member, Type type, Func<object, object> get, Action<object, object> set)
+        {
+            var mapTo = (PersistentAttribute)Attribute.GetCustomAttribute(member, typeof(PersistentAttribute));
+            var converter = (ValueConverterAttribute)Attribute.GetCustomAttribute(member, typeof(ValueConverterAttribute));
+            var plain = Nullable.GetUnderlyingType(type) ?? type;
+            bool reference = typeof(PersistentBase).IsAssignableFrom(type);
+            if (!reference && converter == null && !plain.IsPrimitive && !plain.IsEnum && plain != typeof(decimal) && plain != typeof(string)
+                && plain != typeof(DateTime) && plain != typeof(Guid) && plain != typeof(TimeSpan) && plain != typeof(byte[]))
+                return;
+            Columns.Add(new ColumnMap
+            {
+                Member = member, Type = type, IsReference = reference, Get = get, Set = set,
+                Name = mapTo != null && mapTo.MapTo != null ? mapTo.MapTo.Trim() : member.Name,
+                FetchOnly = Attribute.IsDefined(member, typeof(FetchOnlyAttribute)),
+                Converter = converter == null ? null : (ValueConverter)Activator.CreateInstance(converter.ConverterType),
+            });
+        }
+
+        public static string Quote(string name)
+        {
+            return string.Join(".", name.Split('.').Select(part => "[" + part.Replace("]", "]]") + "]"));
+        }
+
+        /// <summary>A value as a parameter takes it: a persistent object stands for its key, an enum for its number.</summary>
+        public static object ToDb(object value)
+        {
+            if (value == null) return DBNull.Value;
+            var persistent = value as PersistentBase;
+            if (persistent != null) return Get(value.GetType()).GetKey(value) ?? DBNull.Value;
+            if (value is Enum) return Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()));
+            if (value is char) return value.ToString();
+            return value;
+        }
+
+        public static object FromDb(object value, Type type)
+        {
+            var plain = Nullable.GetUnderlyingType(type) ?? type;
+            if (value == null || value is DBNull) return type.IsValueType && plain == type ? Activator.CreateInstance(type) : null;
+            if (plain.IsInstanceOfType(value)) return value;
+            if (plain.IsEnum) return Enum.ToObject(plain, Convert.ToInt64(value, CultureInfo.InvariantCulture));
+            if (plain == typeof(char)) return Convert.ToString(value, CultureInfo.InvariantCulture).FirstOrDefault();
+            if (plain == typeof(Guid)) return new Guid(Convert.ToString(value, CultureInfo.InvariantCulture));
+            return Convert.ChangeType(value, plain, CultureInfo.InvariantCulture);
         }
 
         public static ClassMeta Get(Type type)
@@ -444,6 +559,8 @@ namespace DevExpress.Xpo
         {
             this.provider = provider;
             string key = ConnectionString ?? string.Empty;
+            if (!ConnectionProviderSql.IsInMemory(key))
+                return;
             lock (stores)
             {
                 ObjectStore s;
@@ -455,6 +572,7 @@ namespace DevExpress.Xpo
 
         public IDataStore ConnectionProvider { get { return provider; } }
         public AutoCreateOption AutoCreateOption { get { return provider == null ? AutoCreateOption.None : provider.AutoCreateOption; } }
+        /// <summary>The objects kept in memory (XpoProvider=InMemoryDataStore); null when the tables of SQL Server hold them.</summary>
         internal ObjectStore Store { get; private set; }
         internal string ConnectionString
         {
@@ -558,6 +676,7 @@ namespace DevExpress.Xpo
         public bool InTransaction { get; private set; }
 
         internal ObjectStore Store { get { return ((SimpleDataLayer)DataLayer).Store; } }
+        internal bool InMemory { get { return Store != null; } }
 
         /// <summary>A plain session keeps new objects in the store at once; a unit of work on commit.</summary>
         protected virtual bool KeepsChangesUntilCommit { get { return InTransaction; } }
@@ -565,7 +684,7 @@ namespace DevExpress.Xpo
         internal void RegisterNew(PersistentBase obj)
         {
             newObjects.Add(obj);
-            if (!KeepsChangesUntilCommit)
+            if (!KeepsChangesUntilCommit && InMemory)
                 Store.Add(obj);
         }
 
@@ -575,8 +694,8 @@ namespace DevExpress.Xpo
                 modifiedObjects.Add(obj);
         }
 
-        /// <summary>Every query reads the store afresh, so there is no cache to drop.</summary>
-        public void DropCache() { }
+        /// <summary>Forgets the objects read from the database, so the next queries read them afresh.</summary>
+        public void DropCache() { loaded.Clear(); }
 
         public bool IsNewObject(object theObject)
         {
@@ -598,7 +717,10 @@ namespace DevExpress.Xpo
                 return;
             }
             obj.DoSaving();
-            Store.Add(obj);
+            if (InMemory)
+                Store.Add(obj);
+            else
+                Write(new[] { obj }, new PersistentBase[0]);
             newObjects.Remove(obj);
             modifiedObjects.Remove(obj);
             obj.DoSaved();
@@ -612,7 +734,7 @@ namespace DevExpress.Xpo
             obj.IsDeleted = true;
             if (newObjects.Remove(obj))
             {
-                Store.Remove(obj);
+                if (InMemory) Store.Remove(obj);
                 return;
             }
             modifiedObjects.Remove(obj);
@@ -620,7 +742,10 @@ namespace DevExpress.Xpo
                 deletedObjects.Add(obj);
             else
             {
-                Store.Remove(obj);
+                if (InMemory)
+                    Store.Remove(obj);
+                else
+                    Write(new PersistentBase[0], new[] { obj });
                 obj.DoDeleted();
             }
         }
@@ -631,10 +756,10 @@ namespace DevExpress.Xpo
                 Delete(o);
         }
 
-        /// <summary>Kept objects of the type that fit the criteria (the store, as a query to the database would see it).</summary>
+        /// <summary>Objects of the type that fit the criteria: the rows of its table, or the objects kept in memory.</summary>
         internal IEnumerable<object> Select(Type type, CriteriaOperator criteria)
         {
-            return Store.Of(type).Where(o => !((PersistentBase)o).IsDeleted)
+            return (InMemory ? Store.Of(type) : LoadObjects(type, criteria, false)).Where(o => !((PersistentBase)o).IsDeleted)
                 .Where(o => CriteriaOperator.Fit(criteria, o))
                 .Select(o => { ((PersistentBase)o).Adopt(this); return o; });
         }
@@ -666,11 +791,22 @@ namespace DevExpress.Xpo
 
         public object GetObjectByKey(Type type, object id)
         {
-            if (id == null) return null;
+            return GetObjectByKey(type, id, false);
+        }
+
+        /// <summary>The object with that key: one this session holds, else its row (always its row, read afresh, when <paramref name="fromDb"/>).</summary>
+        internal object GetObjectByKey(Type type, object id, bool fromDb)
+        {
             var meta = ClassMeta.Get(type);
-            var found = Store.Of(type).Concat(newObjects.Where(type.IsInstanceOfType))
+            if (id == null || meta.Key == null) return null;
+            var byKey = new BinaryOperator(new OperandProperty(meta.Key.Name), new OperandValue(id), BinaryOperatorType.Equal);
+            if (!InMemory && fromDb)
+                return LoadObjects(type, byKey, true).FirstOrDefault();
+            var found = KeptObjects(type).Concat(newObjects.Where(type.IsInstanceOfType))
                 .FirstOrDefault(o => CriteriaOperator.Fit(new BinaryOperator(new OperandValue(meta.GetKey(o)), new OperandValue(id), BinaryOperatorType.Equal), o));
-            if (found != null && !newObjects.Contains((PersistentBase)found))
+            if (found == null && !InMemory)
+                found = LoadObjects(type, byKey, false).FirstOrDefault();
+            if (found != null && InMemory && !newObjects.Contains((PersistentBase)found))
                 ((PersistentBase)found).Adopt(this);
             return found;
         }
@@ -714,11 +850,13 @@ namespace DevExpress.Xpo
                 o.DoSaving();
                 toSave.Add(o);
             }
-            foreach (var o in toSave)
+            if (!InMemory)
+                Write(toSave, deletedObjects);
+            foreach (var o in toSave.Where(o => InMemory))
                 Store.Add(o);
             foreach (var o in deletedObjects)
             {
-                Store.Remove(o);
+                if (InMemory) Store.Remove(o);
                 o.DoDeleted();
             }
             newObjects.Clear();
@@ -727,6 +865,254 @@ namespace DevExpress.Xpo
             foreach (var o in toSave)
                 o.DoSaved();
         }
+
+        #region Objects in the tables of SQL Server
+
+        /// <summary>The objects read from the database (or written to it) by this session, per class and key: one object per row.</summary>
+        internal Dictionary<Type, Dictionary<object, PersistentBase>> loaded = new Dictionary<Type, Dictionary<object, PersistentBase>>();
+
+        /// <summary>The objects this session holds of the type: the in-memory store's, or those read from the database so far.</summary>
+        internal IEnumerable<object> KeptObjects(Type type)
+        {
+            if (InMemory) return Store.Of(type);
+            return loaded.Where(p => type.IsAssignableFrom(p.Key)).SelectMany(p => p.Value.Values).ToList();
+        }
+
+        PersistentBase Kept(Type type, object key)
+        {
+            Dictionary<object, PersistentBase> byKey;
+            PersistentBase obj;
+            return key != null && loaded.TryGetValue(type, out byKey) && byKey.TryGetValue(key, out obj) ? obj : null;
+        }
+
+        void Keep(PersistentBase obj, bool keep)
+        {
+            object key = ClassMeta.Get(obj.GetType()).GetKey(obj);
+            if (key == null) return;
+            Dictionary<object, PersistentBase> byKey;
+            if (!loaded.TryGetValue(obj.GetType(), out byKey))
+                loaded[obj.GetType()] = byKey = new Dictionary<object, PersistentBase>();
+            if (keep) byKey[key] = obj; else byKey.Remove(key);
+        }
+
+        /// <summary>
+        /// Reads the rows of the class's table that fit the part of the criteria SQL answers; a row already read gives the
+        /// same object again (its values read afresh when <paramref name="refresh"/>). References are read by key afterwards.
+        /// </summary>
+        internal List<object> LoadObjects(Type type, CriteriaOperator criteria, bool refresh)
+        {
+            var meta = ClassMeta.Get(type);
+            var values = new List<object>();
+            string where = SqlWhere(meta, criteria, values);
+            string sql = "SELECT " + string.Join(", ", meta.Columns.Select(c => ClassMeta.Quote(c.Name))) + " FROM " + meta.Table + (where == null ? "" : " WHERE " + where);
+            var rows = WithCommand(sql, CommandType.Text, c =>
+            {
+                AddValues(c, values);
+                var read = new List<Dictionary<string, object>>();
+                using (var reader = c.ExecuteReader())
+                    while (reader.Read())
+                    {
+                        var row = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+                        for (int i = 0; i < reader.FieldCount; i++)
+                            row[reader.GetName(i)] = reader.GetValue(i);
+                        read.Add(row);
+                    }
+                return read;
+            });
+            var result = new List<object>();
+            var references = new List<Tuple<PersistentBase, ColumnMap, object>>();
+            foreach (var row in rows)
+            {
+                object key;
+                PersistentBase obj = null;
+                if (meta.KeyColumn != null && row.TryGetValue(meta.KeyColumn.Name, out key))
+                    obj = Kept(type, ClassMeta.FromDb(key, meta.Key.PropertyType));
+                if (obj == null || refresh)
+                {
+                    bool isNew = obj == null;
+                    if (isNew) obj = PersistentBase.CreateLoaded(type, this);
+                    obj.IsLoading = true;
+                    foreach (var column in meta.Columns)
+                    {
+                        object value;
+                        if (!row.TryGetValue(column.Name, out value)) continue;
+                        if (column.IsReference) references.Add(Tuple.Create(obj, column, value));
+                        else column.FromDb(obj, value);
+                    }
+                    obj.IsLoading = false;
+                    if (isNew) Keep(obj, true);
+                }
+                result.Add(obj);
+            }
+            foreach (var group in references.Where(r => !(r.Item3 is DBNull)).GroupBy(r => r.Item2.Type))
+            {
+                var keyType = ClassMeta.Get(group.Key).Key.PropertyType;
+                var missing = group.Select(r => ClassMeta.FromDb(r.Item3, keyType)).Distinct().Where(k => Kept(group.Key, k) == null).ToList();
+                for (int i = 0; i < missing.Count; i += 1000)
+                    LoadObjects(group.Key, new InOperator(ClassMeta.Get(group.Key).Key.Name, missing.Skip(i).Take(1000).ToList()), false);
+            }
+            foreach (var r in references)
+            {
+                r.Item1.IsLoading = true;
+                r.Item2.Set(r.Item1, r.Item3 is DBNull ? null : Kept(r.Item2.Type, ClassMeta.FromDb(r.Item3, ClassMeta.Get(r.Item2.Type).Key.PropertyType)));
+                r.Item1.IsLoading = false;
+            }
+            return result;
+        }
+
+        /// <summary>The part of the criteria SQL can answer (comparisons of a column with a value, In, Is Null, And/Or of those), or null.</summary>
+        static string SqlWhere(ClassMeta meta, CriteriaOperator criteria, List<object> values)
+        {
+            var group = criteria as GroupOperator;
+            if (group != null)
+            {
+                var parts = group.Operands.Select(o => SqlWhere(meta, o, values)).ToList();
+                if (group.OperatorType == GroupOperatorType.And) parts.RemoveAll(p => p == null);
+                return parts.Count == 0 || parts.Contains(null) ? null
+                    : "(" + string.Join(group.OperatorType == GroupOperatorType.And ? " AND " : " OR ", parts) + ")";
+            }
+            var unary = criteria as UnaryOperator;
+            if (unary != null && unary.OperatorType == UnaryOperatorType.Not && unary.Operand is UnaryOperator && ((UnaryOperator)unary.Operand).OperatorType == UnaryOperatorType.IsNull)
+            {
+                string column = SqlColumn(meta, ((UnaryOperator)unary.Operand).Operand);
+                return column == null ? null : column + " IS NOT NULL";
+            }
+            if (unary != null && unary.OperatorType == UnaryOperatorType.IsNull)
+            {
+                string column = SqlColumn(meta, unary.Operand);
+                return column == null ? null : column + " IS NULL";
+            }
+            var inList = criteria as InOperator;
+            if (inList != null)
+            {
+                string column = SqlColumn(meta, inList.LeftOperand);
+                if (column == null || inList.Operands.Count == 0 || !inList.Operands.All(o => o is OperandValue && ((OperandValue)o).Value != null)) return null;
+                return column + " IN (" + string.Join(", ", inList.Operands.Select(o => Parameter(values, ((OperandValue)o).Value))) + ")";
+            }
+            var binary = criteria as BinaryOperator;
+            if (binary != null && binary.RightOperand is OperandValue)
+            {
+                string column = SqlColumn(meta, binary.LeftOperand);
+                object value = ClassMeta.ToDb(((OperandValue)binary.RightOperand).Value);
+                if (column == null) return null;
+                switch (binary.OperatorType)
+                {
+                    case BinaryOperatorType.Equal: return column + (value is DBNull ? " IS NULL" : " = " + Parameter(values, value));
+                    case BinaryOperatorType.NotEqual: return column + (value is DBNull ? " IS NOT NULL" : " <> " + Parameter(values, value));
+                }
+                // Strings are ordered by the evaluator alone: the database's collation may order them otherwise.
+                if (value is DBNull || value is string) return null;
+                switch (binary.OperatorType)
+                {
+                    case BinaryOperatorType.Greater: return column + " > " + Parameter(values, value);
+                    case BinaryOperatorType.Less: return column + " < " + Parameter(values, value);
+                    case BinaryOperatorType.GreaterOrEqual: return column + " >= " + Parameter(values, value);
+                    case BinaryOperatorType.LessOrEqual: return column + " <= " + Parameter(values, value);
+                }
+            }
+            return null;
+        }
+
+        /// <summary>The column of a member of the class, or of the key of a referenced object (Ref.Key); null for any other path.</summary>
+        static string SqlColumn(ClassMeta meta, CriteriaOperator operand)
+        {
+            var property = operand as OperandProperty;
+            if (ReferenceEquals(property, null)) return null;
+            string[] path = property.PropertyName.Split('.');
+            var column = meta.Columns.FirstOrDefault(c => c.Member.Name == path[0]);
+            if (column == null || path.Length > 2 || (path.Length == 2 && !(column.IsReference && ClassMeta.Get(column.Type).Key.Name == path[1])))
+                return null;
+            return ClassMeta.Quote(column.Name);
+        }
+
+        static string Parameter(List<object> values, object value)
+        {
+            values.Add(ClassMeta.ToDb(value));
+            return "@p" + (values.Count - 1);
+        }
+
+        static void AddValues(SqlCommand command, List<object> values)
+        {
+            for (int i = 0; i < values.Count; i++)
+            {
+                var parameter = command.Parameters.AddWithValue("@p" + i, values[i]);
+                if (values[i] is DateTime) parameter.SqlDbType = SqlDbType.DateTime2;
+            }
+        }
+
+        /// <summary>Writes the saved objects (INSERT for new ones, referenced new ones first; UPDATE for the others) and deletes the deleted ones, in one transaction.</summary>
+        void Write(IList<PersistentBase> saved, IList<PersistentBase> deleted)
+        {
+            var inserts = saved.Where(o => newObjects.Contains(o)).ToList();
+            using (var connection = new SqlConnection(SqlConnectionString))
+            {
+                connection.Open();
+                using (var transaction = connection.BeginTransaction())
+                {
+                    var done = new HashSet<PersistentBase>();
+                    foreach (var o in inserts)
+                        Insert(o, inserts, done, connection, transaction);
+                    foreach (var o in saved.Except(inserts))
+                    {
+                        var meta = ClassMeta.Get(o.GetType());
+                        var columns = meta.Columns.Where(c => !c.FetchOnly && c != meta.KeyColumn).ToList();
+                        var values = columns.Select(c => c.ToDb(o)).Concat(new[] { meta.KeyColumn.ToDb(o) }).ToList();
+                        if (columns.Count > 0)
+                            Run(connection, transaction, "UPDATE " + meta.Table + " SET " + string.Join(", ", columns.Select((c, i) => ClassMeta.Quote(c.Name) + " = @p" + i))
+                                + " WHERE " + ClassMeta.Quote(meta.KeyColumn.Name) + " = @p" + columns.Count, values);
+                    }
+                    foreach (var o in deleted)
+                    {
+                        var meta = ClassMeta.Get(o.GetType());
+                        Run(connection, transaction, "DELETE FROM " + meta.Table + " WHERE " + ClassMeta.Quote(meta.KeyColumn.Name) + " = @p0", new List<object> { meta.KeyColumn.ToDb(o) });
+                    }
+                    transaction.Commit();
+                }
+            }
+            foreach (var o in saved) Keep(o, true);
+            foreach (var o in deleted) Keep(o, false);
+        }
+
+        void Insert(PersistentBase obj, List<PersistentBase> inserts, HashSet<PersistentBase> done, SqlConnection connection, SqlTransaction transaction)
+        {
+            if (!done.Add(obj)) return;
+            var meta = ClassMeta.Get(obj.GetType());
+            foreach (var reference in meta.Columns.Where(c => c.IsReference).Select(c => c.Get(obj) as PersistentBase))
+                if (reference != null && inserts.Contains(reference))
+                    Insert(reference, inserts, done, connection, transaction);
+            bool identity = meta.NeedsIdentity(obj);
+            var columns = meta.Columns.Where(c => !c.FetchOnly && !(identity && c == meta.KeyColumn)).ToList();
+            string sql = "INSERT INTO " + meta.Table + (columns.Count == 0 ? " DEFAULT VALUES" : " (" + string.Join(", ", columns.Select(c => ClassMeta.Quote(c.Name)))
+                + ") VALUES (" + string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")");
+            if (!identity)
+            {
+                Run(connection, transaction, sql, columns.Select(c => c.ToDb(obj)).ToList());
+                return;
+            }
+            object id = Run(connection, transaction, sql + "; SELECT CAST(SCOPE_IDENTITY() AS bigint)", columns.Select(c => c.ToDb(obj)).ToList());
+            obj.IsLoading = true;
+            meta.Key.SetValue(obj, Convert.ChangeType(id, meta.Key.PropertyType), null);
+            obj.IsLoading = false;
+        }
+
+        static object Run(SqlConnection connection, SqlTransaction transaction, string sql, List<object> values)
+        {
+            using (var command = new SqlCommand(sql, connection, transaction))
+            {
+                command.CommandTimeout = ConnectionProviderSql.GlobalDefaultCommandTimeout;
+                AddValues(command, values);
+                try
+                {
+                    return command.ExecuteScalar();
+                }
+                catch (SqlException ex)
+                {
+                    throw new DevExpress.Xpo.DB.Exceptions.SqlExecutionErrorException(sql, string.Join(", ", values), ex);
+                }
+            }
+        }
+
+        #endregion
 
         #region Raw SQL through the data layer's connection (SQL Server)
 
@@ -930,7 +1316,7 @@ namespace DevExpress.Xpo
     {
         readonly Session parent;
 
-        public NestedUnitOfWork(Session parent) : base(parent.DataLayer) { this.parent = parent; }
+        public NestedUnitOfWork(Session parent) : base(parent.DataLayer) { this.parent = parent; loaded = parent.loaded; }
 
         public Session Parent { get { return parent; } }
 
@@ -1017,6 +1403,7 @@ namespace DevExpress.Xpo
         CriteriaOperator filter;
         SortingCollection sorting = new SortingCollection();
         List<object> loaded;
+        bool associationRead;
         readonly List<object> added = new List<object>();
         readonly List<object> removed = new List<object>();
         readonly IEnumerable source;
@@ -1080,18 +1467,25 @@ namespace DevExpress.Xpo
         public void Reload()
         {
             loaded = null;
+            associationRead = false;
             added.Clear();
             removed.Clear();
         }
 
-        /// <summary>The current members: association lists are read afresh each time, so they follow the references.</summary>
+        /// <summary>
+        /// The current members: an association list is the objects of the session whose reference points at the owner
+        /// (its rows are read once, unless the owner is new), so it follows the references.
+        /// </summary>
         protected List<object> Items()
         {
             IEnumerable<object> items;
             if (owner != null)
             {
                 var ownerSession = ((PersistentBase)owner).Session;
-                items = ownerSession.Store.Of(ObjectType).Concat(ownerSession.newObjects.Where(ObjectType.IsInstanceOfType))
+                if (!ownerSession.InMemory && !associationRead && !ownerSession.IsNewObject(owner))
+                    ownerSession.LoadObjects(ObjectType, new BinaryOperator(ownerReference.Name, owner), false);
+                associationRead = true;
+                items = ownerSession.KeptObjects(ObjectType).Concat(ownerSession.newObjects.Where(ObjectType.IsInstanceOfType))
                     .Distinct()
                     .Where(o => !((PersistentBase)o).IsDeleted && ReferenceEquals(ownerReference.GetValue(o, null), owner))
                     .Select(o => { if (!ownerSession.newObjects.Contains((PersistentBase)o)) ((PersistentBase)o).Adopt(ownerSession); return o; });
@@ -1364,23 +1758,25 @@ namespace DevExpress.Xpo
         public object GetObject { get; private set; }
     }
 
-    /// <summary>The chosen properties (criteria over Ref.Prop paths) of the session's objects of ObjectType that fit Criteria.</summary>
+    /// <summary>The chosen properties (criteria over Ref.Prop paths) of the session's objects of ObjectType that fit Criteria, read once until Reload or a new Criteria.</summary>
     public class XPView : ViewBase<ViewRecord>
     {
         readonly ViewPropertiesCollection properties = new ViewPropertiesCollection();
         Session session;
+        CriteriaOperator criteria;
+        List<ViewRecord> records;
 
         public XPView() { }
         public XPView(IContainer container) { if (container != null) container.Add(this); }
         public XPView(Session session, Type objectType) { this.session = session; ObjectType = objectType; }
 
         public Type ObjectType { get; set; }
-        public CriteriaOperator Criteria { get; set; }
+        public CriteriaOperator Criteria { get { return criteria; } set { criteria = value; records = null; } }
         public CriteriaOperator Filter { get; set; }
         public ViewPropertiesCollection Properties { get { return properties; } }
-        public Session Session { get { return session ?? (session = XpoDefault.Session); } set { session = value; } }
+        public Session Session { get { return session ?? (session = XpoDefault.Session); } set { session = value; records = null; } }
 
-        public void Reload() { }
+        public void Reload() { records = null; }
 
         protected override IList<string> PropertyNames { get { return properties.Select(p => p.Name).ToList(); } }
         protected override Type PropertyType(int index) { return typeof(object); }
@@ -1389,15 +1785,20 @@ namespace DevExpress.Xpo
         protected override List<ViewRecord> AllRecords()
         {
             if (ObjectType == null) return new List<ViewRecord>();
+            return records ?? (records = ReadRecords());
+        }
+
+        List<ViewRecord> ReadRecords()
+        {
             var names = PropertyNames;
-            IEnumerable<ViewRecord> records = Session.Select(ObjectType, Criteria)
+            IEnumerable<ViewRecord> read = Session.Select(ObjectType, Criteria)
                 .Select(o => new ViewRecord(names, properties.Select(p => p.Property.Evaluate(o)).ToArray(), o));
             var sorting = new SortingCollection();
             for (int i = 0; i < properties.Count; i++)
                 if (properties[i].Sorting != SortDirection.None)
                     sorting.Add(new SortProperty(new OperandProperty(properties[i].Name),
                         properties[i].Sorting == SortDirection.Descending ? SortingDirection.Descending : SortingDirection.Ascending));
-            return sorting.Apply(records).ToList();
+            return sorting.Apply(read).ToList();
         }
     }
 

@@ -11,6 +11,8 @@ namespace BackOffice
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             BOApp.InitTelleRen();
+            RenviRen.ConnectionHelper.ConnectionString = BOApp.RemoteConnectionString;
+            RenviRen.ConnectionHelper.Connect(DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
             Application.Run(new MainBoForm());
         }
     }

@@ -5,6 +5,7 @@ using BackOffice;
 using BackOffice.DataSources;
 using BackOffice.UserControls;
 using DevExpress.XtraEditors;
+using Enterprise.Tests.ElectronicInvoice;
 using Xunit;
 
 namespace Enterprise.Tests.BackOffice
@@ -16,9 +17,16 @@ namespace Enterprise.Tests.BackOffice
         [Fact]
         public void MainBoForm_OpensEachScreenAsAChildWindow()
         {
+            // The screens read their tables from an empty database: XPO's default data layer, which Program.Main
+            // points at SQL Server, and the remote database of Season planning.
+            string remote = BOApp.RemoteConnectionString;
+            var dataLayer = DevExpress.Xpo.XpoDefault.DataLayer;
+            using (var tds = new LocalTds())
             using (var answerer = new MessageAnswerer())
             using (var main = new MainBoForm())
             {
+                BOApp.RemoteConnectionString = tds.ConnectionString;
+                DevExpress.Xpo.XpoDefault.DataLayer = DevExpress.Xpo.XpoDefault.GetDataLayer(tds.ConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
                 main.Show();
                 foreach (ToolStripItem item in main.ScreenItems.Cast<ToolStripItem>().ToList())
                 {
@@ -32,6 +40,8 @@ namespace Enterprise.Tests.BackOffice
                 }
                 Assert.Contains(main.MdiChildren, f => f is PromoEditorForm);
                 Assert.Contains(main.MdiChildren, f => f is NewManualMovementForm);
+                BOApp.RemoteConnectionString = remote;
+                DevExpress.Xpo.XpoDefault.DataLayer = dataLayer;
             }
         }
 

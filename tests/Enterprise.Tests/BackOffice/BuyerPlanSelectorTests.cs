@@ -16,7 +16,7 @@ namespace Enterprise.Tests.BackOffice
         [Fact]
         public void Picker_ListsTheSeasonOrders_NewestFirst_NarrowedToTheSupplier()
         {
-            string connectionString = "XpoProvider=MSSqlServer;data source=localhost;integrated security=SSPI;initial catalog=BuyerPlans" + Guid.NewGuid().ToString("N");
+            string connectionString = "XpoProvider=InMemoryDataStore;data source=localhost;integrated security=SSPI;initial catalog=BuyerPlans" + Guid.NewGuid().ToString("N");
             string previous = BOApp.RemoteConnectionString;
             BOApp.RemoteConnectionString = connectionString;
             try

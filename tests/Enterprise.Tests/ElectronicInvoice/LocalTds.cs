@@ -18,10 +18,17 @@ namespace Enterprise.Tests.ElectronicInvoice
         public Dictionary<string, object> Parameters = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
     }
 
+    /// <summary>A result set of named columns (int or text values) that the listener answers a call with.</summary>
+    public class TdsRows
+    {
+        public string[] Columns;
+        public object[][] Rows;
+    }
+
     /// <summary>
     /// A bounded SQL Server stand-in on 127.0.0.1 for the tests: speaks enough TDS 7.4 for SqlClient to log in and
     /// run stored procedures and parameterised commands. Each call is recorded; Answer gives, per call, the value of
-    /// a one-cell result set (or null for none) and OutputValue the value of each output parameter.
+    /// a one-cell result set, or TdsRows, (or null for none) and OutputValue the value of each output parameter.
     /// Stops with Dispose and after the time given.
     /// </summary>
     public sealed class LocalTds : IDisposable
@@ -361,15 +368,28 @@ namespace Enterprise.Tests.ElectronicInvoice
             TdsCall call = rpc.Item1;
             MemoryStream s = new MemoryStream();
             object answer = Answer(call);
-            if (answer != null)
+            TdsRows rows = answer as TdsRows ?? (answer == null ? null : new TdsRows { Columns = new[] { "" }, Rows = new[] { new[] { answer } } });
+            if (rows != null)
             {
-                s.WriteByte(0x81); WriteUShort(s, 1);
-                s.Write(new byte[4], 0, 4); WriteUShort(s, 0x0001);
-                WriteTypeInfo(s, answer);
-                s.WriteByte(0);
-                s.WriteByte(0xD1);
-                WriteValue(s, answer);
-                byte[] rowsDone = Done(0xFF, 0x0010, 1);
+                s.WriteByte(0x81); WriteUShort(s, rows.Columns.Length);
+                object[] samples = new object[rows.Columns.Length];
+                for (int i = 0; i < samples.Length; i++)
+                {
+                    foreach (object[] row in rows.Rows) samples[i] = samples[i] ?? row[i];
+                    s.Write(new byte[4], 0, 4); WriteUShort(s, 0x0001);
+                    WriteTypeInfo(s, samples[i] ?? "");
+                    byte[] name = BVarChar(rows.Columns[i]);
+                    s.Write(name, 0, name.Length);
+                }
+                foreach (object[] row in rows.Rows)
+                {
+                    s.WriteByte(0xD1);
+                    for (int i = 0; i < row.Length; i++)
+                        if (row[i] != null) WriteValue(s, row[i]);
+                        else if (samples[i] is int) s.WriteByte(0);
+                        else WriteUShort(s, 0xFFFF);
+                }
+                byte[] rowsDone = Done(0xFF, 0x0010, rows.Rows.Length);
                 s.Write(rowsDone, 0, rowsDone.Length);
             }
             s.WriteByte(0x79); s.Write(new byte[4], 0, 4);

@@ -10,7 +10,7 @@ namespace Enterprise.Tests.RenviRen
         public static IDataLayer NewDataLayer()
         {
             return XpoDefault.GetDataLayer(
-                "XpoProvider=MSSqlServer;data source=localhost;integrated security=SSPI;initial catalog=Test" + Guid.NewGuid().ToString("N"),
+                "XpoProvider=InMemoryDataStore;data source=localhost;integrated security=SSPI;initial catalog=Test" + Guid.NewGuid().ToString("N"),
                 AutoCreateOption.SchemaAlreadyExists);
         }
     }

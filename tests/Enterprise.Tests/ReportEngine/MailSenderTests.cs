@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
-using Timer = System.Windows.Forms.Timer;
 using Enterprise.Tests.ElectronicInvoice;
 using System.IO;
 using System.Net.Mail;
@@ -37,23 +34,10 @@ namespace Enterprise.Tests.ReportEngineTests
                 tds.OutputValue = (call, name) => storeSetup.TryGetValue((string)call.Parameters["@ParameterAttribute"], out string value) ? value : null;
                 string connectionString = SettingsHelper.DefaultConnectionString;
                 SettingsHelper.DefaultConnectionString = tds.ConnectionString;
-                var dialogs = new List<string>();
+                List<string> dialogs;
                 try
                 {
-                    using (var timer = new Timer { Interval = 100 })
-                    {
-                        timer.Tick += (s, e) =>
-                        {
-                            // Only this thread's message boxes: forms of tests running beside this one are theirs to close.
-                            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.GetType().DeclaringType == typeof(MessageBox) && !f.InvokeRequired).ToList())
-                            {
-                                dialogs.Add(open.Text);
-                                open.Close();
-                            }
-                        };
-                        timer.Start();
-                        typeof(SettingsHelper).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "SMTPTEST", "to@example.test" } });
-                    }
+                    dialogs = AnsweringMessageBoxes(() => typeof(SettingsHelper).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "SMTPTEST", "to@example.test" } }));
                 }
                 finally
                 {

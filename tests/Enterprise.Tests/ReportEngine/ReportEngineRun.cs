@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using System.Runtime.Serialization;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
 using ReportEngine;
 
 namespace Enterprise.Tests.ReportEngineTests
@@ -11,6 +16,36 @@ namespace Enterprise.Tests.ReportEngineTests
         public static string NewConnectionString()
         {
             return "Data Source=localhost;Initial Catalog=ReportTest" + Guid.NewGuid().ToString("N") + ";User ID=sa;Password=x;Connect Timeout=2";
+        }
+
+        /// <summary>An engine on a new connection string whose XPO objects are kept in memory (XpoProvider=InMemoryDataStore); its SQL still goes to that host.</summary>
+        public static global::ReportEngine.ReportEngine NewEngine()
+        {
+            string connectionString = NewConnectionString();
+            var engine = new global::ReportEngine.ReportEngine(connectionString);
+            XpoDefault.DataLayer = XpoDefault.GetDataLayer("XpoProvider=InMemoryDataStore;" + connectionString, AutoCreateOption.SchemaAlreadyExists);
+            return engine;
+        }
+
+        /// <summary>Runs the action while this thread's message boxes are read and closed, as pressing OK does; gives their titles.</summary>
+        public static List<string> AnsweringMessageBoxes(Action run)
+        {
+            var dialogs = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    // Only this thread's message boxes: forms of tests running beside this one are theirs to close.
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.GetType().DeclaringType == typeof(MessageBox) && !f.InvokeRequired).ToList())
+                    {
+                        dialogs.Add(open.Text);
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                run();
+            }
+            return dialogs;
         }
 
         public static void Set(object target, string field, object value)

@@ -7,6 +7,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
+using Enterprise.Tests.ElectronicInvoice;
 using ReportEngine;
 using RenviRen;
 using Xunit;
@@ -21,7 +22,7 @@ namespace Enterprise.Tests.ReportEngineTests
         [Fact]
         public void Start_RunsEachSubscriptionOfItsIndexUpToItsStoredProcedure()
         {
-            var engine = new Engine(NewConnectionString());
+            var engine = NewEngine();
             var session = new Session();
             var report = new Reports(session) { Name = "Sales", StoreProcedure = "rpt_Sales" };
             report.Save();
@@ -51,17 +52,38 @@ namespace Enterprise.Tests.ReportEngineTests
             var spin = (NumericUpDown)typeof(MainForm).GetField("numericUpDown1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
             var button = (Button)typeof(MainForm).GetField("simpleButton1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
             form.Show();
+            List<string> dialogs;
             try
             {
                 spin.Value = 1250;
-                button.PerformClick();
+                // No SQL Server here: the read of the subscriptions fails and the form shows why.
+                dialogs = AnsweringMessageBoxes(button.PerformClick);
             }
             finally
             {
                 form.Close();
             }
 
+            Assert.Single(dialogs);
             Assert.Contains("Engine Started for execution 1250.", File.ReadAllText(Engine.logFile));
+        }
+
+        [Fact]
+        public void IndexRun_ReadsItsSubscriptionsFromTheDatabase_AndSendsEachReportQuery()
+        {
+            using (var tds = new LocalTds())
+            {
+                tds.Answer = call =>
+                    call.Name.Contains("FROM [ReportSubscriptions]") ? new TdsRows { Columns = new[] { "ReportSubscriptionId", "ReportId", "ExecutionIndex" }, Rows = new[] { new object[] { 1, 10, "3" }, new object[] { 2, 20, "3" } } }
+                    : call.Name.Contains("FROM [Reports]") ? new TdsRows { Columns = new[] { "ReportId", "StoreProcedure" }, Rows = new[] { new object[] { 10, "rpt_Sales" }, new object[] { 20, "rpt_Stock" } } }
+                    : null;
+
+                new Engine(tds.ConnectionString).Start("3");
+
+                Assert.Contains(tds.Calls, c => c.Name.Contains("FROM [ReportSubscriptions]") && (string)c.Parameters["@p0"] == "3");
+                Assert.Single(tds.CallsOf("EXEC rpt_Sales @ReportSubscriptionId=1"));
+                Assert.Single(tds.CallsOf("EXEC rpt_Stock @ReportSubscriptionId=2"));
+            }
         }
 
         /// <summary>ExecuteQueryWithMetadata's answer: the column metadata, then the rows.</summary>
@@ -77,7 +99,7 @@ namespace Enterprise.Tests.ReportEngineTests
         [Fact]
         public void GroupFilters_OnePerRunOfTheFileDepthColumn()
         {
-            var engine = new Engine(NewConnectionString());
+            var engine = NewEngine();
             var session = new Session();
             var subscription = new ReportSubscriptions(session) { FileDepth = "Store" };
             Set(engine, "subscription", subscription);
@@ -93,7 +115,7 @@ namespace Enterprise.Tests.ReportEngineTests
         [Fact]
         public void EntityInfo_StoreFilterGivesItsCodeAndMailOnlyForStoreDestination_NoFilterTheCluster()
         {
-            var engine = new Engine(NewConnectionString());
+            var engine = NewEngine();
             var session = new Session();
             var store5 = new Stores(session) { Code = "S05", Email = "s05@example.test" };
             store5.Save();
@@ -127,7 +149,7 @@ namespace Enterprise.Tests.ReportEngineTests
         [Fact]
         public void FileName_FillsTheFormatPlaceholders_ElseFallsBackToReportEntityAndTime()
         {
-            var engine = new Engine(NewConnectionString());
+            var engine = NewEngine();
             var session = new Session();
             var season = new Seasons(session) { Code = "FW26" };
             season.Save();
@@ -154,7 +176,7 @@ namespace Enterprise.Tests.ReportEngineTests
         [Fact]
         public void Delivery_ReplacesTheFileInTheUrlFolderAndMailsItAttached()
         {
-            var engine = new Engine(NewConnectionString());
+            var engine = NewEngine();
             var session = new Session();
             string folder = Path.Combine(Path.GetTempPath(), "ReportOut" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);

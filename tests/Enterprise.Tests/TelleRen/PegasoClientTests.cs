@@ -24,7 +24,7 @@ namespace Enterprise.Tests.TelleRenTests
             using (var tds = new LocalTds())
             using (var server = new LocalHttp((method, path, body) => LocalHttp.Reply(
                 "{\"elaboratedOn\":\"2026-03-02T10:15:00\",\"pegasoOrderNumber\":\"PG-778\",\"status\":\"OK\",\"error\":null,\"receiptHandle\":\"RH-1\"}")))
-            using (var uow = new UnitOfWork(XpoDefault.GetDataLayer("data source=localhost;initial catalog=TelleRenPegaso" + Guid.NewGuid().ToString("N"), AutoCreateOption.SchemaAlreadyExists)))
+            using (var uow = new UnitOfWork(XpoDefault.GetDataLayer("XpoProvider=InMemoryDataStore;data source=localhost;initial catalog=TelleRenPegaso" + Guid.NewGuid().ToString("N"), AutoCreateOption.SchemaAlreadyExists)))
             {
                 var storeSetup = new Dictionary<string, string>
                 {

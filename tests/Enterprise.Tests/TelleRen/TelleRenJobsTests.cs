@@ -54,7 +54,7 @@ namespace Enterprise.Tests.TelleRenTests
 
         private static string NewStore()
         {
-            string cs = "data source=localhost;initial catalog=TelleRen" + Guid.NewGuid().ToString("N") + ";integrated security=SSPI";
+            string cs = "XpoProvider=InMemoryDataStore;data source=localhost;initial catalog=TelleRen" + Guid.NewGuid().ToString("N") + ";integrated security=SSPI";
             return cs;
         }
 

@@ -18,7 +18,7 @@ namespace Enterprise.Tests.TelleRenTests
 
         private static UnitOfWork NewStore()
         {
-            return new UnitOfWork(XpoDefault.GetDataLayer("data source=localhost;initial catalog=TelleRenOrders" + Guid.NewGuid().ToString("N"), AutoCreateOption.SchemaAlreadyExists));
+            return new UnitOfWork(XpoDefault.GetDataLayer("XpoProvider=InMemoryDataStore;data source=localhost;initial catalog=TelleRenOrders" + Guid.NewGuid().ToString("N"), AutoCreateOption.SchemaAlreadyExists));
         }
 
         [Fact]
@@ -56,7 +56,7 @@ namespace Enterprise.Tests.TelleRenTests
         [Fact]
         public void ReportsHelper_MergesTheSignedAgreementIntoItsLayoutAndExportsAPdf()
         {
-            Defaults.ConnectionString = "data source=localhost;initial catalog=TelleRenReports" + Guid.NewGuid().ToString("N");
+            Defaults.ConnectionString = "XpoProvider=InMemoryDataStore;data source=localhost;initial catalog=TelleRenReports" + Guid.NewGuid().ToString("N");
             Guid attachmentId;
             using (var uow = new UnitOfWork(XpoDefault.GetDataLayer(Defaults.ConnectionString, AutoCreateOption.DatabaseAndSchema)))
             {

@@ -77,7 +77,7 @@ namespace Enterprise.Tests.TelleRenTests
         public void HealthInsurance_ReadsItsEndpointsAndRefusesAnExportWithIncompleteOwnerData()
         {
             Defaults.ConnectionString = NoServer;
-            using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.GetDataLayer("data source=localhost;initial catalog=TelleRenHI" + Guid.NewGuid().ToString("N"), DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists)))
+            using (var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.GetDataLayer("XpoProvider=InMemoryDataStore;data source=localhost;initial catalog=TelleRenHI" + Guid.NewGuid().ToString("N"), DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists)))
             using (var op = new OperatorAnswers())
             {
                 var company = new global::RenviRen.Companies(uow) { FiscalCode = "RSSMRA80A01H501U", VatCode = "01234567890" };
