@@ -852,8 +852,9 @@ namespace DevExpress.Xpo
             }
             if (!InMemory)
                 Write(toSave, deletedObjects);
-            foreach (var o in toSave.Where(o => InMemory))
-                Store.Add(o);
+            else
+                foreach (var o in toSave)
+                    Store.Add(o);
             foreach (var o in deletedObjects)
             {
                 if (InMemory) Store.Remove(o);

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BackOffice.TablesEditors;
@@ -7,6 +6,7 @@ using DevExpress.Xpo;
 using DevExpress.XtraGrid;
 using RenviRen;
 using Xunit;
+using static Enterprise.Tests.ReportEngineTests.ReportEngineRun;
 
 namespace Enterprise.Tests.BackOffice
 {
@@ -19,17 +19,7 @@ namespace Enterprise.Tests.BackOffice
         {
             IDataLayer previous = XpoDefault.DataLayer;
             XpoDefault.DataLayer = Enterprise.Tests.RenviRen.ModelFixture.NewDataLayer();
-            var shown = new List<string>();
-            // Closes the grid's message box, as pressing OK does, keeping its text.
-            var closer = new Timer { Interval = 50 };
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.DialogResult = DialogResult.OK;
-                }
-            };
+            List<string> shown;
             try
             {
                 using (var answerer = new MessageAnswerer())
@@ -41,8 +31,9 @@ namespace Enterprise.Tests.BackOffice
                     grid.CurrentCell = grid.Rows[0].Cells["colName"];
                     grid.BeginEdit(true);
                     grid.EditingControl.Text = "Acme";
-                    closer.Start();
-                    MessageAnswerer.Field<ToolStripButton>(form, "toolStripButtonSave").PerformClick();
+                    // The grid's message box is closed, as pressing OK does, keeping its text.
+                    shown = AnsweringMessageBoxes(MessageAnswerer.Field<ToolStripButton>(form, "toolStripButtonSave").PerformClick,
+                        box => (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
                     Assert.Empty(answerer.Messages);
                 }
                 Assert.Equal(new[] { string.Format(global::BackOffice.Properties.Resources.GeneralFieldMandatory, "Code") }, shown);
@@ -50,7 +41,6 @@ namespace Enterprise.Tests.BackOffice
             }
             finally
             {
-                closer.Dispose();
                 XpoDefault.DataLayer = previous;
             }
         }

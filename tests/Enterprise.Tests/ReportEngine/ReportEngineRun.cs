@@ -27,8 +27,8 @@ namespace Enterprise.Tests.ReportEngineTests
             return engine;
         }
 
-        /// <summary>Runs the action while this thread's message boxes are read and closed, as pressing OK does; gives their titles.</summary>
-        public static List<string> AnsweringMessageBoxes(Action run)
+        /// <summary>Runs the action while this thread's message boxes are read and closed, as pressing OK does; gives their titles (or what <paramref name="read"/> reads of each).</summary>
+        public static List<string> AnsweringMessageBoxes(Action run, Func<Form, string> read = null)
         {
             var dialogs = new List<string>();
             using (var timer = new Timer { Interval = 100 })
@@ -38,7 +38,7 @@ namespace Enterprise.Tests.ReportEngineTests
                     // Only this thread's message boxes: forms of tests running beside this one are theirs to close.
                     foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.GetType().DeclaringType == typeof(MessageBox) && !f.InvokeRequired).ToList())
                     {
-                        dialogs.Add(open.Text);
+                        dialogs.Add(read == null ? open.Text : read(open));
                         open.Close();
                     }
                 };
