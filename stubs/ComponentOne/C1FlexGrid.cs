@@ -163,12 +163,17 @@ namespace C1.Win.C1FlexGrid
         public PrintGridFlags PrintGridFlags { get; set; }
         public PrintDocument PrintDocument { get; }
 
-        // Draws the header, as many grid rows as fit, and the footer on each page.
+        // Draws the header, as many grid rows as fit, and the footer on each page. Mono's printing (not its preview)
+        // draws in points, MarginBounds is in hundredths of an inch, and a clipped one-line cell would be dropped.
         private void PrintPage(object sender, PrintPageEventArgs e)
         {
             var bounds = e.MarginBounds;
+            var state = e.Graphics.Save();
+            if (Type.GetType("Mono.Runtime") != null && !((PrintDocument)sender).PrintController.IsPreview)
+                e.Graphics.ScaleTransform(72f / 100f, 72f / 100f);
             using (var font = new Font(FontFamily.GenericSansSerif, 8f))
             using (var bold = new Font(FontFamily.GenericSansSerif, 10f, FontStyle.Bold))
+            using (var oneLine = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip))
             {
                 float y = bounds.Top;
                 e.Graphics.DrawString(Header ?? "", bold, Brushes.Black, bounds.Left, y);
@@ -181,13 +186,14 @@ namespace C1.Win.C1FlexGrid
                     for (int c = 0; c < cols; c++)
                     {
                         var cell = new RectangleF(bounds.Left + c * colWidth, y, colWidth - 2, lineHeight);
-                        e.Graphics.DrawString(grid.GetDataDisplay(nextRow, c), nextRow < grid.Rows.Fixed ? bold : font, Brushes.Black, cell);
+                        e.Graphics.DrawString(grid.GetDataDisplay(nextRow, c), nextRow < grid.Rows.Fixed ? bold : font, Brushes.Black, cell, oneLine);
                     }
                     y += lineHeight;
                     nextRow++;
                 }
                 e.Graphics.DrawString(Footer ?? "", font, Brushes.Black, bounds.Left, bounds.Bottom - lineHeight);
             }
+            e.Graphics.Restore(state);
             e.HasMorePages = nextRow < grid.Rows.Count;
         }
     }
