@@ -464,6 +464,7 @@ namespace DevExpress.XtraEditors
                 Spin.DecimalPlaces = Properties.IsFloatValue ? 2 : 0;
                 var v = Value;
                 Spin.Value = Math.Max(Spin.Minimum, Math.Min(Spin.Maximum, v));
+                if (Spin.Value != v) EditValue = Spin.Value;
             }
             finally { updating = false; }
         }

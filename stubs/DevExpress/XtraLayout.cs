@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraLayout (+ .Utils): the layout control and its items. The controls keep the places the
-// designer code gives them; items are plain settings, and an item's Visibility shows or hides its control.
+// designer code gives them; items are plain settings, an item's Visibility shows or hides its control and its Text is
+// shown beside it, and a TabbedGroup shows one page at a time under tabs.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -47,8 +48,10 @@ namespace DevExpress.XtraLayout
         public void EndInit() { }
 
         LayoutVisibility visibility;
+        string text;
+        internal Control Caption;
         public string Name { get; set; }
-        public string Text { get; set; }
+        public string Text { get => text; set { text = value; if (Caption != null) Caption.Text = value; } }
         public bool TextVisible { get; set; } = true;
         public Size TextSize { get; set; }
         public int TextToControlDistance { get; set; }
@@ -158,7 +161,8 @@ namespace DevExpress.XtraLayout
         public void BeginInit() { }
         public void EndInit() { }
 
-        /// <summary>Shows each item's caption left of its control, in the item's place.</summary>
+        /// <summary>Shows each item's caption left of (or above) its control, in the item's place, and a TabbedGroup's pages
+        /// one at a time under a TabControl's tabs.</summary>
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
@@ -171,10 +175,37 @@ namespace DevExpress.XtraLayout
             foreach (BaseLayoutItem item in group.Items)
             {
                 if (item is LayoutGroup inner) { AddCaptions(inner); continue; }
-                if (!(item is LayoutControlItem lci) || lci.Control == null || !lci.TextVisible || string.IsNullOrEmpty(lci.Text) || !lci.Visible) continue;
+                if (item is TabbedGroup tabbed) { AddTabs(tabbed); continue; }
+                if (!(item is LayoutControlItem lci) || lci.Control == null || !lci.TextVisible || !lci.Visible) continue;
                 int width = lci.TextSize.Width > 0 ? lci.TextSize.Width : 80;
-                if (lci.Control.Left - width - 5 < 0) continue;
-                Controls.Add(new Label { Text = lci.Text, AutoSize = false, Location = new Point(lci.Control.Left - width - 5, lci.Control.Top), Size = new Size(width, lci.Control.Height), TextAlign = ContentAlignment.MiddleLeft });
+                bool top = lci.TextLocation == Locations.Top;
+                var at = top ? new Point(lci.Control.Left, lci.Control.Top - lci.TextSize.Height - 5) : new Point(lci.Control.Left - width - 5, lci.Control.Top);
+                if (at.X < 0 || at.Y < 0) continue;
+                Controls.Add(lci.Caption = new Label { Text = lci.Text, AutoSize = false, Location = at, Size = new Size(width, top ? lci.TextSize.Height : lci.Control.Height), TextAlign = ContentAlignment.MiddleLeft });
+            }
+        }
+
+        /// <summary>A TabControl behind the group's place (inside the root's 10-pixel margin, scaled as the form scaled the
+        /// layout control from the root's size), one tab per page.</summary>
+        void AddTabs(TabbedGroup tabbed)
+        {
+            var tabs = new TabControl { Location = new Point(tabbed.Location.X + 10, tabbed.Location.Y + 10), Size = tabbed.Size };
+            if (!Root.Size.IsEmpty) tabs.Scale(new SizeF((float)Width / Root.Size.Width, (float)Height / Root.Size.Height));
+            foreach (LayoutGroup page in tabbed.TabPages) { AddCaptions(page); tabs.TabPages.Add((TabPage)(page.Caption = new TabPage(page.Text))); }
+            EventHandler show = (s, e) => { for (int i = 0; i < tabbed.TabPages.Count; i++) ShowPage((LayoutGroup)tabbed.TabPages[i], i == tabs.SelectedIndex); };
+            tabs.SelectedIndexChanged += show;
+            Controls.Add(tabs);
+            tabs.SendToBack();
+            tabs.SelectedIndex = Math.Max(0, ((IList)tabbed.TabPages).IndexOf(tabbed.SelectedTabPage));
+            show(tabs, EventArgs.Empty);
+        }
+
+        static void ShowPage(LayoutGroup page, bool shown)
+        {
+            foreach (BaseLayoutItem item in page.Items)
+            {
+                if (item is LayoutGroup inner) ShowPage(inner, shown);
+                else if (item is LayoutControlItem lci && lci.Control != null) { lci.Control.Visible = shown && lci.Visible; if (lci.Caption != null) lci.Caption.Visible = shown && lci.Visible; }
             }
         }
     }
