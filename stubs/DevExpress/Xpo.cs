@@ -1404,7 +1404,7 @@ namespace DevExpress.Xpo
         CriteriaOperator filter;
         SortingCollection sorting = new SortingCollection();
         List<object> loaded;
-        bool associationRead;
+        bool associationRead, initializing;
         readonly List<object> added = new List<object>();
         readonly List<object> removed = new List<object>();
         readonly IEnumerable source;
@@ -1497,7 +1497,8 @@ namespace DevExpress.Xpo
                 {
                     if (source != null)
                         loaded = source.Cast<object>().ToList();
-                    else if (LoadingEnabled)
+                    // Nothing is read while the designer code sets the collection up, nor before it has a persistent class.
+                    else if (LoadingEnabled && !initializing && ObjectType != typeof(object))
                         loaded = Session.Select(ObjectType, criteria).ToList();
                     else
                         loaded = new List<object>();
@@ -1565,8 +1566,8 @@ namespace DevExpress.Xpo
 
         string ITypedList.GetListName(PropertyDescriptor[] listAccessors) { return ObjectType.Name; }
 
-        public void BeginInit() { }
-        public void EndInit() { }
+        public void BeginInit() { initializing = true; }
+        public void EndInit() { initializing = false; Reload(); }
     }
 
     public class XPCollection : XPBaseCollection

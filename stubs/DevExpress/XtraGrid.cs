@@ -161,7 +161,8 @@ namespace DevExpress.XtraGrid
             if (dataSource != null)
             {
                 Grid.DataSource = dataSource;
-                Grid.DataMember = dataMember;
+                // A DataMember that names no list of the source (left from another source) shows the source itself.
+                Grid.DataMember = ListBindingHelper.GetListItemProperties(dataSource).Find(dataMember, false) != null ? dataMember : "";
             }
             (mainView as ColumnView)?.Attach();
         }
@@ -739,12 +740,13 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>
-        /// Leaving a row the user edited checks it; a refused row gets the focus back. Mono's DataGridView raises no
+        /// Leaving a row the user edited, or a new one, checks it; a refused row gets the focus back. Mono's DataGridView raises no
         /// RowValidating and raises RowLeave on every cell move, so the check runs once the current cell has moved.
         /// </summary>
         void Grid_RowLeave(object sender, DataGridViewCellEventArgs e)
         {
             int rowHandle = e.RowIndex;
+            if (IsNew(GetRow(rowHandle))) editedRowHandle = rowHandle;
             if (rowHandle != editedRowHandle) return;
             Grid.BeginInvoke((Action)(() =>
             {
@@ -752,7 +754,10 @@ namespace DevExpress.XtraGrid.Views.Base
             }));
         }
 
-        /// <summary>Raises ValidateRow for the row whose cells were edited since it last passed; false when the row is refused.</summary>
+        /// <summary>A row of a new object that its session has not saved yet.</summary>
+        static bool IsNew(object row) => row is DevExpress.Xpo.PersistentBase o && o.Session.IsNewObject(o);
+
+        /// <summary>Raises ValidateRow for the row whose cells were edited (or the new one) since it last passed; false when the row is refused.</summary>
         bool ValidateEditedRow()
         {
             int rowHandle = editedRowHandle, focused = focusedRowHandle;
@@ -882,6 +887,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public bool UpdateCurrentRow()
         {
+            // Without an edited row, a new one is checked.
+            if (!IsValidRowHandle(editedRowHandle)) editedRowHandle = List?.Cast<object>().ToList().FindIndex(IsNew) ?? InvalidRowHandle;
             if (!CloseEditor() || !ValidateEditedRow()) return false;
             var g = Grid;
             if (g?.DataSource != null && g.BindingContext?[g.DataSource, g.DataMember] is CurrencyManager cm) cm.EndCurrentEdit();
