@@ -9,7 +9,8 @@ namespace BackOffice
 {
     /// <summary>
     /// The parameters of a season planning: end-of-season stock percentage, reference sales seasons and period, four
-    /// adjustments. The caller reads the public fields after OK.
+    /// adjustments. Shows the planning of seasonId, if any; OK saves them in it (a new one when the season has none),
+    /// and the caller reads the public fields after OK.
     /// </summary>
     public class SeasonPlanningParametersForm : XtraForm
     {
@@ -28,6 +29,8 @@ namespace BackOffice
         private readonly DateTimePicker dtpFrom = new DateTimePicker { Left = 220, Top = 68, Width = 120 };
         private readonly DateTimePicker dtpTo = new DateTimePicker { Left = 350, Top = 68, Width = 120 };
         private readonly SpinEdit[] seAdjustments = new SpinEdit[4];
+        private readonly UnitOfWork unitOfWork = ConnectionHelper.CreateNewUnitOfWork(BOApp.RemoteConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
+        private SeasonPlanning seasonPlanning;
 
         public SeasonPlanningParametersForm()
         {
@@ -60,11 +63,51 @@ namespace BackOffice
                 adjustment2 = seAdjustments[1].Value;
                 adjustment3 = seAdjustments[2].Value;
                 adjustment4 = seAdjustments[3].Value;
+                if (seasonPlanning == null)
+                    seasonPlanning = new SeasonPlanning(unitOfWork) { SeasonId = unitOfWork.GetObjectByKey<Seasons>(seasonId), CreateTime = DateTime.Now };
+                seasonPlanning.EndOfSeasonStockPercentage = endOfSeasonStockPercentage;
+                seasonPlanning.ReferenceSalesSeasonIdsList = referenceSalesSeasonIdsList;
+                seasonPlanning.ReferencePeriodStartDate = referenceSalesPeriodFrom;
+                seasonPlanning.ReferencePeriodEndDate = referenceSalesPeriodTo;
+                seasonPlanning.Adjustment1 = adjustment1;
+                seasonPlanning.Adjustment2 = adjustment2;
+                seasonPlanning.Adjustment3 = adjustment3;
+                seasonPlanning.Adjustment4 = adjustment4;
+                seasonPlanning.ModifyTime = DateTime.Now;
+                unitOfWork.CommitChanges();
                 DialogResult = DialogResult.OK;
             };
             Controls.Add(sbOk);
             Controls.Add(sbCancel);
             CancelButton = sbCancel;
+        }
+
+        /// <summary>
+        /// seasonId is set by the caller after construction: the season's latest planning is read here.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            seasonPlanning = unitOfWork.Query<SeasonPlanning>()
+                .Where(x => x.SeasonId != null && x.SeasonId.SeasonId == seasonId)
+                .OrderByDescending(x => x.SeasonPlanningId)
+                .FirstOrDefault();
+            if (seasonPlanning == null)
+                return;
+            seEndOfSeasonStock.Value = seasonPlanning.EndOfSeasonStockPercentage * 100;
+            teReferenceSeasons.Text = seasonPlanning.ReferenceSalesSeasonIdsList;
+            dtpFrom.Value = seasonPlanning.ReferencePeriodStartDate;
+            dtpTo.Value = seasonPlanning.ReferencePeriodEndDate;
+            seAdjustments[0].Value = seasonPlanning.Adjustment1;
+            seAdjustments[1].Value = seasonPlanning.Adjustment2;
+            seAdjustments[2].Value = seasonPlanning.Adjustment3;
+            seAdjustments[3].Value = seasonPlanning.Adjustment4;
+        }
+
+        protected override void OnClosed(EventArgs e)
+        {
+            unitOfWork.Dispose();
+            base.OnClosed(e);
         }
     }
 
@@ -81,6 +124,8 @@ namespace BackOffice
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new System.Drawing.Size(324, 260);
+            // On the form first, so that the list is bound when its selected value is set.
+            Controls.Add(listBoxSeasons);
             using (UnitOfWork unitOfWork = ConnectionHelper.CreateNewUnitOfWork(BOApp.RemoteConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists))
             {
                 var seasons = unitOfWork.Query<Seasons>().ToList().Select(s => new { s.SeasonId, s.Name }).OrderByDescending(s => s.SeasonId).ToList();
@@ -91,7 +136,7 @@ namespace BackOffice
             }
             SimpleButton sbOk = new SimpleButton { Text = "OK", Left = 132, Top = 222, Width = 85, DialogResult = DialogResult.OK };
             SimpleButton sbCancel = new SimpleButton { Text = Properties.Resources.GeneralCancel, Left = 227, Top = 222, Width = 85, DialogResult = DialogResult.Cancel };
-            Controls.AddRange(new Control[] { listBoxSeasons, sbOk, sbCancel });
+            Controls.AddRange(new Control[] { sbOk, sbCancel });
             AcceptButton = sbOk;
             CancelButton = sbCancel;
         }
