@@ -81,7 +81,7 @@ namespace BackOffice
             Defaults.CurrencyId = CurrencyId;
             Defaults.UserId = User.UserId;
             Defaults.UserName = User.UserName;
-            Defaults.ConnectionString = LocalConnectionString;
+            Defaults.ConnectionString = CentralServerConnectionString;
             Defaults.CentralConnectionString = CentralServerConnectionString;
             Defaults.RemoteConnectionString = RemoteConnectionString;
         }

@@ -40,7 +40,7 @@ namespace BackOffice
             AddScreen("Licence details", () => new DetailForms.LicenseDetailsForm(new DevExpress.Xpo.UnitOfWork()));
             AddScreen("Producers", () => new TablesEditors.ProducersForm());
             AddScreen("Picking lists", () => new PickingListForm());
-            AddScreen("Products filter", () => new ProductsFilterForm());
+            AddScreen("Products filter", () => new ProductsFilterForm(BOApp.GenerateRequest("ProductsFilterForm")));
             AddScreen("Season planning", () => new SeasonPlanningForm());
             AddScreen("Lock", () => new LockForm());
             AddScreen("New manual movement", () => new NewManualMovementForm());
@@ -56,7 +56,7 @@ namespace BackOffice
             try
             {
                 Form form = create();
-                if (form.Modal || form is LockForm)
+                if (form.Modal || form is LockForm || form is ProductsFilterForm)
                 {
                     form.ShowDialog(this);
                     return;

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
@@ -36,7 +37,7 @@ namespace BackOffice
 
         private UnitOfWork unitOfWork;
         private SeasonPlanningProducts product;
-        private bool isPrototypePlaceholder;
+        private decimal? orderedQuantity;
         private readonly LabelControl labelCaption = new LabelControl { Left = 12, Top = 12, Width = 600 };
         private readonly TextEdit teCode = new TextEdit { Left = 160, Top = 40, Width = 200 };
         private readonly TextEdit teName = new TextEdit { Left = 160, Top = 68, Width = 400 };
@@ -55,8 +56,8 @@ namespace BackOffice
                 Controls.Add(new LabelControl { Text = captions[i], Left = 12, Top = editors[i].Top + 3, Width = 140 });
                 Controls.Add(editors[i]);
             }
-            SimpleButton sbSave = new SimpleButton { Text = Properties.Resources.GeneralSave, Left = 160, Top = 216, Width = 90 };
-            SimpleButton sbBack = new SimpleButton { Text = Properties.Resources.GeneralClose, Left = 260, Top = 216, Width = 90 };
+            SimpleButton sbSave = new SimpleButton { Text = Properties.Resources.GeneralSave, Left = 160, Top = 216, Width = 90, Height = 30 };
+            SimpleButton sbBack = new SimpleButton { Text = Properties.Resources.GeneralClose, Left = 260, Top = 216, Width = 90, Height = 30 };
             sbSave.Click += (s, e) => Save();
             sbBack.Click += (s, e) => BackRequested?.Invoke(this, EventArgs.Empty);
             Controls.Add(sbSave);
@@ -77,9 +78,12 @@ namespace BackOffice
         {
             unitOfWork = ConnectionHelper.CreateNewUnitOfWork(BOApp.RemoteConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
             product = unitOfWork.Query<SeasonPlanningProducts>()
-                .Where(p => p.SeasonPlanningId != null && p.SeasonPlanningId.SeasonPlanningId == seasonPlanningId)
+                .Where(p => p.SeasonPlanningId != null && p.SeasonPlanningId.SeasonPlanningId == seasonPlanningId && p.Metric == "EBDG")
                 .ToList().FirstOrDefault(match);
-            this.isPrototypePlaceholder = isPrototypePlaceholder;
+            // The ordered quantity is no column of the planning row: it is the one the products grid beside this control loaded for it
+            DataRow gridRow = (Parent?.Controls.OfType<DevExpress.XtraGrid.GridControl>().FirstOrDefault()?.DataSource as DataTable)?.Rows.Cast<DataRow>()
+                .FirstOrDefault(r => product != null && r.Table.Columns.Contains("SeasonPlanningProductRowId") && Equals(r["SeasonPlanningProductRowId"], product.SeasonPlanningProductId));
+            orderedQuantity = gridRow == null || !gridRow.Table.Columns.Contains("OrderedQuantity") || gridRow["OrderedQuantity"] == DBNull.Value ? (decimal?)null : Convert.ToDecimal(gridRow["OrderedQuantity"]);
             labelCaption.Text = string.IsNullOrEmpty(previousCaption) ? currentCaption : previousCaption + " -> " + currentCaption;
             teCode.EditValue = product?.NewSeasonProductCode;
             teName.EditValue = product?.NewSeasonProductName;
@@ -100,6 +104,8 @@ namespace BackOffice
                 product.PlanningStatus = teStatus.Text;
                 product.SellInQuantity = seSellInQuantity.Value;
                 unitOfWork.CommitChanges();
+                string code = (product.NewSeasonProductCode ?? string.Empty).Trim();
+                string name = (product.NewSeasonProductName ?? string.Empty).Trim();
                 ProductSaved?.Invoke(this, new ProductSavedEventArgs
                 {
                     SeasonPlanningProductId = product.SeasonPlanningProductId,
@@ -110,10 +116,13 @@ namespace BackOffice
                     PlanningStatus = product.PlanningStatus,
                     SupplierId = product.SupplierId?.CompanyId,
                     SupplierName = product.SupplierId?.Name,
+                    OrderedQuantity = orderedQuantity,
                     BudgetSellInQuantity = product.SellInQuantity,
                     BudgetSellInValue = product.SellInValue,
                     BudgetSellOutValue = product.SellOutValue,
-                    IsPrototypePlaceholder = isPrototypePlaceholder
+                    // As the products grid marks them: a previous product whose code and name are blank or a PT code with a "Prototype #" name
+                    IsPrototypePlaceholder = !string.IsNullOrWhiteSpace(product.PreviousProductId)
+                        && (code.Length == 0 && name.Length == 0 || code.StartsWith("PT", StringComparison.OrdinalIgnoreCase) && name.StartsWith("Prototype #", StringComparison.OrdinalIgnoreCase))
                 });
             }
             catch (Exception ex)

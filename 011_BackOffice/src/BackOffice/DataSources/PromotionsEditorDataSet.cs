@@ -1889,7 +1889,7 @@ namespace BackOffice.DataSources
                 get
                 {
                     if (IsNull("ColorName"))
-                        throw new StrongTypingException("The value for column 'ColorName' in table 'Promotions' is DBNull.", null);
+                        return null;
                     return (string)this["ColorName"];
                 }
                 set { this["ColorName"] = value; }
