@@ -30,7 +30,7 @@ namespace Enterprise.Tests.BackOffice
                 main.Show();
                 foreach (ToolStripItem item in main.ScreenItems.Cast<ToolStripItem>().ToList())
                 {
-                    if (item.Name == "Lock")
+                    if (item.Name == "Lock" || item.Name == "Products filter") // dialogs
                         continue;
                     int before = main.MdiChildren.Length;
                     item.PerformClick();
