@@ -171,7 +171,7 @@ namespace DevExpress.XtraGrid
         {
             var cm = Grid.DataSource == null ? null : Grid.BindingContext?[Grid.DataSource, Grid.DataMember];
             var selected = Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).ToArray();
-            if (cm is CurrencyManager c) c.Refresh();
+            if (cm is CurrencyManager c) { c.EndCurrentEdit(); c.Refresh(); }
             foreach (int i in selected) if (i < Grid.Rows.Count) Grid.Rows[i].Selected = true;
             Grid.Invalidate();
         }
@@ -712,7 +712,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void ApplyStyles(DataGridViewCellFormattingEventArgs e, GridColumn column, object value)
         {
-            var appearance = new AppearanceObject();
+            var appearance = new AppearanceObject { Font = e.CellStyle.Font };
             OnRowStyle(e.RowIndex, column, value, appearance);
             var draw = new RowCellCustomDrawEventArgs(e.RowIndex, column, value, Convert.ToString(e.Value), appearance);
             CustomDrawCell?.Invoke(this, draw);
@@ -872,7 +872,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var rows = g.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)
                 .Concat(g.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex))
                 .Where(i => i >= 0 && i < RowCount).Distinct().OrderBy(i => i).ToArray();
-            if (rows.Length == 0 && IsValidRowHandle(FocusedRowHandle)) rows = new[] { FocusedRowHandle };
+            if (rows.Length == 0 && !OptionsSelection.MultiSelect && IsValidRowHandle(FocusedRowHandle)) rows = new[] { FocusedRowHandle };
             return rows;
         }
 
