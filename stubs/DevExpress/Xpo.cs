@@ -408,7 +408,7 @@ namespace DevExpress.Xpo
         {
             if (value == null) return DBNull.Value;
             var persistent = value as PersistentBase;
-            if (persistent != null) return Get(value.GetType()).GetKey(value) ?? DBNull.Value;
+            if (persistent != null) return ToDb(Get(value.GetType()).GetKey(value));
             if (value is Enum) return Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()));
             if (value is char) return value.ToString();
             return value;
@@ -924,10 +924,10 @@ namespace DevExpress.Xpo
             var references = new List<Tuple<PersistentBase, ColumnMap, object>>();
             foreach (var row in rows)
             {
-                object key;
+                object key, keyValue = null;
                 PersistentBase obj = null;
                 if (meta.KeyColumn != null && row.TryGetValue(meta.KeyColumn.Name, out key))
-                    obj = Kept(type, ClassMeta.FromDb(key, meta.Key.PropertyType));
+                    obj = Kept(type, keyValue = KeyFromDb(type, key));
                 if (obj == null || refresh)
                 {
                     bool isNew = obj == null;
@@ -937,7 +937,8 @@ namespace DevExpress.Xpo
                     {
                         object value;
                         if (!row.TryGetValue(column.Name, out value)) continue;
-                        if (column.IsReference) references.Add(Tuple.Create(obj, column, value));
+                        if (column.IsReference && column == meta.KeyColumn) column.Set(obj, keyValue);
+                        else if (column.IsReference) references.Add(Tuple.Create(obj, column, value));
                         else column.FromDb(obj, value);
                     }
                     obj.IsLoading = false;
@@ -947,18 +948,26 @@ namespace DevExpress.Xpo
             }
             foreach (var group in references.Where(r => !(r.Item3 is DBNull)).GroupBy(r => r.Item2.Type))
             {
-                var keyType = ClassMeta.Get(group.Key).Key.PropertyType;
-                var missing = group.Select(r => ClassMeta.FromDb(r.Item3, keyType)).Distinct().Where(k => Kept(group.Key, k) == null).ToList();
+                var missing = group.Select(r => KeyFromDb(group.Key, r.Item3)).Distinct().Where(k => Kept(group.Key, k) == null).ToList();
                 for (int i = 0; i < missing.Count; i += 1000)
                     LoadObjects(group.Key, new InOperator(ClassMeta.Get(group.Key).Key.Name, missing.Skip(i).Take(1000).ToList()), false);
             }
             foreach (var r in references)
             {
                 r.Item1.IsLoading = true;
-                r.Item2.Set(r.Item1, r.Item3 is DBNull ? null : Kept(r.Item2.Type, ClassMeta.FromDb(r.Item3, ClassMeta.Get(r.Item2.Type).Key.PropertyType)));
+                r.Item2.Set(r.Item1, r.Item3 is DBNull ? null : Kept(r.Item2.Type, KeyFromDb(r.Item2.Type, r.Item3)));
                 r.Item1.IsLoading = false;
             }
             return result;
+        }
+
+        /// <summary>A key of the class as its column holds it; a key that is a reference is the referenced object, read by its own key.</summary>
+        object KeyFromDb(Type type, object value)
+        {
+            var keyType = ClassMeta.Get(type).Key.PropertyType;
+            if (!typeof(PersistentBase).IsAssignableFrom(keyType)) return ClassMeta.FromDb(value, keyType);
+            object key = KeyFromDb(keyType, value);
+            return Kept(keyType, key) ?? GetObjectByKey(keyType, key);
         }
 
         /// <summary>The part of the criteria SQL can answer (comparisons of a column with a value, In, Is Null, And/Or of those), or null.</summary>
@@ -1559,12 +1568,47 @@ namespace DevExpress.Xpo
         object ICollection.SyncRoot { get { return this; } }
         IEnumerator IEnumerable.GetEnumerator() { return Items().GetEnumerator(); }
 
+        /// <summary>The class's properties, and for each reference property X the members X! (the object) and X!Key (its key).</summary>
         PropertyDescriptorCollection ITypedList.GetItemProperties(PropertyDescriptor[] listAccessors)
         {
-            return TypeDescriptor.GetProperties(ObjectType);
+            var properties = TypeDescriptor.GetProperties(ObjectType).Cast<PropertyDescriptor>().ToList();
+            return new PropertyDescriptorCollection(properties.Concat(properties.Where(p => typeof(PersistentBase).IsAssignableFrom(p.PropertyType))
+                .SelectMany(p => new PropertyDescriptor[] { new ReferenceMember(p, false), new ReferenceMember(p, true) })).ToArray());
         }
 
         string ITypedList.GetListName(PropertyDescriptor[] listAccessors) { return ObjectType.Name; }
+
+        /// <summary>X! or X!Key of a reference property X; setting X!Key sets X to the session's object with that key.</summary>
+        sealed class ReferenceMember : PropertyDescriptor
+        {
+            readonly PropertyDescriptor reference;
+            readonly bool key;
+
+            public ReferenceMember(PropertyDescriptor reference, bool key) : base(reference.Name + (key ? "!Key" : "!"), null)
+            {
+                this.reference = reference;
+                this.key = key;
+            }
+
+            public override Type ComponentType { get { return reference.ComponentType; } }
+            public override Type PropertyType { get { return key ? ClassMeta.Get(reference.PropertyType).Key.PropertyType : reference.PropertyType; } }
+            public override bool IsReadOnly { get { return reference.IsReadOnly; } }
+            public override bool CanResetValue(object component) { return false; }
+            public override void ResetValue(object component) { }
+            public override bool ShouldSerializeValue(object component) { return false; }
+
+            public override object GetValue(object component)
+            {
+                object value = reference.GetValue(component);
+                return key && value != null ? ClassMeta.Get(value.GetType()).GetKey(value) : value;
+            }
+
+            public override void SetValue(object component, object value)
+            {
+                if (value is DBNull) value = null;
+                reference.SetValue(component, key ? ((PersistentBase)component).Session.GetObjectByKey(reference.PropertyType, value) : value);
+            }
+        }
 
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; Reload(); }

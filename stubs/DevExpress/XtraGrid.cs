@@ -640,6 +640,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (column.ColumnEdit is RepositoryItemCheckEdit || (column.ColumnEdit == null && (type == typeof(bool) || type == typeof(bool?))))
                     gc = new DataGridViewCheckBoxColumn();
                 else gc = new DataGridViewTextBoxColumn();
+                if (column.ColumnEdit is RepositoryItemLookUpEditBase) gc.CellTemplate = new LookUpCell();
                 gc.Name = column.Name ?? column.FieldName;
                 gc.HeaderText = column.GetCaption();
                 gc.Width = Math.Max(column.Width, 20);
@@ -650,6 +651,17 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (column.IsUnbound || type == null) gc.DataPropertyName = "";
                 else gc.DataPropertyName = column.FieldName;
                 g.Columns.Add(gc);
+            }
+        }
+
+        /// <summary>A lookup column's cell: the text typed in it is the display text of the row chosen, its value that row's key.</summary>
+        sealed class LookUpCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                var lookup = (RepositoryItemLookUpEditBase)((GridColumn)OwningColumn.Tag).ColumnEdit;
+                var row = lookup.GetRows().Cast<object>().FirstOrDefault(r => string.Equals(lookup.GetDisplayValueText(r), Convert.ToString(formattedValue), StringComparison.CurrentCultureIgnoreCase));
+                return row != null ? lookup.GetKeyValue(row) : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
         }
 
