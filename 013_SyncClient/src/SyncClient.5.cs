@@ -492,6 +492,7 @@ namespace SyncClient
 		{
 			int createdCount = 0;
 			int updatedCount = 0;
+			var externalProperty = _context.Model.FindEntityType(typeof(TEntity))?.GetProperties().FirstOrDefault(p => ExternalCodePropertyNames.Contains(p.Name, StringComparer.OrdinalIgnoreCase))?.PropertyInfo;
 			foreach (var dto in dtos)
 			{
 				var exportKeyValues = keySelector(dto);
@@ -513,6 +514,7 @@ namespace SyncClient
 
 				var internalKeyBeforeMap = isNew ? null : GetPrimaryKeyValue(entity);
 				_mapper.Map(dto, entity);
+				externalProperty?.SetValue(entity, externalCode);
 				if (isNew)
 				{
 					ResetPrimaryKey(entity);
@@ -539,18 +541,18 @@ namespace SyncClient
 			}
 		}
 
+		private static readonly string[] ExternalCodePropertyNames = { "ExternalCode", "ExtCode", "ExternalId", "BarCode" };
+
 		private async Task<TEntity> FindEntityByExternalCode<TEntity>(string externalCode) where TEntity : class
 		{
 			var entityType = _context.Model.FindEntityType(typeof(TEntity));
 			if (entityType == null)
 				throw new InvalidOperationException($"Entity type {typeof(TEntity).Name} not found.");
 
-			var propertyNames = new[] { "ExternalCode", "ExtCode", "ExternalId", "BarCode" };
-
 			var properties = entityType.GetProperties();
 
 			var externalProperty = properties
-				.FirstOrDefault(p => propertyNames.Contains(p.Name, StringComparer.OrdinalIgnoreCase));
+				.FirstOrDefault(p => ExternalCodePropertyNames.Contains(p.Name, StringComparer.OrdinalIgnoreCase));
 
 			if (externalProperty == null)
 				return null;
@@ -561,7 +563,7 @@ namespace SyncClient
 			var equalExpression = Expression.Equal(propertyAccess, constant);
 			var lambda = Expression.Lambda<Func<TEntity, bool>>(equalExpression, parameter);
 
-			var query = _context.Set<TEntity>().AsNoTracking();
+			var query = _context.Set<TEntity>().AsQueryable();
 
 			var primaryKeyName = entityType.FindPrimaryKey()?.Properties.FirstOrDefault()?.Name;
 			if (!string.IsNullOrWhiteSpace(primaryKeyName))

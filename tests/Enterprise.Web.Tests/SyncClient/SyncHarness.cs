@@ -1,7 +1,9 @@
 using AutoMapper;
 using Enterprise.Web.Tests.WebApi;
 using Microsoft.Data.Sqlite;
+using System.Data.Common;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Diagnostics;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging.Abstractions;
 
@@ -26,7 +28,7 @@ public sealed class SyncHarness : IDisposable
         var baseAddress = Api.CreateClient().BaseAddress!;
 
         _storeConnection.Open();
-        Store = new Entities.AppDbContext(new DbContextOptionsBuilder<Entities.AppDbContext>().UseSqlite(_storeConnection).Options);
+        Store = new Entities.AppDbContext(new DbContextOptionsBuilder<Entities.AppDbContext>().UseSqlite(_storeConnection).AddInterceptors(new IdentityInsertOff()).Options);
         Store.Database.EnsureCreated();
 
         var configuration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string?>
@@ -49,6 +51,14 @@ public sealed class SyncHarness : IDisposable
         Store.AddRange(entities);
         await Store.SaveChangesAsync();
         Store.ChangeTracker.Clear();
+    }
+
+    /// <summary>SQL Server's SET IDENTITY_INSERT around rows with head office's keys: SQLite takes explicit keys as they are.</summary>
+    private sealed class IdentityInsertOff : DbCommandInterceptor
+    {
+        public override ValueTask<InterceptionResult<int>> NonQueryExecutingAsync(DbCommand command, CommandEventData eventData,
+            InterceptionResult<int> result, CancellationToken cancellationToken = default) =>
+            new(command.CommandText.StartsWith("SET IDENTITY_INSERT") ? InterceptionResult<int>.SuppressWithResult(0) : result);
     }
 
     public void Dispose()

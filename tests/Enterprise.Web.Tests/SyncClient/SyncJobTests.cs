@@ -110,6 +110,30 @@ public class SyncJobTests
     }
 
     [Fact]
+    public async Task MultibrandSecondSyncInOfAChangedStyleUpdatesTheRowTheFirstCreated()
+    {
+        using var sync = new SyncHarness();
+        await sync.Api.SeedAsync(new Product { ProductId = "FR-0471" },
+            new Style { StyleId = 501, ProductId = "FR-0471", Code = "FR-0471-50-NERO", ModifyTime = DateTime.Now.AddDays(-1) },
+            new StyleBarcode { Barcode = "8001234567890", StyleId = 501, BarcodeTypeId = 1, ModifyTime = DateTime.Now.AddDays(-1) });
+        await sync.SeedStoreAsync(NewStore(1, "1", isMultiBrand: true));
+        var operation = SyncProgram.ResolveOperation("SyncProductsForMultimarcaStore");
+
+        await operation.ExecuteAsync(sync.Client);
+        sync.Api.Read(db =>
+        {
+            var style = db.Styles.Single();
+            (style.Code, style.ModifyTime) = ("FR-0471-52-NERO", DateTime.Now.AddMinutes(1));
+            return db.SaveChanges();
+        });
+        await operation.ExecuteAsync(sync.Client);
+
+        var local = await sync.Store.Styles.AsNoTracking().SingleAsync();
+        Assert.Equal(("FR-0471-52-NERO", "501"), (local.Code, local.ExternalCode));
+        Assert.Equal(local.StyleId, (await sync.Store.StyleBarcodes.AsNoTracking().SingleAsync()).StyleId);
+    }
+
+    [Fact]
     public async Task SyncOutPostsTheRowsNotYetTransferredAndStampsThem()
     {
         using var sync = new SyncHarness();
