@@ -396,7 +396,10 @@ namespace DevExpress.XtraEditors
         protected override Control CreateInnerControl()
         {
             var picker = new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
-            picker.ValueChanged += (s, e) => { if (!updating) SetValueFromEditor(picker.Checked ? (object)picker.Value : null); };
+            EventHandler follow = (s, e) => { if (!updating) SetValueFromEditor(picker.Checked ? (object)picker.Value : null); };
+            picker.ValueChanged += follow;
+            picker.MouseDown += (s, e) => follow(s, e);
+            picker.KeyPress += (s, e) => follow(s, e);
             picker.DropDown += (s, e) => ShowPopup();
             picker.CloseUp += (s, e) => ClosePopup();
             return picker;
@@ -407,6 +410,8 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)PropertiesCore;
         DateTimePicker Picker => (DateTimePicker)InnerControl;
+
+        public override string Text => Properties.GetDisplayText(EditValue);
 
         public DateTime DateTime
         {
@@ -605,6 +610,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemColorEdit Properties => (RepositoryItemColorEdit)PropertiesCore;
 
         public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
+        public override object EditValue { get => base.EditValue; set => base.EditValue = value is int argb ? Color.FromArgb(argb) : value as Color? ?? Color.Empty; }
 
         public override void ShowPopup()
         {
@@ -1313,7 +1319,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         object dataSource;
         string displayMember = "", valueMember = "";
-        public object DataSource { get => dataSource; set { dataSource = value; OwnerEdit?.ShowValue(); } }
+        public object DataSource { get => dataSource; set { dataSource = value; if (GetRows() is IBindingList rows) rows.ListChanged += (s, e) => OwnerEdit?.ShowValue(); OwnerEdit?.ShowValue(); } }
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; OwnerEdit?.ShowValue(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OwnerEdit?.ShowValue(); } }
         public BestFitMode BestFitMode { get; set; }
