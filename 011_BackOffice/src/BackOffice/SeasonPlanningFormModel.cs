@@ -303,7 +303,7 @@ namespace BackOffice
         /// Matching is by prefix and ignores case. Any code starting with "PT" paired with a name
         /// starting with "Prototype #" counts as a placeholder.
         /// </summary>
-        private bool IsPrototypeDisplayValue(string code, string name)
+        internal static bool IsPrototypeDisplayValue(string code, string name)
         {
             return !string.IsNullOrWhiteSpace(code)
                 && !string.IsNullOrWhiteSpace(name)

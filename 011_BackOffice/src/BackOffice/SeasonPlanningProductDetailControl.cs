@@ -66,15 +66,15 @@ namespace BackOffice
 
         public void LoadProduct(string productId, int seasonPlanningId, string previousCaption, string currentCaption, bool isPrototypePlaceholder)
         {
-            Load(p => p.PreviousProductId == productId, seasonPlanningId, previousCaption, currentCaption, isPrototypePlaceholder);
+            Load(p => p.PreviousProductId == productId, seasonPlanningId, previousCaption, currentCaption);
         }
 
         public void LoadProductBySeasonPlanningProductId(Guid seasonPlanningProductId, int seasonPlanningId, string previousCaption, string currentCaption, bool isPrototypePlaceholder)
         {
-            Load(p => p.SeasonPlanningProductId == seasonPlanningProductId, seasonPlanningId, previousCaption, currentCaption, isPrototypePlaceholder);
+            Load(p => p.SeasonPlanningProductId == seasonPlanningProductId, seasonPlanningId, previousCaption, currentCaption);
         }
 
-        private void Load(Func<SeasonPlanningProducts, bool> match, int seasonPlanningId, string previousCaption, string currentCaption, bool isPrototypePlaceholder)
+        private void Load(Func<SeasonPlanningProducts, bool> match, int seasonPlanningId, string previousCaption, string currentCaption)
         {
             unitOfWork = ConnectionHelper.CreateNewUnitOfWork(BOApp.RemoteConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
             product = unitOfWork.Query<SeasonPlanningProducts>()
@@ -122,7 +122,7 @@ namespace BackOffice
                     BudgetSellOutValue = product.SellOutValue,
                     // As the products grid marks them: a previous product whose code and name are blank or a PT code with a "Prototype #" name
                     IsPrototypePlaceholder = !string.IsNullOrWhiteSpace(product.PreviousProductId)
-                        && (code.Length == 0 && name.Length == 0 || code.StartsWith("PT", StringComparison.OrdinalIgnoreCase) && name.StartsWith("Prototype #", StringComparison.OrdinalIgnoreCase))
+                        && (code.Length == 0 && name.Length == 0 || SeasonPlanningForm.IsPrototypeDisplayValue(code, name))
                 });
             }
             catch (Exception ex)
