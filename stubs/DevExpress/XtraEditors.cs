@@ -719,6 +719,7 @@ namespace DevExpress.XtraEditors
             base.ShowPopup();
             var list = new CheckedListBox { CheckOnClick = true, Height = Math.Min(300, 18 * Math.Max(1, Properties.Items.Count) + 4), Width = Math.Max(Width, 150) };
             foreach (CheckedListBoxItem item in Properties.Items) list.Items.Add(item, item.CheckState == CheckState.Checked);
+            list.ItemCheck += (s, e) => { if (!Properties.Items[e.Index].Enabled) e.NewValue = e.CurrentValue; };
             list.ItemCheck += (s, e) => BeginInvoke((Action)(() =>
             {
                 for (int i = 0; i < Properties.Items.Count; i++) Properties.Items[i].CheckState = list.GetItemChecked(i) ? CheckState.Checked : CheckState.Unchecked;

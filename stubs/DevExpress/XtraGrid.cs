@@ -158,13 +158,26 @@ namespace DevExpress.XtraGrid
             if (!initializing) (mainView as ColumnView)?.PrepareColumns();
             Grid.DataSource = null;
             Grid.DataMember = "";
+            if (boundList != null) boundList.ListChanged -= CancelEditOnReset;
+            boundList = null;
             if (dataSource != null)
             {
-                Grid.DataSource = dataSource;
                 // A DataMember that names no list of the source (left from another source) shows the source itself.
-                Grid.DataMember = ListBindingHelper.GetListItemProperties(dataSource).Find(dataMember, false) != null ? dataMember : "";
+                string member = ListBindingHelper.GetListItemProperties(dataSource).Find(dataMember, false) != null ? dataMember : "";
+                // As DevExpress, the open cell edit is closed before the grid handles a reset of its list.
+                boundList = Grid.BindingContext[dataSource, member] as CurrencyManager;
+                if (boundList != null) boundList.ListChanged += CancelEditOnReset;
+                Grid.DataSource = dataSource;
+                Grid.DataMember = member;
             }
             (mainView as ColumnView)?.Attach();
+        }
+
+        CurrencyManager boundList;
+
+        void CancelEditOnReset(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.Reset && Grid.IsCurrentCellInEditMode) Grid.CancelEdit();
         }
 
         public void RefreshDataSource()
