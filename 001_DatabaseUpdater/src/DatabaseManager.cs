@@ -242,8 +242,8 @@ namespace DatabaseUpdater
 		{
 			try
 			{
-				DacPackage dacPackage = DacPackage.Load(dacpacPath);
-				return dacPackage.Version;
+				using(DacPackage dacPackage = DacPackage.Load(dacpacPath))
+					return dacPackage.Version;
 			}
 			catch(Exception ex)
 			{
