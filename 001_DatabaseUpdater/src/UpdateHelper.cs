@@ -80,7 +80,7 @@ namespace DatabaseUpdater
                 string url = match.Groups["url"].Value;
                 if (!Uri.IsWellFormedUriString(url, UriKind.Absolute))
                 {
-                    url = new Uri(new Uri(baseUrl), url).ToString();
+                    url = new Uri(new Uri(baseUrl.EndsWith("/") ? baseUrl : baseUrl + "/"), url).ToString();
                 }
                 sqlUrls.Add(url);
             }
