@@ -32,7 +32,7 @@ namespace WebApi.Controllers.Sync
                         .Where(b2b => b2b.DestinationCompanyId == companyId || b2b.SourceCompanyId == companyId)
                         .Where(b2b => b2b.EndDate > DateOnly.FromDateTime(DateTime.Now))
                         .ToListAsync();
-                    return Ok(entity);
+                    return Ok(_mapper.Map<List<B2bpriceListDto>>(entity));
                 }
             }
 
