@@ -37,7 +37,7 @@ public class ContactClusterDetailsController(AppDbContext context, IMapper mappe
                 ccd => ccd.ContactId,
                 c => c.ContactId,
                 (ccd, c) => new { ccd, c })
-                .GroupJoin(_context.SharedContacts.AsNoTracking(),                   
+                .GroupJoin(_context.SharedContacts.AsNoTracking().Where(sc => sc.StoreId == storeId),
                 joined => joined.c.ContactId,
                 sc => sc.ContactId,
                 (joined,scs) => new { joined.ccd, joined.c, scs })
