@@ -48,7 +48,7 @@ public class ContactsController : ControllerBase
             var sharedContacts = directContacts.Where(id => !directContactIdsHashSet.Contains(id.Value)).ToList();
 
             var sharedContactsData = new List<ContactDto>();
-            if (sharedContacts.Any())
+            if (skip == 0 && sharedContacts.Any())
             {
                 foreach (var sharedContact in sharedContacts)
                 {
@@ -85,8 +85,8 @@ public class ContactsController : ControllerBase
                         {
                             Contact = c,
                             FidelityCard = fd
-                        }).Where(x => x.Contact.ContactId == contactId || x.Contact.FiscalCode == fiscalCode ||
-                                    x.FidelityCard.CardBarcode == fidelityCardBarcode).Select(x => x.Contact)
+                        }).Where(x => x.Contact.ContactId == contactId || (fiscalCode != null && x.Contact.FiscalCode == fiscalCode) ||
+                                    (fidelityCardBarcode != null && x.FidelityCard.CardBarcode == fidelityCardBarcode)).Select(x => x.Contact)
                     .ProjectTo<ContactDto>(_mapper.ConfigurationProvider).ToListAsync();
 
             if (contacts.Count == 0)
