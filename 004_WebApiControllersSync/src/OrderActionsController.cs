@@ -24,6 +24,7 @@ public class OrderActionsController : BaseBigIModifyTimeController<OrderAction, 
         {
             var p = await _context.Set<OrderAction>()
                 .Where(x => x.OrderId == orderId)
+                .OrderBy(x => x.OrderActionId)
                 .Skip(skip).Take(top)
                 .ProjectTo<OrderActionDto>(_mapper.ConfigurationProvider)
                 .ToListAsync();
