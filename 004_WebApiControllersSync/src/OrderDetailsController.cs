@@ -20,7 +20,7 @@ namespace WebApi.Controllers.Sync
             try
             {
                 var entities = await _context.Set<OrderDetail>().Where(x => x.OrderedQuantity != decimal.Zero && x.OrderId == orderId)
-                    .OrderBy(x => x.OrderId).Skip(skip).Take(top).ProjectTo<OrderDetailDto>(_mapper.ConfigurationProvider)
+                    .OrderBy(x => x.OrderId).ThenBy(x => x.OrderDetailId).Skip(skip).Take(top).ProjectTo<OrderDetailDto>(_mapper.ConfigurationProvider)
                     .ToListAsync();
 
 
