@@ -57,7 +57,6 @@ namespace WebApi.Controllers.Sync
                     _ = _context.Set<Order>().Add(existingOrder);
                 }
                 _ = _mapper.Map(order, existingOrder);
-                _ = await _context.SaveChangesAsync();
 
                 foreach (var orderAction in order.OrderActions)
                 {
@@ -69,7 +68,6 @@ namespace WebApi.Controllers.Sync
                         _ = _context.Set<OrderAction>().Add(existingOrderAction);
                     }
                     _ = _mapper.Map(orderAction, existingOrderAction);
-                    _ = await _context.SaveChangesAsync();
                 }
 
                 foreach (var orderDetail in order.OrderDetails)
@@ -83,7 +81,6 @@ namespace WebApi.Controllers.Sync
                         _ = _context.Set<OrderDetail>().Add(existingOrderDetail);
                     }
                     _ = _mapper.Map(orderDetail, existingOrderDetail);
-                    _ = await _context.SaveChangesAsync();
                     foreach (var orderDetailDiscount in orderDetail.OrderDetailDiscounts)
                     {
                         var existingOrderDetailDiscount = await _context.Set<OrderDetailDiscount>().FindAsync(orderDetailDiscount.OrderDiscountId);
@@ -94,7 +91,6 @@ namespace WebApi.Controllers.Sync
                             _ = _context.Set<OrderDetailDiscount>().Add(existingOrderDetailDiscount);
                         }
                         _ = _mapper.Map(orderDetailDiscount, existingOrderDetailDiscount);
-                        _ = await _context.SaveChangesAsync();
                     }
 
                     foreach (var orderDetailCustomization in orderDetail.OrderDetailCustomizations)
@@ -107,7 +103,6 @@ namespace WebApi.Controllers.Sync
                             _ = _context.Set<OrderDetailCustomization>().Add(existingOrderDetailCustomization);
                         }
                         _ = _mapper.Map(orderDetailCustomization, existingOrderDetailCustomization);
-                        _ = await _context.SaveChangesAsync();
                     }
 
                     foreach (var orderActionDetail in orderDetail.OrderActionDetails)
@@ -120,7 +115,6 @@ namespace WebApi.Controllers.Sync
                             _ = _context.Set<OrderActionDetail>().Add(existingOrderActionDetail);
                         }
                         _ = _mapper.Map(orderActionDetail, existingOrderActionDetail);
-                        _ = await _context.SaveChangesAsync();
                     }
 
                     if (orderDetail.OrderDetailGlass is { } orderDetailGlass)
@@ -133,9 +127,9 @@ namespace WebApi.Controllers.Sync
                             _ = _context.Set<OrderDetailGlass>().Add(existingOrderDetailGlass);
                         }
                         _ = _mapper.Map(orderDetailGlass, existingOrderDetailGlass);
-                        _ = await _context.SaveChangesAsync();
                     }
                 }
+                _ = await _context.SaveChangesAsync();
                 return Ok(new { message = "Order synced successfully" });
 
             }
