@@ -71,7 +71,6 @@ namespace WebApi.Controllers.Sync
             {
 
                 _context.RemoveRange(entityDetails);
-                await _context.SaveChangesAsync();
             }
 
             var entity = await _context.Set<ProductContainer>().FindAsync(productContainer.ProductContainerId);
