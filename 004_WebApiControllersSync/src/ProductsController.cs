@@ -12,7 +12,7 @@ namespace WebApi.Controllers.Sync
 {
    [Route("api/[controller]")]
     [ApiController]
-    [AllowAnonymous]
+    [Authorize]
     public class ProductsController : ControllerBase
     {
         protected readonly AppDbContext _context;
