@@ -43,8 +43,11 @@ namespace WebApi.Controllers.Sync
                         l => l.LayoutId,     // Inner key selector (Layout)
                         (sL, l) => new { StoreLayout = sL, Layout = l } // Result selector
                     )
-                    .Where(x => x.Layout.LastUpdateTime > lastUpdateTime)
+                    .Where(x => (x.StoreLayout.StoreId == null || x.StoreLayout.StoreId == storeId) && x.Layout.LastUpdateTime > lastUpdateTime)
                     .Select(x => x.StoreLayout) 
+                    .OrderBy(x => x.StoreLayoutId)
+                    .Skip(skip)
+                    .Take(top)
                     .ProjectTo<StoreLayoutDto>(_mapper.ConfigurationProvider)
                     .ToListAsync();
 
