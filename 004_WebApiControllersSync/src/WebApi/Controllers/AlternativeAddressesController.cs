@@ -12,7 +12,7 @@ namespace WebApi.Controllers
 {
     [Route("api/[controller]")]
     [ApiController]
-    [AllowAnonymous]
+    [Authorize]
     public class AlternativeAddressesController : ControllerBase
     {
         protected readonly AppDbContext _context;
