@@ -104,6 +104,10 @@ namespace IPosUpdater
                 Util.LogMessageToDisk("Could not check local WS Version, Installing anyway.. ");
                 return true;
             }
+            finally
+            {
+                webClient.Dispose();
+            }
 
             return false;
         }
