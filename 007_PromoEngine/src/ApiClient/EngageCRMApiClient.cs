@@ -119,7 +119,7 @@ namespace PromoEngine.ApiClient
                 throw new Exception($"Error Getting Token. HTTPStatusCode {response.StatusCode}");
 
             auth_token = Data.access_token;
-            tokenExpiryDate = DateTime.Now.AddHours(24);
+            tokenExpiryDate = Data.expires_in > 0 ? DateTime.Now.AddSeconds(Data.expires_in) : DateTime.Now.AddHours(24);
         }
         private void GetXMHTToken()
         {
