@@ -299,8 +299,8 @@ namespace PromoEngine.Fidelity
                 {
                     CardInfo = new CardInfo
                     {
-                        AvailablePointsAmount = availableLoyaltyCard != null ? availableLoyaltyCard.PointsBalance.Value : 0,
-                        TotalPointsAmount = availableLoyaltyCard != null ? availableLoyaltyCard.PointsBalance.Value : 0,
+                        AvailablePointsAmount = availableLoyaltyCard != null ? availableLoyaltyCard.PointsBalance.GetValueOrDefault() : 0,
+                        TotalPointsAmount = availableLoyaltyCard != null ? availableLoyaltyCard.PointsBalance.GetValueOrDefault() : 0,
                         BlockedPointsAmount = 0,
                         CardStatus = CardStatus.Active,
                         ExpireDate = expiryDate
@@ -404,8 +404,8 @@ namespace PromoEngine.Fidelity
                 {
                     CardInfo = new CardInfo
                     {
-                        AvailablePointsAmount = availableLoyaltyCard != null ? availableLoyaltyCard.PointsBalance.Value : 0,
-                        TotalPointsAmount = availableLoyaltyCard != null ? availableLoyaltyCard.PointsBalance.Value : 0,
+                        AvailablePointsAmount = availableLoyaltyCard != null ? availableLoyaltyCard.PointsBalance.GetValueOrDefault() : 0,
+                        TotalPointsAmount = availableLoyaltyCard != null ? availableLoyaltyCard.PointsBalance.GetValueOrDefault() : 0,
                         BlockedPointsAmount = 0,
                         CardStatus = CardStatus.Active,
                         ExpireDate = expiryDate
