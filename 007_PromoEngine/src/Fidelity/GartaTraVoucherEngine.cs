@@ -72,7 +72,7 @@ namespace PromoEngine.Fidelity
             catch (Exception ex)
             {
                 Console.WriteLine("Eroare la obținerea voucherelor: " + ex.Message);
-                return new List<Voucher>();
+                throw;
             }
         }
 
