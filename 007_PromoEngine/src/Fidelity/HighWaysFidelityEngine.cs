@@ -301,7 +301,7 @@ namespace PromoEngine.Fidelity
             catch (Exception ex)
             {
                 Error error = null;
-                if(ex.Message.Contains("(400) Richiesta non valida."))
+                if(ex is KeyNotFoundException || ex.Message.Contains("(400) Richiesta non valida."))
                     error = new Error
                     {
                         Code = "NOTFOUND",
@@ -333,6 +333,8 @@ namespace PromoEngine.Fidelity
             if (!response.IsSuccessful)
             {
                 if (response.ResponseStatus == ResponseStatus.TimedOut || response.ResponseStatus == ResponseStatus.Error) throw new Exception(response.ErrorMessage);
+
+                if (response.StatusCode == System.Net.HttpStatusCode.BadRequest) throw new KeyNotFoundException(response.Content);
 
                 throw new Exception(response.Content);
             }

@@ -84,7 +84,7 @@ namespace Enterprise.Tests.PromoEngineTests
                 Assert.Equal("Bearer T1", server.Authorizations.Last());
 
                 Assert.Equal(CardStatus.Inactive, engine.GetCardInfo("0480000000024").CardInfo.CardStatus);
-                Assert.Equal("UNEXPECTED", engine.GetCardInfo("0480000000031").Error.Code);
+                Assert.Equal("NOTFOUND", engine.GetCardInfo("0480000000031").Error.Code);
                 Assert.Equal(1, server.Requests.Count(r => r.StartsWith("POST /loyaltycard/api/auth/login")));
             }
         }
