@@ -89,7 +89,7 @@ namespace PromoEngine.Fidelity.Models.HighWays
         {
             if (content.Contains("message\":["))
             {
-                content = content.Replace("message", "messages");
+                content = content.Replace("\"message\":[", "\"messages\":[");
             }
 
             return JsonConvert.DeserializeObject<HWSErrorResponse>(content);
