@@ -321,7 +321,8 @@ namespace PromoEngine.Fidelity
             
             string amountSignDis = amountSign;
             int cashier = 1;
-            int.TryParse(GetValueFromDatabase("UserCode", "SecuritySystemUser", "Oid", shoppingCart.CashierUserId.ToString(), null, null), out cashier);
+            if (int.TryParse(GetValueFromDatabase("UserCode", "SecuritySystemUser", "Oid", shoppingCart.CashierUserId.ToString(), null, null), out int parsedCashier))
+                cashier = parsedCashier;
             string card = shoppingCart.PaybackCard.CardNumber;
             string extOrderNum = null;
             if (shoppingCart.OrderId != null && shoppingCart.OrderId != Guid.Empty)
