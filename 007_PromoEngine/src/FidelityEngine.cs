@@ -109,7 +109,8 @@ namespace PromoEngine
                 con.Open();
 
                 SqlDataReader reader = com.ExecuteReader();
-                reader.Read();
+                if (!reader.Read())
+                    return points;
 
                 decimal spendAmountForPoint = (decimal)reader["SpendAmountForPoint"];
                 decimal discountedItemsPointsMultiplier = (decimal)reader["DiscountedItemsPointsMultiplier"];
