@@ -17,16 +17,17 @@ namespace PromoEngine
 
             byte[] bytes = (byte[])picture;
 
-            var ms = new MemoryStream(bytes);
-            Image image = Image.FromStream(ms, true, true);
-            Image thumb = ResizeImage(image);
+            using (var ms = new MemoryStream(bytes))
+            using (Image image = Image.FromStream(ms, true, true))
+            using (Image thumb = ResizeImage(image))
+            {
+                MemoryStream stream = new MemoryStream();
+                thumb.Save(stream, ImageFormat.Jpeg);
+                byte[] byteArray = new byte[stream.Length];
 
-            MemoryStream stream = new MemoryStream();
-            thumb.Save(stream, ImageFormat.Jpeg);
-            byte[] byteArray = new byte[stream.Length];
-
-            byteArray = stream.ToArray();
-            return byteArray;
+                byteArray = stream.ToArray();
+                return byteArray;
+            }
         }
         public static System.Drawing.Size ResizeKeepAspect(System.Drawing.Size src, int maxWidth, int maxHeight)
         {
