@@ -36,9 +36,9 @@ namespace PromoEngine
 
         private string GetDBLevelFromDatabase()
         {
-            SqlConnection sqlConnection = new SqlConnection(RemoteConnectionString);
             string dbLevel = "S";
 
+            using (SqlConnection sqlConnection = new SqlConnection(RemoteConnectionString))
             using (SqlCommand cmd = new SqlCommand("SELECT UPPER(dbo.DBExtendedProp('DBLevel'))", sqlConnection))
             {
                 sqlConnection.Open();
@@ -83,7 +83,7 @@ namespace PromoEngine
             {
                 conn.Open();
                 SqlConnection conn2 = new SqlConnection(CentralConnectionString);
-                Task t = Task.Run(() => conn2.Open());
+                Task t = Task.Run(() => { using (conn2) conn2.Open(); });
                 if (t.Wait(TimeSpan.FromSeconds(3)))
                     connCentral.Open();
 
