@@ -8,14 +8,15 @@ namespace PromoEngine.Log
         {
             try
             {
-                String logDir = GetLogDir("IPOS.PE");
                 String logErr = GetLogFile("IPOS.PE", "ERR");
                 String logTrace = GetLogFile("IPOS.PE", "Trace");
+                String logDir = System.IO.Path.GetDirectoryName(logErr);
                 String msg = "";
                 String stackTrace = "";
                 //verifica se directory esiste
                 if (!System.IO.Directory.Exists(logDir))
                     System.IO.Directory.CreateDirectory(logDir);
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(logTrace));
                 //scrittura su file ERR
                 msg = System.DateTime.Now.ToString("dd/MM/yy HH:mm:ss") + ": " + ex.Message;
                 stackTrace = "    STACK TRACE: " + ex.StackTrace;
