@@ -8,8 +8,8 @@ namespace PromoEngine.Log
         {
             try
             {
-                String logDir = GetLogDir(module);
                 String logTrace = GetLogFile(module, "Trace");
+                String logDir = System.IO.Path.GetDirectoryName(logTrace);
                 String fullMessage = System.DateTime.Now.ToString("dd/MM/yy HH:mm:ss") + " : " + message;
                 //verifica se directory esiste
                 if (!System.IO.Directory.Exists(logDir))
