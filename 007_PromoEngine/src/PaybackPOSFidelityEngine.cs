@@ -5,6 +5,7 @@ using System.Configuration;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using static PromoEngine.Fidelity.FidelityInterfaces;
@@ -636,7 +637,7 @@ namespace PromoEngine
 
         private decimal GetDiscountValue(int pointsAmount)
         {
-            return pointsAmount * -1 / 200;
+            return pointsAmount * -1 / 200m;
         }
 
         public FidelityResponse Enroll(EnrollRequest enrollRequest)
@@ -1217,7 +1218,10 @@ namespace PromoEngine
 
         public override void Dispose()
         {
-            paybackClient.Close();
+            if (paybackClient.State == CommunicationState.Faulted)
+                paybackClient.Abort();
+            else
+                paybackClient.Close();
         }
 
         public override FidelityResponse GetLoyaltyContact(Contact contact)
