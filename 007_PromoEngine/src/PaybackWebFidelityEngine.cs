@@ -257,7 +257,7 @@ namespace PromoEngine
 
 		private decimal GetDiscountValue(int pointsAmount)
 		{
-			return -1 * pointsAmount / 200;
+			return -1m * pointsAmount / 200;
 		}
 
 		public override void Dispose()
