@@ -123,7 +123,7 @@ namespace PromoEngine.Vouchers
                 foreach (IssuedCardOperation o in opResult.Operations)
                 {
                     if (o.OperationType == eOperationType.Issued)
-                        result.CurrencyId = opResult.Operations[0].CurrencyID;
+                        result.CurrencyId = o.CurrencyID;
                     else if (o.OperationType == eOperationType.Locked)
                         result.IsLocked = true;
                 }
