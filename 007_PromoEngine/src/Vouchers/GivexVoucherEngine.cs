@@ -38,6 +38,7 @@ namespace PromoEngine.Vouchers
             // 1 - Activate.
             try
             {
+                proxy.Url = primaryEndpointAddress;
                 string[] response = proxy.Activate(languageCode, transactionNumber.ToString(), userId, password, code, amount, 
                                                    null, 
                                                    null, 
@@ -112,6 +113,7 @@ namespace PromoEngine.Vouchers
             // 1 - Check balance.
             try
             {
+                proxy.Url = primaryEndpointAddress;
                 string[] response = proxy.SecureBalance(languageCode, programSpecificData, userId, password, code, securityCode, totalCheckAmount);
                 var voucher = CreateVoucherFromOperationResult(response, "dc_994", code);
                 return voucher;
@@ -268,7 +270,7 @@ namespace PromoEngine.Vouchers
                 var activateResponse = MapActivateResponse(response);
                 if (activateResponse.Result != ResultCode.OK)
                 {
-                    ManageResponse(activateResponse.Result, activateResponse.CertificateBalance);
+                    ManageResponse(activateResponse.Result, activateResponse.CertificateBalance ?? activateResponse.GivexTransactionReference);
                 }
                 else
                 {
@@ -290,7 +292,7 @@ namespace PromoEngine.Vouchers
                 var redeemResponse = MapSecureRedemptionResponse(response);
                 if (redeemResponse.Result != ResultCode.OK)
                 {
-                    ManageResponse(redeemResponse.Result, redeemResponse.CertificateBalance);
+                    ManageResponse(redeemResponse.Result, redeemResponse.CertificateBalance ?? redeemResponse.GivexTransactionReference);
                 }
                 else
                 {
