@@ -23,8 +23,8 @@ namespace PromoEngine.Vouchers
         private string Endpoint;
         private string Platform;
         private int Timeout;
-        private static string Token;
-        private static DateTime? TokenExpiryDate;
+        private string Token;
+        private DateTime? TokenExpiryDate;
 
         public HighWaysDiscountVoucherEngine(string clientId, string clientSecret, string username, string password, string storeCode, string counterCode,
             string companyCode, string endpoint, string platform, int timeout, int storeId, int cashRegister)
@@ -49,7 +49,7 @@ namespace PromoEngine.Vouchers
             try
             {
                 if (!string.IsNullOrEmpty(Token))
-                    if (TokenExpiryDate.Value >= DateTime.Now.AddMinutes(5))
+                    if (TokenExpiryDate >= DateTime.Now.AddMinutes(5))
                         return;
 
                 var loginRestClient = new RestClient($"{this.Endpoint}auth/login");
@@ -286,6 +286,17 @@ namespace PromoEngine.Vouchers
 
             if (!response.IsSuccessful)
             {
+                if (string.IsNullOrEmpty(unlockCode))
+                {
+                    try
+                    {
+                        this.Unlock(code, amount, null);
+                    }
+                    catch (VoucherException)
+                    {
+                    }
+                }
+
                 if ((response.ResponseStatus == ResponseStatus.TimedOut) || (response.ResponseStatus == ResponseStatus.Error))
                     throw new VoucherException(ErrorType.Unknown, response.ErrorMessage);
 
