@@ -580,6 +580,9 @@ namespace PromoEngine.Vouchers
 
                 case "VPV":
                     return VoucherCategory.VPV;
+
+                case "VEC":
+                    return VoucherCategory.VEC;
                 
                 default:
                     throw new Exception("Invalid voucher categoryCode " + categoryCode);
@@ -600,7 +603,7 @@ namespace PromoEngine.Vouchers
                 new[]
                 {
                     new SqlParameter("@repository", (object)repository ?? DBNull.Value),
-                    new SqlParameter("@category", category.ToString())
+                    new SqlParameter("@category", category == VoucherCategory.VDP ? "VD%" : category.ToString())
                 });
         }
 
