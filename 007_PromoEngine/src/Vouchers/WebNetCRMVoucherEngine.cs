@@ -88,7 +88,7 @@ namespace PromoEngine.Vouchers
             catch (Exception ex)
             {
                 Console.WriteLine("Eroare la obținerea voucherelor: " + ex.Message);
-                return new List<Voucher>();
+                throw;
             }
         }
 
