@@ -74,7 +74,7 @@ namespace PromoEngine
         [JsonProperty("employee", NullValueHandling = NullValueHandling.Ignore)]
         public string Employee { get; set; }
 
-        [JsonProperty("extOrderNum ", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("extOrderNum", NullValueHandling = NullValueHandling.Ignore)]
         public string ExtOrderNum { get; set; }
     }
 
