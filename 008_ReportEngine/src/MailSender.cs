@@ -117,7 +117,8 @@ namespace ReportEngine
                     // If setting SmtpSecureOption exists, then parse it to SecureSocketOptions
                     if (!string.IsNullOrEmpty(smtpSecureOption))
                     {   //if setting is not valid, then set to Auto
-                        Enum.TryParse(smtpSecureOption, true, out secureOption);
+                        if (!Enum.TryParse(smtpSecureOption, true, out secureOption))
+                            secureOption = SecureSocketOptions.Auto;
                     }
 
                     client.CheckCertificateRevocation = smtpCheckCertificateRevocation;
@@ -126,8 +127,8 @@ namespace ReportEngine
                         smtpServer, smtpPort, smtpUserName, smtpDefaultSender) +
                         string.Format("SecureOption: {0}; CheckCertificateRevocation={1}", secureOption, smtpCheckCertificateRevocation));
 
-                    // Connection, login and send failures are caught below and only logged. The
-                    // caller is not told the mail failed.
+                    // Connection, login and send failures are caught below, logged and passed on
+                    // to the caller.
                     client.Connect(smtpServer, smtpPort, secureOption);
                     ReportEngine.WriteLog("SMTP SERVER CONNECTION SUCCESSFULL");
 
@@ -143,6 +144,7 @@ namespace ReportEngine
                 {
                     ReportEngine.WriteLog("SMTP SERVER CONNECTION FAILED");
                     ReportEngine.WriteLog(ex.Message);
+                    throw;
                 }
             }
         }
