@@ -180,7 +180,8 @@ namespace ReportEngine
                 Period = new ReportPeriod(subscription.ReportSubscriptionId),
                 DataSource = dataView
             };            
-            document.LoadLayout(GetLayoutFile(subscription.ReportId));
+            string layoutFile = GetLayoutFile(subscription.ReportId);
+            document.LoadLayout(layoutFile);
             GetEntityInfo(groupFilter, out string entityName, out string entityEmail, out List<Stores> stores);
             document.StoresList = stores;
             document.FileDepth = subscription.FileDepth;
@@ -207,6 +208,8 @@ namespace ReportEngine
             finally
             {
                 docStream.Dispose();
+                if (string.IsNullOrEmpty(subscription.ReportId.TemplateFilePath))
+                    File.Delete(layoutFile);
             }
         }
 
@@ -374,6 +377,8 @@ namespace ReportEngine
                     result.Add(null);
                     return result;
                 }
+                if (dataView.Count == 0)
+                    return result;
                 int currentValue = (int)dataView[0][prop];
                 foreach (DataViewRecord record in dataView)
                 {
