@@ -34,7 +34,7 @@ namespace ReportEngine
 
             using (var printTool = new ReportPrintTool(xtraReport, false))
             {
-                printTool.ShowPreviewDialog();
+                xtraReport.CreateDocument();
             }
 
             MemoryStream ms = new MemoryStream();
