@@ -288,11 +288,12 @@ namespace ElectronicInvoice
                     File.WriteAllBytes($@"{dirInfo.FullName}\{file.Filename}", file.FileContent);
                 }
 
-                ZipArchive zip = new ZipArchive();
-                zip.AddDirectory(zipDirectory, "FattureElettroniche");
-
                 string zipFilename = $@"{zipDirectory}\FatturaElettronica{DateTime.Now:dd-MM-yyyy HHmmss}.zip";
-                zip.Save(zipFilename);
+                using (ZipArchive zip = new ZipArchive())
+                {
+                    zip.AddDirectory(zipDirectory, "FattureElettroniche");
+                    zip.Save(zipFilename);
+                }
 
                 byte[] zipBytes = File.ReadAllBytes(zipFilename);
                 using (MemoryStream ms = new MemoryStream(zipBytes))
@@ -346,7 +347,7 @@ namespace ElectronicInvoice
                 // accept only valid SSL certificates
                 smtpClient.ServerCertificateValidationCallback = (s, c, h, e) => e == SslPolicyErrors.None;
 
-                smtpClient.Connect(pECServerSmtp, pECServerPort, MailKit.Security.SecureSocketOptions.SslOnConnect);
+                smtpClient.Connect(pECServerSmtp, pECServerPort, pECServerEnableSSL ? MailKit.Security.SecureSocketOptions.SslOnConnect : MailKit.Security.SecureSocketOptions.StartTlsWhenAvailable);
                 smtpClient.Authenticate(pECServerUsername, pECServerPassword);
 
                 for (int i = 0; i < files.Count; i += invoicesPerEmail)
