@@ -110,7 +110,7 @@ namespace ElectronicInvoice
             root.Add(CbcElement("IssueDate", FormatDate(invoiceDate)));
 
             if (creditNote) root.Add(CbcElement("CreditNoteTypeCode", "381"));
-            else root.Add(CbcElement("InvoiceTypeCode", MapInvoiceTypeCode(invoiceRow.TipoDocumento)));
+            else root.Add(CbcElement("InvoiceTypeCode", MapInvoiceTypeCode(invoiceRow.IsTipoDocumentoNull() ? null : invoiceRow.TipoDocumento)));
 
             AddDocumentNotes(root, customerRow, invoiceRow);
             root.Add(CbcElement("DocumentCurrencyCode", currency));
