@@ -189,13 +189,23 @@ namespace CynoVex
 
             CynoVex.wsObnovikCasAuthServiceV2.auth_service_v2PortTypeClient sh = new
             wsObnovikCasAuthServiceV2.auth_service_v2PortTypeClient();
-            CynoVex.wsObnovikCasAuthServiceV2.LoginUserData res = sh.authenticateUser(
+            CynoVex.wsObnovikCasAuthServiceV2.LoginUserData res;
+            try
+            {
+            res = sh.authenticateUser(
             security_key,
             sys_country_id,
             customer_number,
             username,
             password,
             manufacturer_code);
+            sh.Close();
+            }
+            catch
+            {
+                sh.Abort();
+                throw;
+            }
             return (res.sso2_ident);
         }
      
@@ -262,29 +272,34 @@ namespace CynoVex
                     request.ContentLength = byteArray.Length;
 
                     // Get the request stream.
-                    System.IO.Stream dataStream = request.GetRequestStream();
-
+                    using (System.IO.Stream dataStream = request.GetRequestStream())
+                    {
                     // Write the data to the request stream.
                     dataStream.Write(byteArray, 0, byteArray.Length);
 
                     // Close the Stream object.
                     dataStream.Close();
+                    }
                 }
-                System.Net.HttpWebResponse response =
-     (System.Net.HttpWebResponse)request.GetResponse();
+                using (System.Net.HttpWebResponse response =
+     (System.Net.HttpWebResponse)request.GetResponse())
+                {
                 if ((response.StatusCode == System.Net.HttpStatusCode.OK)|
                 (response.StatusCode == System.Net.HttpStatusCode.Created))
                 {
-                    System.IO.StreamReader reader = new
-                    System.IO.StreamReader(response.GetResponseStream());
+                    using (System.IO.StreamReader reader = new
+                    System.IO.StreamReader(response.GetResponseStream()))
+                    {
                     responseFromServer = reader.ReadToEnd();
                     reader.Close();
+                    }
                 }
                 response.Close();
+                }
             }
             catch (Exception ex)
             {
-                responseFromServer = "An error occurred: " + ex.Message;
+                throw new Exception("An error occurred: " + ex.Message, ex);
             }
             return responseFromServer;
         }
