@@ -88,15 +88,36 @@ namespace BackOffice.CubeForms {
                 bOFiscalDayClosesGetExpensesTableAdapter.Fill(fiscalDayClosesDataSet.BOFiscalDayClosesGetExpenses, dateEditFrom.DateTime, dateEditTo.DateTime, BOApp.StoreId, requestId);
                 bOFiscalDayClosesGetDepositsTableAdapter.Fill(fiscalDayClosesDataSet.BOFiscalDayClosesGetDeposits, dateEditFrom.DateTime, dateEditTo.DateTime, BOApp.StoreId, requestId);
                 // The emptiness check runs only after all three fills. A range without closings
-                // can still leave expenses and deposits loaded, but with no current row they stay
-                // unfiltered.
+                // can still leave expenses and deposits loaded, so the details are cleared and
+                // both panels are filtered to show no rows.
                 if (fiscalDayClosesDataSet.BOFiscalDayClosesReport.Rows.Count == 0) {
+                    ClearDetails();
                     Messages.ShowMessageInfo(Properties.Resources.NoDataGenericMessage);
                     return;
                 }
             } catch (Exception ex) {
                 ErrorHandling.HandleException(ex);
             }
+        }
+
+        private void ClearDetails() {
+            curentFiscalRow = null;
+            lcVatRate1.Text = Properties.Resources.GeneralVatDepartment1;
+            lcVatRate2.Text = Properties.Resources.GeneralVatDepartment2;
+            lcFiscalDayCloseTime.Text = Properties.Resources.GeneralCloseTime;
+            foreach (DevExpress.XtraEditors.BaseEdit edit in new DevExpress.XtraEditors.BaseEdit[] {
+                textEditAppFiscalDepartmentValue1, textEditAppFiscalDepartmentValue2, textEditRevFiscalDepartmentValue1, textEditRevFiscalDepartmentValue2,
+                textEditAppOpenDayCash, textEditAppSalesCash, textEditRevSalesCash, textEditAppDepositsCash, textEditAppExpensesCash,
+                textEditAppCloseDayCash, textEditRevCloseDayCash, textEditAppSalesCreditCardSella, textEditAppSalesCreditCardUnicredit,
+                textEditAppSalesDebitCardManual, textEditAppSalesDebitCardSella, textEditAppSalesDebitCardUnicredit, textEditAppSalesCreditCardManual,
+                textEditAppSalesTicket, textEditAppDepositsTicket, textEditAppCloseDayTicket, textEditRevCloseDayTicket,
+                textEditAppSalesCheck, textEditAppDepositsCheck, textEditAppCloseDayCheck, textEditRevCloseDayCheck }) {
+                edit.EditValue = null;
+                edit.BackColor = System.Drawing.Color.Empty;
+            }
+            memoEditReasonDifferance.Text = string.Empty;
+            bOFiscalDayClosesGetExpensesBindingSource.Filter = "1 = 0";
+            bOFiscalDayClosesGetDepositsBindingSource.Filter = "1 = 0";
         }
 
         /// <summary>
