@@ -162,7 +162,7 @@ namespace BackOffice.DetailForms
             base.SetCaptions();
             lcgLicense.Text = Properties.Resources.GeneralLicense;
             layoutControlId.Text = Properties.Resources.GeneralId;
-            lueStores.Text = Properties.Resources.GeneralStore;
+            lciStores.Text = Properties.Resources.GeneralStore;
             lciCashRegister.Text = Properties.Resources.GeneralCashRegister;
             lciDBLevel.Text = Properties.Resources.LicensesDetailForm_DBLevel;
             layoutControlItemConnectionString.Text = Properties.Resources.LicensesDetailForm_ConnectionString;
