@@ -16,6 +16,7 @@ namespace BackOffice
         public LockForm()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => con.Dispose();
             SetCaptions();
             // Hides the close box so the form can only be left through the password check.
             this.ControlBox = false;
