@@ -96,7 +96,14 @@ namespace BackOffice
 
                     try
                     {
-                        GenerateMovements(Convert.ToInt32(lookUpEditCause.EditValue), relatedSupplierId, null, memoEditNotes.Text);
+                        int? relatedStoreId = null;
+                        string filter = GetSelectedCauseEntityFilter();
+                        if (filter == "SU")
+                            relatedSupplierId = (int)lookUpEditRelatedEntity.EditValue;
+                        else if (filter == "ST")
+                            relatedStoreId = (int)lookUpEditRelatedEntity.EditValue;
+
+                        GenerateMovements(Convert.ToInt32(lookUpEditCause.EditValue), relatedSupplierId, relatedStoreId, memoEditNotes.Text);
                         TelleRen.Messages.ShowMessageInfo(BackOffice.Properties.Resources.General_SaveSuccessfully);
                     }
                     catch(Exception ex)
@@ -128,7 +135,7 @@ namespace BackOffice
                         relatedSupplierId = (int)lookUpEditRelatedEntity.EditValue;
                     else if (filter == "ST")
                         relatedStoreId = (int)lookUpEditRelatedEntity.EditValue;
-                    else
+                    else if (filter != "CL")
                         return;
                 }
 
