@@ -244,7 +244,7 @@ namespace BackOffice {
                     PromoHeader.ComboPrice = null;
                 // A zero discount likewise becomes null. The two combo fields clear each other as
                 // they are edited, so normally at most one is set.
-                if (teComboDiscountValue.EditValue != null && teComboDiscountValue.EditValue.ToString() != string.Empty && Convert.ToInt32(teComboDiscountValue.EditValue) != 0)
+                if (teComboDiscountValue.EditValue != null && teComboDiscountValue.EditValue.ToString() != string.Empty && Convert.ToDecimal(teComboDiscountValue.EditValue) != 0)
                     PromoHeader.ComboDiscountValue = Convert.ToDecimal(teComboDiscountValue.EditValue);
                 else
                     PromoHeader.ComboDiscountValue = null;
@@ -318,7 +318,7 @@ namespace BackOffice {
             rgApplyEffectMultipleTimes.EditValue = (promoRow.IsApplyEffectMultipleTimesNull() ? false : promoRow.ApplyEffectMultipleTimes);
             
             //VDV steps
-            if ((!promoRow.IsEffectCategoryNull() && promoRow.EffectCategory == "VDV") || promoRow.EffectCategory == "VF%") {
+            if (!promoRow.IsEffectCategoryNull() && (promoRow.EffectCategory == "VDV" || promoRow.EffectCategory == "VF%")) {
                 teTrigger1.EditValue = (promoRow.IsTriggerValueStep1Null() ? (decimal?)null : promoRow.TriggerValueStep1);
                 teTrigger2.EditValue = (promoRow.IsTriggerValueStep2Null() ? (decimal?)null : promoRow.TriggerValueStep2);
                 teTrigger3.EditValue = (promoRow.IsTriggerValueStep3Null() ? (decimal?)null : promoRow.TriggerValueStep3);
@@ -775,7 +775,7 @@ namespace BackOffice {
         /// saving.
         /// </summary>
         private string GetNextPromotionCode() {
-            string cmdQuery = @"SELECT MAX(PromotionId) FROM Promotions";
+            string cmdQuery = @"SELECT ISNULL(MAX(PromotionId), 0) FROM Promotions";
             SqlCommand cmd = new SqlCommand(cmdQuery);
             cmd.Connection = new SqlConnection(BOApp.CentralServerConnectionString);
             int id = (int)TelleRen.DatabaseOperations.SqlExecuteScalar(cmd);
