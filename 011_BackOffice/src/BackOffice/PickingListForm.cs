@@ -119,7 +119,7 @@ namespace BackOffice
                     return;
                 }
                 // Read only after exactly one row is confirmed selected.
-                DataRow productContainer = gvProductContainers.GetFocusedDataRow();
+                DataRow productContainer = gvProductContainers.GetDataRow(gvProductContainers.GetSelectedRows()[0]);
                 // Repeats the PIL filter for the row being opened.
                 if ((string)productContainer["ProductContainerTypeCode"] != "PIL")
                 {
