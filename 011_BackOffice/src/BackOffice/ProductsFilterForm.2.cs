@@ -25,6 +25,7 @@ namespace BackOffice
             // Reset controls
             textEditProductId.Text = string.Empty;
             teBarcode.Text = string.Empty;
+            teProductSupplierCode.Text = string.Empty;
             textEditCode.Text = string.Empty;
             textEditName.Text = string.Empty;
             spinEditPriceGT.EditValue = null;
@@ -297,7 +298,7 @@ namespace BackOffice
                 }
                 if (teProductSupplierCode.EditValue != null && teProductSupplierCode.Text != String.Empty)
                 {
-                    select = select + " AND  P.ProductId = (SELECT Top 1 ProductId FROM ProductSuppliers WHERE SupplierProductCode LIKE '%' + @SupplierProductCode + '%')";
+                    select = select + " AND  P.ProductId IN (SELECT ProductId FROM ProductSuppliers WHERE SupplierProductCode LIKE '%' + @SupplierProductCode + '%')";
                     filterParameters.Add(new SqlParameter("@SupplierProductCode", teProductSupplierCode.Text));
                 }
                 if (spinEditPriceGT.EditValue != null && spinEditPriceGT.Text != String.Empty)
@@ -320,14 +321,14 @@ namespace BackOffice
                 select += " AND P.ProductId IN " +
                             " ( Select ProductId " +
                         "              From PromotionStores PSt join PromotionDetails PDt on PDt.PromotionId = PSt.PromotionId " +
-                        "              Where PSt.StoreId = 1 and PSt.IsEnabled = 1 and getdate() between PSt.StartDate and dateadd(dd, 1, PSt.EndDate)  " +
+                        "              Where PSt.StoreId = @StoreId and PSt.IsEnabled = 1 and getdate() between PSt.StartDate and dateadd(dd, 1, PSt.EndDate)  " +
                         "\t\t        and Pdt.DisabledTime is null " +
                         "              GROUP BY ProductId )";
                 else if (radioGroupPromo.SelectedIndex == 1)
                     select += " AND P.ProductId NOT IN " +
                             " ( Select ProductId " +
                         "              From PromotionStores PSt join PromotionDetails PDt on PDt.PromotionId = PSt.PromotionId " +
-                        "              Where PSt.StoreId = 1 and PSt.IsEnabled = 1 and getdate() between PSt.StartDate and dateadd(dd, 1, PSt.EndDate)  " +
+                        "              Where PSt.StoreId = @StoreId and PSt.IsEnabled = 1 and getdate() between PSt.StartDate and dateadd(dd, 1, PSt.EndDate)  " +
                         "\t\t        and Pdt.DisabledTime is null " +
                         "              GROUP BY ProductId )";
 
