@@ -140,11 +140,6 @@ namespace BackOffice
         {
             try
             {
-                // With no current header, the handler returns before touching the stores grid or
-                // the buttons, so both keep the state of the previously selected promotion.
-                if (bOPromoEditorGetPromotionsHeadersBindingSource.Current == null)
-                    return;
-
                 if (bOPromoEditorGetPromotionsHeadersBindingSource.Current != null)
                 {
                     LoadPromotionStores();
@@ -155,6 +150,10 @@ namespace BackOffice
                     gridControlPromotionStores.Refresh();
                 }
 
+                // With no current header, the stores grid is cleared and the handler returns before
+                // touching the buttons, so they keep the state of the previously selected promotion.
+                if (bOPromoEditorGetPromotionsHeadersBindingSource.Current == null)
+                    return;
 
                 var row = (bOPromoEditorGetPromotionsHeadersBindingSource.Current as DataRowView).Row as BackOffice.DataSources.PromotionsEditorDataSet.BOPromoEditorGetPromotionsHeadersRow;
                 // Promotions that carry an external code can only be viewed here. Edit, store
@@ -286,13 +285,17 @@ namespace BackOffice
                         if (splashScreenManager.IsSplashFormVisible)
                             splashScreenManager.CloseWaitForm();
 
-                        // The new promotion is selected by moving to the last row of the reloaded
-                        // list. This relies on the reloaded list ending with that promotion.
-                        bOPromoEditorGetPromotionsHeadersBindingSource.MoveLast();
+                        // The new promotion is selected by its id in the reloaded list. If the
+                        // current filter range leaves it out, nothing is selected or opened.
+                        int newIndex = bOPromoEditorGetPromotionsHeadersBindingSource.Find("PromotionId", promoId);
+                        if (newIndex >= 0)
+                        {
+                            bOPromoEditorGetPromotionsHeadersBindingSource.Position = newIndex;
 
-                        // Promotions that cover all products have no product list, so the detail
-                        // editor is opened only for the others.
-                        if (promoViewRow.IsContainsAllProductsNull() || !promoViewRow.ContainsAllProducts) TryOpenPromotionDetail();
+                            // Promotions that cover all products have no product list, so the detail
+                            // editor is opened only for the others.
+                            if (promoViewRow.IsContainsAllProductsNull() || !promoViewRow.ContainsAllProducts) TryOpenPromotionDetail();
+                        }
                     }
                 }
             }
@@ -534,8 +537,8 @@ namespace BackOffice
                 DatabaseOperations.SqlExecuteNonQuery(disableStoresCommand);
                 foreach (BackOffice.DataSources.StoreSelectorDataSet.StoresRow store in promoHeader.StoresList)
                 {
-                    updatePromoStoresCommand.Parameters["@StartDate"].Value = promoViewRow.StartDate;
-                    updatePromoStoresCommand.Parameters["@EndDate"].Value = promoViewRow.EndDate; ;
+                    updatePromoStoresCommand.Parameters["@StartDate"].Value = promoHeader.StartDate;
+                    updatePromoStoresCommand.Parameters["@EndDate"].Value = promoHeader.EndDate; ;
                     updatePromoStoresCommand.Parameters["@IsEnabled"].Value = true;
                     updatePromoStoresCommand.Parameters["@StoreId"].Value = store.StoreId;
                     DatabaseOperations.SqlExecuteNonQuery(updatePromoStoresCommand);
@@ -678,11 +681,11 @@ namespace BackOffice
             if (promoViewRow == null) return;
             // Spreadsheet import of products is offered only for promotions that do not already
             // cover all products.
-            if (promoViewRow.ContainsAllProducts)
+            if (!promoViewRow.IsContainsAllProductsNull() && promoViewRow.ContainsAllProducts)
             {
                 barLargeButtonItemImportPromotion.Enabled = false;
             }
-            else if(!promoViewRow.ContainsAllProducts)
+            else
             {
                 barLargeButtonItemImportPromotion.Enabled = true;
             }
