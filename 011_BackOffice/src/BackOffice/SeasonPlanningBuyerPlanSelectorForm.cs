@@ -222,7 +222,7 @@ namespace BackOffice
                 new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.seQuantity.Properties.IsFloatValue = false;
             this.seQuantity.Properties.Mask.EditMask = "n0";
-            this.seQuantity.Properties.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            this.seQuantity.Properties.MaxValue = new decimal(new int[] { 2147483647, 0, 0, 0 });
             this.seQuantity.Properties.MinValue = new decimal(new int[] { 0, 0, 0, 0 });
             this.seQuantity.Size = new System.Drawing.Size(120, 20);
             this.seQuantity.TabIndex = 4;
