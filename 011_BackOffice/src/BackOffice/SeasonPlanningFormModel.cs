@@ -38,6 +38,7 @@ namespace BackOffice
         private DataTable loadedProductsTable;
         private string loadedSeasonCaption;
         private string selectedSeasonCaption;
+        private Font placeholderFont;
         private const string StatusTodoCode = "TD";
         private const string StatusDraftCode = "DR";
         private const string StatusDoneCode = "DN";
@@ -410,13 +411,16 @@ namespace BackOffice
             List<DevExpress.Data.Filtering.CriteriaOperator> criteriaList = new List<DevExpress.Data.Filtering.CriteriaOperator>();
             foreach (string statusCode in selectedPlanningStatuses)
             {
-                // Rows whose status is NULL count as TO DO, so selecting TD also matches NULL in
-                // addition to the literal code.
+                // Rows whose status is NULL, blank or unrecognised count as TO DO, so selecting TD
+                // also matches every row that is not one of the other four codes.
                 if (string.Equals(statusCode, StatusTodoCode, StringComparison.OrdinalIgnoreCase))
                 {
                     criteriaList.Add(new DevExpress.Data.Filtering.UnaryOperator(
                         DevExpress.Data.Filtering.UnaryOperatorType.IsNull,
                         new DevExpress.Data.Filtering.OperandProperty(colPlanningStatus.FieldName)));
+                    criteriaList.Add(DevExpress.Data.Filtering.CriteriaOperator.Parse(
+                        string.Format("Not (Upper(Trim([{0}])) In (?, ?, ?, ?))", colPlanningStatus.FieldName),
+                        StatusDraftCode, StatusDoneCode, StatusOrderedCode, StatusDiscontinuedCode));
                 }
 
                 criteriaList.Add(new DevExpress.Data.Filtering.BinaryOperator(
@@ -627,7 +631,7 @@ namespace BackOffice
                 && Convert.ToBoolean(gvProducts.GetRowCellValue(e.RowHandle, "IsPrototypePlaceholder")))
             {
                 e.Appearance.Options.UseFont = true;
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Italic);
+                e.Appearance.Font = placeholderFont ?? (placeholderFont = new Font(e.Appearance.Font, FontStyle.Italic));
             }
         }
 
