@@ -323,7 +323,8 @@ namespace BackOffice.TablesEditors
             if (producer == null)
             {
                 e.Valid = false;
-                currentView.SetColumnError(producerIdColumn, string.Format(Resources.GeneralFieldMandatory, producerIdColumn.Caption));
+                var producerKeyColumn = currentView.Columns["ProducerId!Key"];
+                currentView.SetColumnError(producerKeyColumn, string.Format(Resources.GeneralFieldMandatory, producerKeyColumn.Caption));
             }
 
             // Line codes must be unique across all brands, not just within one brand, because the
