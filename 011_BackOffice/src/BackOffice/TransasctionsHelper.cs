@@ -62,6 +62,7 @@ namespace BackOffice
             catch(Exception ex)
             {
                 ErrorHandling.HandleException(ex);
+                throw;
             }
             finally
             {
