@@ -530,7 +530,7 @@ namespace BackOffice.UserControls
 
         private void gvProductIdentity_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            if (!(gvProductIdentity.GetRow(e.ListSourceRowIndex) is DataRowView row))
+            if (!(dtProductIdentity.DefaultView.Cast<DataRowView>().ElementAtOrDefault(e.ListSourceRowIndex) is DataRowView row))
             {
                 return;
             }
@@ -647,7 +647,7 @@ namespace BackOffice.UserControls
 
         private void gvOrderAdvancement_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            if (!(gvOrderAdvancement.GetRow(e.ListSourceRowIndex) is DataRowView row))
+            if (!(dtOrderAdvancement.DefaultView.Cast<DataRowView>().ElementAtOrDefault(e.ListSourceRowIndex) is DataRowView row))
             {
                 return;
             }
