@@ -61,6 +61,12 @@ namespace BackOffice.UserControls
 
             var kind = (OrderAdvancementRowKind)Convert.ToInt32(row["Kind"]);
 
+            if (Convert.IsDBNull(row["CurrentOrderValue"]))
+            {
+                RefreshProductTab();
+                return;
+            }
+
             switch (kind)
             {
                 case OrderAdvancementRowKind.SellInQuantity:
