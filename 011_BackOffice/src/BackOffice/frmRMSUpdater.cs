@@ -46,11 +46,17 @@ namespace BackOffice
       fetch c1 into ip,port;
          exit when c1%notfound;
       if ip is not null or port is not null then
+          begin
           c := utl_tcp.open_connection(remote_host => ip,remote_port =>  port,charset     => 'US7ASCII');
           ret_val := utl_tcp.write_line(c, msg);
           ret_val := utl_tcp.write_line(c);
                status :='SEND';
           utl_tcp.close_connection(c);
+          exception
+            when others then
+              utl_tcp.close_all_connections;
+              dbms_output.put_line(SQLERRM);
+          end;
       end if;
       end loop;
       close c1;
@@ -198,10 +204,10 @@ END RMSTRIGGER_DEMAT ;";
                 checkBoxEx1.Enabled = false;
                 checkBox1.Enabled = false;
                 AddUpdateAppSettings("LocalIp", textLocalIp.Text);
-                AddUpdateAppSettings("UnpostedVoucher", "true");
-                AddUpdateAppSettings("BankEntry", "true");
+                AddUpdateAppSettings("UnpostedVoucher", checkBoxEx1.Checked ? "true" : "false");
+                AddUpdateAppSettings("BankEntry", checkBox1.Checked ? "true" : "false");
             frmRMSUpdater isthis=null;
-            if (int.Parse(txtPort.Text) <= 0 || int.Parse(txtPort.Text) >= 65535)
+            if (int.Parse(txtPort.Text) <= 0 || int.Parse(txtPort.Text) > 65535)
             {
                 MessageBox.Show("Invalid port number.");
                 return;
@@ -380,7 +386,7 @@ END RMSTRIGGER_DEMAT ;";
                                 _cmd.CommandType = CommandType.Text;
                                 _cmd.ExecuteNonQuery();
 
-                                if (s.Substring(0, 4).Equals("PRILARO"))
+                                if (s.StartsWith("PRILARO"))
                                 {
                                     dbType = "CAP";
                                     trig = string.Empty;
@@ -455,6 +461,10 @@ END RMSTRIGGER_DEMAT ;";
                         catch (Exception err)
                         {
                             textBox1.Text = textBox1.Text + "\r\n" + s + "     " + err.Message;
+                        }
+                        finally
+                        {
+                            _con.Close();
                         }
                     }
                 }
@@ -546,6 +556,10 @@ END RMSTRIGGER_DEMAT ;";
                 catch (Exception err)
                 {
                     textBox1.Text = textBox1.Text + "\r\n" + D.sDatabaseName + "     " + err.Message;
+                }
+                finally
+                {
+                    _con.Close();
                 }
             }
         }
