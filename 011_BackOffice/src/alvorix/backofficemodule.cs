@@ -51,6 +51,7 @@ namespace alvorix
                 }
                 catch(Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
@@ -87,11 +88,11 @@ namespace alvorix
         public static void PrintFlex(C1FlexGrid lflex, Form lParent, PrintGridFlags lPrintflags, bool lPreview = true, string lHeader = "", bool lLandscape = false)
         {
             long step = 0;
+            bool firm_print_cursor = lflex.ShowCursor;
             try
             {
                     var preview = new frmPreview();
 
-                    bool firm_print_cursor = lflex.ShowCursor;
                     preview.doc.PageLayout.PageSettings.LeftMargin = (Unit)(10);
                     preview.doc.PageLayout.PageSettings.RightMargin = (Unit)(10);
                     step = 10;
@@ -104,8 +105,7 @@ namespace alvorix
                     lflex.PrintParameters.PrintGridFlags = lPrintflags;
                     step = 20;
                     preview.C1PrintPreviewControl1.SuspendLayout();
-                    if (lLandscape)
-                        lflex.PrintParameters.PrintDocument.DefaultPageSettings.Landscape = true;
+                    lflex.PrintParameters.PrintDocument.DefaultPageSettings.Landscape = lLandscape;
                     step = 30;
                     lflex.PrintParameters.PrintDocument.DefaultPageSettings.Margins.Left = 39;
                     lflex.PrintParameters.PrintDocument.DefaultPageSettings.Margins.Right = 39;
@@ -122,7 +122,7 @@ namespace alvorix
                 if (!lPreview)
                 {
                     step = 100;
-                    PrinterSettings printerSettings = new PrinterSettings();
+                    PrinterSettings printerSettings = lflex.PrintParameters.PrintDocument.PrinterSettings;
                     printerSettings.Duplex = Duplex.Simplex;
                     step = 110;
                     preview.C1PrintPreviewControl1.PreviewPane.Print();
@@ -139,6 +139,9 @@ namespace alvorix
             }
             catch (Exception ex)
             {
+                lflex.ShowCursor = firm_print_cursor;
+                lflex.Redraw = true;
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -189,6 +192,7 @@ namespace alvorix
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
 
             }
         }
