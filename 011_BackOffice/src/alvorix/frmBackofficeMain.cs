@@ -63,9 +63,11 @@ namespace alvorix
                     {
                         Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(err);
                         Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+                        MessageBox.Show(this, err.Message);
+                        return;
                     }
                 }
-                if (backofficemodule.connectdata.StartsWith("server") != false)
+                if (backofficemodule.connectdata.TrimStart().StartsWith("server", StringComparison.OrdinalIgnoreCase) != false)
                 {
                     //If there is no encryption the add it to the file for the next time when startup
                     var file = Encrypt(backofficemodule.connectdata);
@@ -260,15 +262,17 @@ namespace alvorix
         {
             if (backofficemodule.connectdata.Length > 0)
             {
-                var frm = new frmSelectZ();
-                frm.ShowDialog();
-                if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)
+                using (var frm = new frmSelectZ())
                 {
-                    long z = frm.SelectedZ;
-                    var main = new Cassysdotnet.Main();
-                    main.DoSetLEG();
-                    main.DoSetConnectdata(backofficemodule.connectdata);
-                    main.DoChangePayment(z);
+                    frm.ShowDialog();
+                    if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)
+                    {
+                        long z = frm.SelectedZ;
+                        var main = new Cassysdotnet.Main();
+                        main.DoSetLEG();
+                        main.DoSetConnectdata(backofficemodule.connectdata);
+                        main.DoChangePayment(z);
+                    }
                 }
             }
         }
