@@ -319,10 +319,11 @@ namespace alvorix
 		}
 
 		/// <summary>
-		/// btOK has no DialogResult, so a modal caller gets Cancel here, as with btCancel.
+		/// btOK sets an OK DialogResult, so a modal caller can tell it apart from btCancel.
 		/// </summary>
 		private void btOK_Click(object sender, System.EventArgs e)
 		{
+			DialogResult = System.Windows.Forms.DialogResult.OK;
 			Close();
 		}
 	}
