@@ -79,7 +79,6 @@ namespace alvorix {
                         if (Operators.ConditionalCompareObjectEqual(vsProducts.Rows[i].UserData, 1, false)) {
                             var recprod = (backofficelibrary.lstItem)vsProducts[i, 1];
                             query += "update tblproducts set fldsync = 0, fldprice1 = " + Strings.Trim(Conversion.Str(vsProducts[i, "price1"])) + ", fldprice2 = " + Strings.Trim(Conversion.Str(vsProducts[i, "price2"])) + ", fldprice3 = " + Strings.Trim(Conversion.Str(vsProducts[i, "price3"])) + ", fldprice4 = " + Strings.Trim(Conversion.Str(vsProducts[i, "price4"])) + ", fldprice5 = " + Strings.Trim(Conversion.Str(vsProducts[i, "price5"])) + ", fldprice6 = " + Strings.Trim(Conversion.Str(vsProducts[i, "price6"])) + ", fldtva1 = " + Strings.Trim(Conversion.Str(vsProducts[i, "btw1"])) + ", fldtva2 = " + Strings.Trim(Conversion.Str(vsProducts[i, "btw2"])) + ", fldtva3 = " + Strings.Trim(Conversion.Str(vsProducts[i, "btw3"])) + ", fldtva4 = " + Strings.Trim(Conversion.Str(vsProducts[i, "btw4"])) + ", fldtva5 = " + Strings.Trim(Conversion.Str(vsProducts[i, "btw5"])) + " where fldproductid = " + Conversions.ToString(recprod.GetID()) + ";";
-                            vsProducts.Rows[i].UserData = 0;
                             string info = backofficemodule.EJL("Productid : " + Conversions.ToString(recprod.GetID()), 1);
                             info += backofficemodule.EJL("Omschrijving : " + recprod.GetDescription(), 1);
                             info += backofficemodule.EJL(Conversions.ToString("Normale prijs : " + vsProducts[i, "price1"] + ";" + vsProducts[i, "btw1"]), 1);
@@ -97,6 +96,10 @@ namespace alvorix {
                         var command = new MySql.Data.MySqlClient.MySqlCommand(query, mysqlconn);
                         command.Parameters.AddWithValue("@terminal", My.MyProject.Computer.Name);
                         command.ExecuteNonQuery();
+                        for (int i = 1; i <= ix; i++) {
+                            if (Operators.ConditionalCompareObjectEqual(vsProducts.Rows[i].UserData, 1, false))
+                                vsProducts.Rows[i].UserData = 0;
+                        }
                     }
                 }
                 catch (System.Exception ex) {
