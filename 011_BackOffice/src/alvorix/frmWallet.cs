@@ -606,9 +606,9 @@ namespace alvorix
             cbUser.Items.Clear();
             try
             {
-                conn.Open();
                 cbUser.Items.Add(new backofficelibrary.lstItem(Conversions.ToString(0), "Alle gebruikers", ""));
                 cbUser.SelectedIndex = 0;
+                conn.Open();
                 string SQLQ = "select tblticket.flduserid, (select fldusername from tblusers where tblusers.flduserid = tblticket.flduserid) as username from tblticket where tblticket.flduserid > 0 group by tblticket.flduserid order by username;";
                 var Mc = new MySqlCommand(SQLQ, conn);
                 MySqlDataReader Mread = Mc.ExecuteReader();
@@ -616,8 +616,9 @@ namespace alvorix
                     cbUser.Items.Add(new backofficelibrary.lstItem(Conversions.ToString(Mread["flduserid"]), Conversions.ToString(Mread["username"]), ""));
                 Mread.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
             {
