@@ -94,8 +94,10 @@ namespace alvorix
                     }
                     while (i <= 3);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    vsTVA.Rows.Count = 1;
+                    MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 finally
                 {
