@@ -55,7 +55,7 @@ namespace alvorix
                         vsTVA.Rows.Count = 1;
                         string yearmonth = cbMonth.Items[cbMonth.SelectedIndex].ToString() + "-01";
                         connection.Open();
-                        string tvaTitlesSql = "SELECT fldtva FROM tblticketdetail WHERE fldticketid IN (SELECT fldticketid FROM tblticket WHERE flddatetime >= @yearmonth AND flddatetime <= date_add(@yearmonth,INTERVAL 1 MONTH) ) GROUP BY fldtva;";
+                        string tvaTitlesSql = "SELECT fldtva FROM tblticketdetail WHERE fldticketid IN (SELECT fldticketid FROM tblticket WHERE flddatetime >= @yearmonth AND flddatetime < date_add(@yearmonth,INTERVAL 1 MONTH) ) GROUP BY fldtva;";
                         var command = new MySqlCommand(tvaTitlesSql, connection);
                         command.Parameters.AddWithValue("@yearmonth", yearmonth);
                         MySqlDataReader reader = command.ExecuteReader();
@@ -91,7 +91,7 @@ namespace alvorix
                             tvaIndex++;
                         }
 
-                        sql = sql + " FROM tblticket WHERE flddatetime >= @yearmonth AND flddatetime <= DATE_ADD(@yearmonth,INTERVAL 1 MONTH) GROUP BY fldterminal;";
+                        sql = sql + " FROM tblticket WHERE flddatetime >= @yearmonth AND flddatetime < DATE_ADD(@yearmonth,INTERVAL 1 MONTH) GROUP BY fldterminal;";
                         command.CommandText = sql;
                         reader = command.ExecuteReader();
                         var withBlock2 = vsTVA;
@@ -129,6 +129,7 @@ namespace alvorix
                     }
                     catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                     finally
                     {
@@ -161,10 +162,12 @@ namespace alvorix
                     while (reader.Read())
                         cbMonth.Items.Add(reader["maand"]);
                     reader.Close();
-                    cbMonth.SelectedIndex = 0;
+                    if (cbMonth.Items.Count > 0)
+                        cbMonth.SelectedIndex = 0;
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
