@@ -154,7 +154,9 @@ namespace SyncClient
             var url = "Movements\\ExternalMovements";
 
             //get last update time
-            var last = _context.Movements.Max(x => x.ModifyTime);
+            var last = _context.Movements
+                .Where(x => x.CreateStoreId != null && x.CreateStoreId != x.StoreId)
+                .Max(x => x.ModifyTime);
             var lastUpdateTime = last ?? new DateTime(1900, 1, 1);
             url += "?lastUpdateTime=" + Uri.EscapeDataString(lastUpdateTime.ToString("o"));
 
@@ -368,7 +370,12 @@ DELETE FROM ItemTemplates where ItemTemplateId NOT IN({string.Join(",", itemTemp
             var dtos = await GetBigDtos<ProductContainerDto, ProductContainer>(url);
             CheckDtos(dtos, "ProductContainers");
 
-            await DeleteProductContainerDetails();
+            var incomingContainerIds = dtos.Select(x => x.ProductContainerId).Distinct().ToList();
+            var existingDetailsToDelete = await _context.ProductContainerDetails
+                .Where(x => incomingContainerIds.Contains(x.ProductContainerId))
+                .ToListAsync();
+            _context.ProductContainerDetails.RemoveRange(existingDetailsToDelete);
+            await _context.SaveChangesAsync();
 
             //Persist in the database
             await UpsertDtos<ProductContainerDto, ProductContainer>(
