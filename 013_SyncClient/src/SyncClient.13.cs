@@ -46,6 +46,7 @@ namespace SyncClient
                     {
                         _logger.LogInformation($"EntranceGood with id:{dto.EntranceGoodsId} with xxx successfully");
                         entity.ReceiveTime = serverTime;
+                        entity.TransferTime = serverTime;
                         syncedCount++;
                     }
                     else
