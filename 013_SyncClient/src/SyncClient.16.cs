@@ -32,7 +32,7 @@ namespace SyncClient
                     _logger.LogInformation("Getting PriceListDetails");
                     var dtoDetail = await this.GetBigDtos<PriceListsDetailDto, PriceListsDetail>(url);
 
-                    if (dtoDetail.Count() > 0 && !dtoDetail.Any(x => productIds.Contains(x.ProductId)))
+                    if (dtoDetail.Count() > 0 && dtoDetail.Any(x => !productIds.Contains(x.ProductId)))
                     {
                         throw new Exception("Unknown product found, exiting");
                     }
@@ -94,6 +94,7 @@ namespace SyncClient
 
                 var integrationTimestamp = await GetOrCreateIntegrationTimestamp("PriceListDetails", "IPOS");
                 var lastUpdateTimeUri = Uri.EscapeDataString(integrationTimestamp.Timestamp.ToString("o"));
+                var syncStartTime = DateTime.Now;
                 var localProductIdByRemoteId = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
                 var protectedProductByRemoteId = new Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
                 int totalPriceListsProcessed = 0;
@@ -167,7 +168,7 @@ namespace SyncClient
                 }
 
                 integrationTimestamp = await GetOrCreateIntegrationTimestamp("PriceListDetails", "IPOS");
-                integrationTimestamp.Timestamp = DateTime.Now;
+                integrationTimestamp.Timestamp = syncStartTime;
                 await _context.SaveChangesAsync();
 
                 await WriteSyncInApplicationLogAsync("PriceLists", $"SyncIn for PriceLists completed successfully. Received DTOs: {totalPriceListsProcessed}.");
