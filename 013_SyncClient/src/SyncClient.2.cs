@@ -427,7 +427,7 @@ public partial class SyncClient
                 SyncStoreModeCompatibility.StandardStoreOnly),
 
             ExplicitOperation(
-                nameof(SyncOutStoreDayClose),
+                nameof(SyncOutStoreDayClose) + "POS",
                 "Run outbound POS storedaycloses synchronization.",
                 syncClient => syncClient.SyncOutStoreDayClose())
         };
