@@ -6,6 +6,7 @@ using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.ChangeTracking;
 using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Storage;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using System.Collections;
@@ -451,7 +452,7 @@ namespace SyncClient
                 else
                     await _context.StoreCatalogs.Where(x => chunk.Contains(x.StoreLayoutId) && !hqLayoutIdsSet.Contains(x.LayoutId)).ExecuteDeleteAsync();
 
-                await _context.StoreCatalogs.Where(x => !hqStoreLayoutIdsSet.Contains(x.StoreLayoutId) || !hqLayoutIdsSet.Contains(x.LayoutId)).ExecuteDeleteAsync();
+                await _context.StoreCatalogs.Where(x => chunk.Contains(x.StoreLayoutId) && (!hqStoreLayoutIdsSet.Contains(x.StoreLayoutId) || !hqLayoutIdsSet.Contains(x.LayoutId))).ExecuteDeleteAsync();
 
                 foreach (StoreCatalogDto dto in allStoreCatalogs)
                     await BulkInsertOrUpdateStoreCatalogAsync(dto);
@@ -463,6 +464,9 @@ namespace SyncClient
 
             store.StoreId = hqStoreId;
             store.LastLoadStoreCatalog = lastModifiedDate;
+
+            foreach (EntityEntry<Store> trackedStore in _context.ChangeTracker.Entries<Store>().ToList())
+                trackedStore.State = EntityState.Detached;
 
             _context.Stores.Update(store);
             await _context.SaveChangesAsync();
@@ -676,9 +680,9 @@ namespace SyncClient
             // Cargar StyleIds locales
             List<int> localStyleIds = await _context.Styles.AsNoTracking().Select(x => x.StyleId).ToListAsync();
 
-            await using var bulkConnection = new SqlConnection(connectionString);
-            await bulkConnection.OpenAsync();
-            await using var transaction = (SqlTransaction)await bulkConnection.BeginTransactionAsync();
+            await using var contextTransaction = await _context.Database.BeginTransactionAsync();
+            var bulkConnection = (SqlConnection)_context.Database.GetDbConnection();
+            var transaction = (SqlTransaction)contextTransaction.GetDbTransaction();
 
             int documentsWithStyleMissing = 0;
 
