@@ -81,7 +81,7 @@ namespace SyncClient
                 .AsNoTracking()
                 .Where(p =>
                     !string.IsNullOrEmpty(p.ExternalCode) &&
-                    remoteProductIds.Contains(p.ExternalCode))
+                    remoteProductIds.Contains(p.ExternalCode.Trim()))
                 .Select(p => new
                 {
                     p.ExternalCode,
