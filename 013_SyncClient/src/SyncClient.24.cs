@@ -173,6 +173,8 @@ public partial class SyncClient
         catch (Exception ex)
         {
             _logger.LogError(ex, "Error setting product image icons");
+            _context.ChangeTracker.Clear();
+            throw;
         }
     }
 };
