@@ -309,6 +309,14 @@ public partial class SyncClient
             }
         }
 
+        // Keep the local warehouse IDs; the mapped IDs are only for the posted data
+        foreach (var movement in movements)
+        {
+            var entry = _context.Entry(movement);
+            entry.Property(x => x.WarehouseId).CurrentValue = entry.Property(x => x.WarehouseId).OriginalValue;
+            entry.Property(x => x.InputWarehouseId).CurrentValue = entry.Property(x => x.InputWarehouseId).OriginalValue;
+        }
+
         await _context.SaveChangesAsync();
         await WriteSyncOutApplicationLogAsync("MovementsMELRATRA", counter, movements.Count);
 
