@@ -72,7 +72,7 @@ namespace SyncClient
 
                         _logger.LogDebug(jsonContent);
                         
-                        var response = await client.PostAsJsonAsync("MovementsMELRATRA", movementDto, _jsonOptions);
+                        using var response = await client.PostAsJsonAsync("MovementsMELRATRA", movementDto, _jsonOptions);
 
                         if (response.IsSuccessStatusCode)
                         {
