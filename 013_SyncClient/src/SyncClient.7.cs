@@ -260,7 +260,7 @@ SELECT COUNT(*) FROM @ChangedRows;";
                 _logger.LogError(ex, "Failed to sync contacts and fidelity cards");
                 try
                 {
-                    await WriteApplicationLogAsync("SyncInByExternalId", "ContactsAndFidelityCards", "Error during SyncIn for ContactsAndFidelityCards: " + GetExceptionMessage(ex), false);
+                    await WriteApplicationLogAsync("SyncIn", "ContactsAndFidelityCards", "Error during SyncIn for ContactsAndFidelityCards: " + GetExceptionMessage(ex), false);
                 }
                 catch (Exception logException)
                 {
@@ -338,7 +338,7 @@ SELECT COUNT(*) FROM @ChangedRows;";
                         _context.Database.ExecuteSql($"exec DeliveryDocumentsVoidDocument @DeliveryDocumentId = {deliveryDocumentDto.DeliveryDocumentId}");
                         continue;
                     }
-                    var entity = _context.DeliveryDocuments.FirstOrDefault(x => x.DeliveryDocumentId == deliveryDocumentDto.DeliveryDocumentId && x.LastUpdateTime == lastUpdateTime);
+                    var entity = _context.DeliveryDocuments.FirstOrDefault(x => x.DeliveryDocumentId == deliveryDocumentDto.DeliveryDocumentId && x.LastUpdateTime == deliveryDocumentDto.LastUpdateTime);
                     if (entity != null)
                     {
                         continue;
