@@ -68,8 +68,8 @@ namespace SyncClient
                 }
 
                 DateTime maxLastUpdateTime = aggregateDtos
-                    .Where(x => x.DeliveryDocument.LastUpdateTime.HasValue)
-                    .Max(x => x.DeliveryDocument.LastUpdateTime!.Value);
+                    .Select(x => x.DeliveryDocument?.LastUpdateTime)
+                    .Max() ?? lastUpdateTime;
                 bool allAggregatesSucceeded = true;
 
                 foreach (EntranceGoodsAggregateDto aggregateDto in aggregateDtos)
@@ -461,7 +461,7 @@ namespace SyncClient
             }
             else
             {
-                entity.LastUpdateTime = dto.LastUpdateTime;
+                _mapper.Map(dto, entity);
             }
         }
     }
