@@ -238,7 +238,7 @@ namespace SyncClient
                     break;
 
             }
-            _context.SaveChangesAsync();
+            _context.SaveChanges();
         }
 
         #endregion
