@@ -33,7 +33,7 @@ namespace SyncClient
         {
             var configuration = new ConfigurationBuilder()
                 .SetBasePath(Path.GetDirectoryName(configFilePath)!)
-                .AddJsonFile(Path.GetFileName(configFilePath), optional: false, reloadOnChange: true)
+                .AddJsonFile(Path.GetFileName(configFilePath), optional: false, reloadOnChange: false)
                 .Build();
 
             NLog.LogManager.Configuration = new NLogLoggingConfiguration(configuration.GetSection("NLog"));
