@@ -84,7 +84,7 @@ namespace RenviRen
         public bool IsEnabled
         {
             get { return fIsEnabled; }
-            set { SetPropertyValue("isEnabled", ref fIsEnabled, value); }
+            set { SetPropertyValue(nameof(IsEnabled), ref fIsEnabled, value); }
         }
         [Association("OptometryReferencesLayouts")]
         public XPCollection<Optometry> Optometries { get { return GetCollection<Optometry>(nameof(Optometries)); } }
