@@ -418,7 +418,7 @@ namespace RenviRen {
             get
             {
                 if (BirthDate == null) return null;
-                if (BirthDate.Value.Year > 1900) return (DateTime.Now.Year - BirthDate.Value.Year);
+                if (BirthDate.Value.Year > 1900) return (DateTime.Now.Year - BirthDate.Value.Year) - ((DateTime.Now.Month < BirthDate.Value.Month || (DateTime.Now.Month == BirthDate.Value.Month && DateTime.Now.Day < BirthDate.Value.Day)) ? 1 : 0);
                 return null;
             }
         }
