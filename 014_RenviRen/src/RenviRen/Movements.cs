@@ -118,6 +118,8 @@ namespace RenviRen {
 
         private string fNotes;
 
+        [DevExpress.Xpo.FetchOnlyAttribute()]
+        [DevExpress.Xpo.PersistentAttribute("MovementDate")]
         private System.DateTime fMovementDate;
 
         private System.Nullable<System.Guid> fB2BInvoiceId;
@@ -725,6 +727,7 @@ namespace RenviRen {
         }
 
         [DevExpress.Xpo.IndexedAttribute(Name="IDX_MovementsDate")]
+        [DevExpress.Xpo.PersistentAliasAttribute("fMovementDate")]
         public System.DateTime MovementDate {
             get {
                 return this.fMovementDate;
