@@ -704,6 +704,8 @@ namespace RenviRen
                         return TelleRen.Properties.Resources.GeneralSentToLaboratory;
                     case DetailSaleState.ArrivedFromLaboratory:
                         return TelleRen.Properties.Resources.GeneralArrivedFromLaboratory;
+                    case DetailSaleState.LoadInStockForLaboratory:
+                        return TelleRen.Properties.Resources.GeneralLoadInStockFromLaboratory;
                     default:
                         return TelleRen.Properties.Resources.GeneralNew;
                 }
@@ -758,6 +760,12 @@ namespace RenviRen
                         return TelleRen.Properties.Resources.GeneralReturnedToSupplier;
                     case DetailSaleState.ReturnToSupplier:
                         return TelleRen.Properties.Resources.GeneralReturnToSupplier;
+                    case DetailSaleState.OrderedToSupplierWithDeliveryInLaboratory:
+                        return TelleRen.Properties.Resources.GeneralOrderedToSupplierWithDeliveryInLaboratory;
+                    case DetailSaleState.SendToLaboratory:
+                        return TelleRen.Properties.Resources.GeneralSendToLaboratory;
+                    case DetailSaleState.SentToLaboratory:
+                        return TelleRen.Properties.Resources.GeneralSentToLaboratory;
                     case DetailSaleState.ArrivedFromLaboratory:
                         return TelleRen.Properties.Resources.GeneralArrivedFromLaboratory;
                     case DetailSaleState.LoadInStockForLaboratory:
