@@ -55,7 +55,7 @@ namespace RenviRen
             set { SetPropertyValue<byte[]>(nameof(Image), ref fImage, value); }
         }
         [NonPersistent]
-        public string ProducerWithLineName { get { return "[" + ProducerId.Name + "] " + Name; } }
+        public string ProducerWithLineName { get { return "[" + ProducerId?.Name + "] " + Name; } }
         [Association(@"ProductsReferencesProducerLines")]
         public XPCollection<Products> ProductsCollection { get { return GetCollection<Products>(nameof(ProductsCollection)); } }
         [Association(@"PromotionDetailsReferencesProducerLines")]
