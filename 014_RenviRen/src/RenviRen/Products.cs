@@ -481,7 +481,7 @@ namespace RenviRen {
 		[DevExpress.Xpo.NonPersistent]
 		public ProductSuppliers ProductSupplier {
 			get {
-				return ProductSupplierCollection[0];
+				return ProductSupplierCollection.Count > 0 ? ProductSupplierCollection[0] : null;
 			}
 		}
 
