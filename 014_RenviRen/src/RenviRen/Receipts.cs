@@ -212,8 +212,10 @@ namespace RenviRen
             set { SetPropertyValue<DateTime>(nameof(FidelityPointsExportTime), ref fFidelityPointsExportTime, value); }
         }
 
+        [FetchOnly, Persistent("ReceiptBarcode")]
         string fReceiptBarcode;
         [Size(18)]
+        [PersistentAlias("fReceiptBarcode")]
         public string ReceiptBarcode
         {
             get { return fReceiptBarcode; }
