@@ -188,7 +188,7 @@ namespace RenviRen {
 
         public override string ToString()
         {
-            return ProductFamilyId.Name + " - " + Name;
+            return (ProductFamilyId != null ? ProductFamilyId.Name : null) + " - " + Name;
         }
     }
     
