@@ -1151,7 +1151,7 @@ namespace RenviRen {
             }
         }
         
-        [SizeAttribute(50)]
+        [SizeAttribute(1000)]
         public string L_NOTES {
             get {
                 return this.fL_NOTES;
