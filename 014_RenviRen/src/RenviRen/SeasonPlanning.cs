@@ -165,7 +165,7 @@ namespace RenviRen {
         }
         public string SeasonName {
             get {
-                return SeasonId.Name;
+                return SeasonId != null ? SeasonId.Name : null;
             }
         }
         [Association("SeasonPlanningProductsReferencesSeasonPlanning")]
