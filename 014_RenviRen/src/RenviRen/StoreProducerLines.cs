@@ -19,7 +19,7 @@ namespace RenviRen
         public Stores StoreId
         {
             get { return fStore; }
-            set { SetPropertyValue("Store", ref fStore, value); }
+            set { SetPropertyValue("StoreId", ref fStore, value); }
         }
         Stores fStore;
                 
@@ -28,7 +28,7 @@ namespace RenviRen
         public ProducerLines ProducerLineId
         {
             get { return fProducerLine; }
-            set { SetPropertyValue("ProducerLine", ref fProducerLine, value); }
+            set { SetPropertyValue("ProducerLineId", ref fProducerLine, value); }
         }
         ProducerLines fProducerLine;
     }
