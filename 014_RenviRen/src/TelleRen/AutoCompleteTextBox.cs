@@ -189,7 +189,7 @@ namespace TelleRen {
                             // set it to the new item width
                             // an underscore is appended when measuring
                             int itemWidth = (int)g.MeasureString(_listBox.Items[i].ToString() + "_", _listBox.Font).Width;
-                            _listBox.Width = (_listBox.Width < itemWidth) ? itemWidth : this.Width;
+                            _listBox.Width = (_listBox.Width < itemWidth) ? itemWidth : _listBox.Width;
                         }
                     }
                     _listBox.EndUpdate();
