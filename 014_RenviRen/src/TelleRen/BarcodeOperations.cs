@@ -316,7 +316,8 @@ namespace TelleRen
                                     {
                                         ResultType = ResultTypes.Contact,
                                         ResultObject = contacttmp,
-                                        ResultMessage = "OK"
+                                        ResultMessage = "OK",
+                                        ResultCode = "OK"
                                     };
                                 }
 
@@ -327,7 +328,8 @@ namespace TelleRen
                                     {
                                         ResultType = ResultTypes.FiscalCode,
                                         ResultObject = contactFiscalCode,
-                                        ResultMessage = "OK"
+                                        ResultMessage = "OK",
+                                        ResultCode = "OK"
                                     };
                                 }
 
@@ -409,8 +411,8 @@ namespace TelleRen
             PromoEngine.CardInfo cardInfo = null;
 
             FidelityDefaults.LocalConnectionString = Defaults.ConnectionString;
-            FidelityDefaults.RemoteConnectionString = Defaults.ConnectionString;
-            FidelityDefaults.CentralConnectionString = Defaults.ConnectionString;
+            FidelityDefaults.RemoteConnectionString = Defaults.CentralConnectionString;
+            FidelityDefaults.CentralConnectionString = Defaults.CentralConnectionString;
             FidelityDefaults.StoreId = Defaults.StoreId;
             FidelityDefaults.CashRegister = Defaults.CashRegister;
 
