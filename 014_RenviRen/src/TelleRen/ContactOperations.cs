@@ -293,7 +293,7 @@ namespace TelleRen
                     // A fixed amount is shown when present, otherwise the fraction becomes a
                     // percent, e.g. 0.15 gives "15". N0 rounds and uses current culture grouping.
                     if (voucher.DiscountValue > 0)
-                        sb.Replace("@Discount", voucher.DiscountValue.ToString("N0"));
+                        sb.Replace("@Discount%", voucher.DiscountValue.ToString("N0")).Replace("@Discount", voucher.DiscountValue.ToString("N0"));
                     else
                         sb.Replace("@Discount", (voucher.DiscountPercentage * 100).ToString("N0"));
                     // Year-month-day form in every culture.
