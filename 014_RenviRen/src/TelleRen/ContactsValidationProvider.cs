@@ -203,6 +203,7 @@ namespace TelleRen
 		public bool IsDirty { set { isDirty = value; } }
 		public LayoutControlItem lciExistingContacts { get; set; }
 		public DataTable ExistingContactTable = null;
+		private bool addAnotherContact;
 		private bool IsSearchContactOnHQEnabled = false;
 
         bool IsMergingContactsAllowed;
@@ -399,6 +400,10 @@ namespace TelleRen
             finally
             {
                 DeleteAuthorizationRequest(unitOfWork, authorizationRequests);
+                IDisposable dataLayer = unitOfWork.DataLayer as IDisposable;
+                unitOfWork.Dispose();
+                if (dataLayer != null)
+                    dataLayer.Dispose();
             } 
             return true;
         }
@@ -853,6 +858,7 @@ namespace TelleRen
         /// <returns></returns>
         public bool UserAgreesToMergeContact()
         {
+            addAnotherContact = false;
             string message = GetContactExistingNotificationMessageForDupplicateContact();
             if (message.Contains("Email:"))
             {
@@ -868,6 +874,7 @@ namespace TelleRen
             if (dialogResult == DialogResult.Yes)
                 return true;
 
+            addAnotherContact = dialogResult == DialogResult.No;
             return false;
         }
 
@@ -1206,6 +1213,11 @@ namespace TelleRen
 							}
 							else
 							{
+                                if (ExistingContactTable == null)
+                                {
+                                    Messages.ShowMessageExclamation(TelleRen.Properties.Resources.CentralDatabaseNonAccessible);
+                                    return false;
+                                }
                                 if (IsMergingContactsAllowed)
                                 {
                                     if (this.ContactId != null)
@@ -1222,6 +1234,7 @@ namespace TelleRen
                                         MergeContact();
                                         return false;
                                     }
+                                    return addAnotherContact;
                                 }
                                 else
                                 {
@@ -1252,6 +1265,11 @@ namespace TelleRen
 				}
 				else
 				{
+                    if (ExistingContactTable == null)
+                    {
+                        Messages.ShowMessageExclamation(TelleRen.Properties.Resources.CentralDatabaseNonAccessible);
+                        return false;
+                    }
                     if (IsMergingContactsAllowed)
                     {
                         if (this.ContactId != null)
@@ -1266,6 +1284,7 @@ namespace TelleRen
                             MergeContact();
                             return false;
                         }
+                        return addAnotherContact;
                     }
                     else
                     {
@@ -1506,10 +1525,10 @@ namespace TelleRen
         {
             try
             {
-                if (CountryXpo.Code != "ITA")
+                if (CountryXpo.Code != "ITA" && VatNumber.ErrorText == TelleRen.Properties.Resources.VatNumberIsInvalid)
                 {
-                    VatNumber.ErrorText = TelleRen.Properties.Resources.VatNumberIsInvalid;
-					VatNumber.ErrorIcon = Image.FromStream(typeof(BaseEdit).Assembly.GetManifestResourceStream(@"DevExpress.XtraEditors.Images.Warning.png"));
+                    VatNumber.ErrorText = null;
+					VatNumber.ErrorIcon = null;
                 }
                 if(PersonType == PersonTypes.LegalPerson && CountryXpo.Code == "ITA")
                 {
@@ -1907,7 +1926,7 @@ namespace TelleRen
             catch (Exception ex)
             {
 				ErrorHandling.WriteExceptionToDisk(ex);
-				
+				ExistingContactTable = null;
 				return false;
             }
         }
