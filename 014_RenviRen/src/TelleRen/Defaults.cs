@@ -288,31 +288,35 @@ namespace TelleRen
         //get HQ timestamp by entity from table IntegrationTimeStamps. Second param is partner
         public static DateTime GetHQTimestamp(string entity, string partner, DateTime? dateOfTheFirstExport = null)
         {
-            var uow = new UnitOfWork();
             var dataLayer = XpoDefault.GetDataLayer(CentralConnectionString, AutoCreateOption.SchemaAlreadyExists);
-            uow = new UnitOfWork(dataLayer);
-            var tmp = uow.FindObject<RenviRen.IntegrationTimestamps>(CriteriaOperator.Parse("Partner=? AND EntityName=?", partner, entity));
-            if (tmp == null)
-                return dateOfTheFirstExport ?? new DateTime(2000, 1, 1);//return for old Store, if the INT_Timestamps is null use dateOfTheFirstExport, else the default TS is 2000-1-1
-            return tmp.Timestamp;
+            using (dataLayer as IDisposable)
+            using (var uow = new UnitOfWork(dataLayer))
+            {
+                var tmp = uow.FindObject<RenviRen.IntegrationTimestamps>(CriteriaOperator.Parse("Partner=? AND EntityName=?", partner, entity));
+                if (tmp == null)
+                    return dateOfTheFirstExport ?? new DateTime(2000, 1, 1);//return for old Store, if the INT_Timestamps is null use dateOfTheFirstExport, else the default TS is 2000-1-1
+                return tmp.Timestamp;
+            }
         }
         //set HQ timestamp by entity. Second parameter is partner, third is Timestamp
         public static void SetHQTimestamp(string entity, string partner, DateTimeOffset timestamp)
         {
-            var uow = new UnitOfWork();
             var dataLayer = XpoDefault.GetDataLayer(CentralConnectionString, AutoCreateOption.SchemaAlreadyExists);
-            uow = new UnitOfWork(dataLayer);
-            var integrationTimestamps = uow.FindObject<RenviRen.IntegrationTimestamps>(CriteriaOperator.Parse("Partner=? AND EntityName=?", partner, entity.ToString()));
-            if (integrationTimestamps == null)
+            using (dataLayer as IDisposable)
+            using (var uow = new UnitOfWork(dataLayer))
             {
-                integrationTimestamps = new RenviRen.IntegrationTimestamps(uow);
-                integrationTimestamps.Partner = partner;
-                integrationTimestamps.EntityName = entity.ToString();
+                var integrationTimestamps = uow.FindObject<RenviRen.IntegrationTimestamps>(CriteriaOperator.Parse("Partner=? AND EntityName=?", partner, entity.ToString()));
+                if (integrationTimestamps == null)
+                {
+                    integrationTimestamps = new RenviRen.IntegrationTimestamps(uow);
+                    integrationTimestamps.Partner = partner;
+                    integrationTimestamps.EntityName = entity.ToString();
+                }
+                integrationTimestamps.Timestamp = timestamp.DateTime;
+                integrationTimestamps.LastExecutionNumber++;
+                integrationTimestamps.LastExecutionTime = DateTime.Now;
+                uow.CommitChanges();
             }
-            integrationTimestamps.Timestamp = timestamp.DateTime;
-            integrationTimestamps.LastExecutionNumber++;
-            integrationTimestamps.LastExecutionTime = DateTime.Now;
-            uow.CommitChanges();
         }
 
 
