@@ -156,6 +156,13 @@ namespace TelleRen
         {
             var mail = createMailMessage();
             Smtp.SendCompleted += eventHandler;
+            SendCompletedEventHandler disposeMail = null;
+            disposeMail = (s, e) =>
+            {
+                Smtp.SendCompleted -= disposeMail;
+                mail.Dispose();
+            };
+            Smtp.SendCompleted += disposeMail;
             Smtp.SendAsync(mail, userState);
         }
 
