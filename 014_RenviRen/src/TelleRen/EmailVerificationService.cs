@@ -15,24 +15,24 @@ namespace TelleRen
         public EmailVerificationService(string emailAddress, string subject, string body, Attachment[] attachments, int timeout)
             : base(emailAddress, subject, body, attachments, timeout)
         {
-
+            EmailAddress = emailAddress;
         }
         public EmailVerificationService(string emailAddress, string reportType, Attachment[] attachments)
             : base(emailAddress, reportType, attachments)
         {
-
+            EmailAddress = emailAddress;
         }
 
         public EmailVerificationService(string emailAddress, string reportType, Attachment[] attachments,int timeout)
             : base(emailAddress, reportType, attachments, timeout)
         {
-
+            EmailAddress = emailAddress;
         }
 
         public EmailVerificationService(string emailAddress, string subject, string body, Attachment[] attachments)
             : base(emailAddress, subject, body, attachments)
         {
-
+            EmailAddress = emailAddress;
         }
 
         public void SendVerificationEmail(string accountId, string contactId)
