@@ -706,7 +706,7 @@ namespace TelleRen.HealthInsurance
                 }
                 saleRow.ExportTime = DateTime.Now;
                 saleRow.ProtocolNumber = refundResponse.protocollo;
-                saleRow.ResultMessage = refundResponse.listaMessaggi[0].descrizione;
+                saleRow.ResultMessage = (refundResponse.listaMessaggi != null && refundResponse.listaMessaggi.Any()) ? refundResponse.listaMessaggi[0].descrizione : "";
             }
         }
 
@@ -753,6 +753,8 @@ namespace TelleRen.HealthInsurance
                     else
                         csvStatus = CSVStatus.Pending;
                     errorDescription = negativeResult.descrizione;
+                    if (csvStatus == CSVStatus.Rejected)
+                        break;
                 }
                 return null;
             }
@@ -792,7 +794,9 @@ namespace TelleRen.HealthInsurance
 
                         foreach (var file in files)
                         {
-                            ProcessFile(file, engine, sentReceipts, out unprocessedReceipts);
+                            List<HealthInsuranceReceipts> fileUnprocessedReceipts;
+                            ProcessFile(file, engine, sentReceipts, out fileUnprocessedReceipts);
+                            unprocessedReceipts = file == files[0] ? fileUnprocessedReceipts : unprocessedReceipts.Intersect(fileUnprocessedReceipts).ToList();
                             System.Diagnostics.Process.Start(file);
                         }
 
