@@ -29,13 +29,13 @@ namespace TelleRen.Helpers
             if (contact.CountryId.HasValue)
             {
                 country = unitOfWork.Query<Countries>().FirstOrDefault(x => x.CountryId == contact.CountryId.Value);
-                if (country == null)
-                {
-                    country = unitOfWork.Query<Countries>().FirstOrDefault(x => x.CodeISO3 == contact.CountryISO3Code);
-                }
+            }
+            if (country == null && !string.IsNullOrWhiteSpace(contact.CountryISO3Code))
+            {
+                country = unitOfWork.Query<Countries>().FirstOrDefault(x => x.CodeISO3 == contact.CountryISO3Code);
             }
 
-            if (string.IsNullOrWhiteSpace(contact.FirstName) || string.IsNullOrWhiteSpace(contact.LastName))
+            if (contact.IsLegalPerson ? string.IsNullOrWhiteSpace(contact.FirstName) && string.IsNullOrWhiteSpace(contact.VatCode) : string.IsNullOrWhiteSpace(contact.FirstName) || string.IsNullOrWhiteSpace(contact.LastName))
                 throw new Exception("FirstName or LastName are mandatory ");
 
             Contacts contactXpo = null;
