@@ -37,8 +37,7 @@ namespace TelleRen.Helpers
             if (colore == 0) throw new System.Exception("Il codice prodotto non e numerico. Non puo essere usato per generare il barcode!");
 
             int prodotto = -1;
-            int.TryParse(style.ColorId.Code, out prodotto);
-            if (prodotto == -1) throw new System.Exception("Il codice colore non e numerico. Non puo essere usato per generare il barcode!");
+            if (!int.TryParse(style.ColorId.Code, out prodotto)) throw new System.Exception("Il codice colore non e numerico. Non puo essere usato per generare il barcode!");
 
             return true;
         }
