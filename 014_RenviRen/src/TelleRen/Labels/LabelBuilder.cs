@@ -157,7 +157,7 @@ namespace TelleRen.Labels
                 weight = product.WeightInGrams == 0 ? "" : product.WeightInGrams.ToString() + " g";
             }
 
-            _label.LabelCount = (int)quantity;
+            _label.LabelCount = product.UnitOfMeasureId.DecimalPlaces > 0 ? 1 : (int)quantity;
 
             _label.Weight = weight;
 
