@@ -65,8 +65,12 @@ namespace TelleRen.Labels
             while (i + maxLength < input.Length)
             {
                 int index = input.LastIndexOf(' ', i + maxLength);
-                if (index <= 0)
-                    index = maxLength;
+                if (index <= i)
+                {
+                    yield return input.Substring(i, maxLength);
+                    i += maxLength;
+                    continue;
+                }
 
                 yield return input.Substring(i, index - i);
                 i = index + 1;
