@@ -104,10 +104,24 @@ namespace TelleRen.Labels
 
         public String GenerateLabels()
         {
-            CreateLabel();
+            if (_uow == null)
+            {
+                _uow = new UnitOfWork();
+                _uow.AutoCreateOption = DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists;
+                _uow.ConnectionString = Defaults.RemoteConnectionString;
+            }
+            try
+            {
+                CreateLabel();
 
-            //generate the label:
-            return _zplLabel.Generate();
+                //generate the label:
+                return _zplLabel.Generate();
+            }
+            finally
+            {
+                _uow.Dispose();
+                _uow = null;
+            }
         }
     }
 }
