@@ -43,6 +43,7 @@ namespace TelleRen
         private readonly string expireDate;
         private string lotManagementType;
         private bool enableEdit = false;
+        private bool ownsUnitOfWork;
 
         public LotNumberSelectForm()
         {
@@ -85,7 +86,10 @@ namespace TelleRen
             try
             {
                 if (UnitOfWork is null)
+                {
                     UnitOfWork = RenviRen.ConnectionHelper.CreateNewUnitOfWork(Defaults.RemoteConnectionString, AutoCreateOption.SchemaAlreadyExists);
+                    ownsUnitOfWork = true;
+                }
 
                 rgInStock.SelectedIndex = rgInStock.Properties.Items.GetItemIndexByValue(showInStock);
                 rgExpiryDate.SelectedIndex = rgExpiryDate.Properties.Items.GetItemIndexByValue(expireDate);
@@ -143,7 +147,12 @@ namespace TelleRen
 
                         int? returnValue = CreateNewSeason();
                         if (returnValue.HasValue)
+                        {
                             LotId = returnValue.Value;
+                            LotNumber = teNewLotNumber.Text;
+                            LotEndDate = deTo.DateTime;
+                            LotStartDate = deFrom.DateTime;
+                        }
                         else return;
                     }
                     else
@@ -151,7 +160,7 @@ namespace TelleRen
                         LotId = Convert.ToInt32(lueLots.EditValue);
                         LotNumber = lueLots.Properties.GetDisplayText(lueLots.EditValue);
                         LotEndDate = deTo.DateTime;
-                        LotStartDate = DateTime.Now;
+                        LotStartDate = deFrom.DateTime;
                     }
                     DialogResult = DialogResult.OK;
                 }
@@ -184,7 +193,7 @@ namespace TelleRen
                 DatabaseOperations.SqlExecuteNonQuery(cmd);
                 newLotId = lotIdPar.Value;
 
-                if (newLotId != null)
+                if (newLotId != null && newLotId != DBNull.Value)
                 {
                     returnValue = Convert.ToInt32(newLotId);
 
@@ -366,6 +375,10 @@ namespace TelleRen
                 if (components != null)
                 {
                     components.Dispose();
+                }
+                if (ownsUnitOfWork && UnitOfWork != null)
+                {
+                    UnitOfWork.Dispose();
                 }
             }
             base.Dispose(disposing);
