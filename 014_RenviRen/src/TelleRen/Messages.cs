@@ -15,18 +15,24 @@ namespace TelleRen
     {
         public static void ShowMessageWarning(string message)
         {
-            MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-            form.ShowDialog();
+            using (MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation))
+            {
+                form.ShowDialog();
+            }
         }
         public static void ShowMessageInfo(string message)
         {
-            MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-            form.ShowDialog();
+            using (MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk))
+            {
+                form.ShowDialog();
+            }
         }
         public static void ShowMessageExclamation(string message)
         {
-            MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
-            form.ShowDialog();
+            using (MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation))
+            {
+                form.ShowDialog();
+            }
         }
         /// <summary>
         /// Shows the warning dialog while a background worker beeps until the dialog closes. The
@@ -48,7 +54,10 @@ namespace TelleRen
             // the user answers.
             bgwBeep.RunWorkerAsync();
 
-            form.ShowDialog();
+            using (form)
+            {
+                form.ShowDialog();
+            }
 
             // This only raises CancellationPending. The tone already playing still finishes, so
             // sound can go on for up to 500 ms after the dialog closes.
@@ -71,7 +80,11 @@ namespace TelleRen
 
             bgwBeep.RunWorkerAsync();
 
-            DialogResult res = form.ShowDialog();
+            DialogResult res;
+            using (form)
+            {
+                res = form.ShowDialog();
+            }
 
             bgwBeep.CancelAsync();
             return res;
@@ -93,8 +106,10 @@ namespace TelleRen
 
         public static void ShowMessageError(string message)
         {
-            MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
-            form.ShowDialog();
+            using (MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand))
+            {
+                form.ShowDialog();
+            }
         }
         /// <summary>
         /// Closing the dialog with the window's close box sets no button result, so ShowDialog
@@ -102,14 +117,18 @@ namespace TelleRen
         /// </summary>
         public static DialogResult ShowMessageQuestion(string message)
         {
-            MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
-            return form.ShowDialog();
+            using (MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question))
+            {
+                return form.ShowDialog();
+            }
         }
         public static DialogResult ShowCustomMessageQuestionYesNo(string message, string buttonYesText, string buttonNoText)
         {
-            MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Asterisk);
-            form.SetCustomYesNoButtonText(buttonYesText, buttonNoText);
-            return form.ShowDialog();
+            using (MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Asterisk))
+            {
+                form.SetCustomYesNoButtonText(buttonYesText, buttonNoText);
+                return form.ShowDialog();
+            }
         }
         /// <summary>
         /// Shows the same buttons as ShowCustomMessageQuestionYesNoCancel. Only the icon differs:
@@ -117,39 +136,51 @@ namespace TelleRen
         /// </summary>
         public static DialogResult ShowCustomMessageQuestionYesNoCancelInfo(string message, string buttonYesText, string buttonNoText, string buttonCancelText)
         {
-            MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.YesNoCancel, System.Windows.Forms.MessageBoxIcon.Asterisk);
-            form.SetCustomYesNoCancelText(buttonYesText, buttonNoText, buttonCancelText);
-            return form.ShowDialog();
+            using (MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.YesNoCancel, System.Windows.Forms.MessageBoxIcon.Asterisk))
+            {
+                form.SetCustomYesNoCancelText(buttonYesText, buttonNoText, buttonCancelText);
+                return form.ShowDialog();
+            }
         }
         public static DialogResult ShowCustomMessageQuestionOkCancel(string message, string buttonOkText, string buttonCancelText)
         {
-            MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Hand);
-            form.SetCustomOkCancelButtonText(buttonOkText, buttonCancelText);
-            return form.ShowDialog();
+            using (MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Hand))
+            {
+                form.SetCustomOkCancelButtonText(buttonOkText, buttonCancelText);
+                return form.ShowDialog();
+            }
         }
         public static DialogResult ShowCustomMessageQuestionRetryCancel(string message, string buttonRetryText, string buttonCancelText)
         {
-            MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.RetryCancel, System.Windows.Forms.MessageBoxIcon.Hand);
-            form.SetCustomRetryCancelButtonText(buttonRetryText, buttonCancelText);
-            return form.ShowDialog();
+            using (MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.RetryCancel, System.Windows.Forms.MessageBoxIcon.Hand))
+            {
+                form.SetCustomRetryCancelButtonText(buttonRetryText, buttonCancelText);
+                return form.ShowDialog();
+            }
         }
         public static DialogResult ShowCustomMessageQuestionYesNoCancel(string message, string buttonYesText, string buttonNoText, string buttonCancelText)
         {
-            MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.YesNoCancel, System.Windows.Forms.MessageBoxIcon.Hand);
-            form.SetCustomYesNoCancelText(buttonYesText, buttonNoText, buttonCancelText);
-            return form.ShowDialog();
+            using (MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.YesNoCancel, System.Windows.Forms.MessageBoxIcon.Hand))
+            {
+                form.SetCustomYesNoCancelText(buttonYesText, buttonNoText, buttonCancelText);
+                return form.ShowDialog();
+            }
         }
 
         public static DialogResult ShowMessageQuestionOKCancel(string message)
         {
-            MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question);
-            return form.ShowDialog();
+            using (MessagesForm form = new MessagesForm(message, Defaults.ProjectName, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question))
+            {
+                return form.ShowDialog();
+            }
         }
 
         public static DialogResult ShowMessageQuestion(string message, System.Windows.Forms.MessageBoxButtons buttons)
         {
-            MessagesForm form = new MessagesForm(message, Defaults.ProjectName, buttons, System.Windows.Forms.MessageBoxIcon.Question);
-            return form.ShowDialog();
+            using (MessagesForm form = new MessagesForm(message, Defaults.ProjectName, buttons, System.Windows.Forms.MessageBoxIcon.Question))
+            {
+                return form.ShowDialog();
+            }
 
         }
 
