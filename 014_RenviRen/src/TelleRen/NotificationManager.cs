@@ -26,6 +26,7 @@ namespace TelleRen
             // from the tray.
             System.Threading.Thread.Sleep(timeout);
             n.Visible = false;
+            n.Dispose();
         }
     }
 }
