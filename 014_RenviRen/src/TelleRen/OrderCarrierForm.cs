@@ -161,7 +161,7 @@ namespace TelleRen
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", "Name")});
             this.lueCarrier.Properties.DisplayMember = "Name";
             this.lueCarrier.Properties.NullText = "";
-            this.lueCarrier.Properties.ValueMember = "CarrierId";
+            this.lueCarrier.Properties.ValueMember = "Key";
             this.lueCarrier.Size = new System.Drawing.Size(359, 26);
             this.lueCarrier.StyleController = this.layoutControl1;
             this.lueCarrier.TabIndex = 4;
@@ -270,7 +270,6 @@ namespace TelleRen
 		{
             apiKey = SettingsHelper.GetSettingFromDataBase("Shipment", "APIKey", "APIKeyI of ShippyPro");
             this.xpCollection1.Session = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.GetDataLayer(Defaults.ConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists));
-            var uow = new DevExpress.Xpo.UnitOfWork(DevExpress.Xpo.XpoDefault.GetDataLayer(Defaults.ConnectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists)); ;
 
             var carriers = await retCarriersAsync();
 
@@ -318,6 +317,11 @@ namespace TelleRen
 			object externalSystem = lueCarrier.GetColumnValue(this.lueCarrier.Properties.Columns["ExternalSystem"]);
 			object dataSourceRow = lueCarrier.Properties.GetDataSourceRowByKeyValue(lueCarrier.EditValue);
 			var c = (FinalCarrier)dataSourceRow;
+			if (c == null)
+			{
+				this.CarrierId = null;
+				return;
+			}
 			this.CarrierId = c.CarrierId;
 			this.shipment.CarrierName = c.Name;
 			this.shipment.CarrierID = c.ExternalCarrierId;
@@ -396,6 +400,7 @@ namespace TelleRen
         public string Name{get; set; }
 		public int ExternalCarrierId { get; set; }
 		public string ExternalSystem { get; set; }
+		public string Key { get { return ExternalSystem + "|" + CarrierId; } }
 
 		public FinalCarrier(int? CarrierId, string Name, int ExternalCarrierId, string ExternalSystem)
 		{
