@@ -92,12 +92,12 @@ namespace TelleRen.Orders.Pegaso
 
                 Job job = Job.GetJob(order, orderDetail);
 
-                string json = JsonConvert.SerializeObject(job).ToString().Replace("\"", "'");
+                string json = JsonConvert.SerializeObject(job, new JsonSerializerSettings { StringEscapeHandling = StringEscapeHandling.EscapeHtml }).ToString().Replace("\"", "'");
 
                 LogHandling.LogMessageToDisk(string.Format("Sending Sel order to: {0};\njson body: {1}", webServiceURL, json));
 
                 //Only access to .net serviceURL
-                ServicePointManager.ServerCertificateValidationCallback = (a, b, c, e) => true;
+                ServicePointManager.ServerCertificateValidationCallback = (a, b, c, e) => e == System.Net.Security.SslPolicyErrors.None;
                 ServicePointManager.Expect100Continue = true;
 
                 string jobResult;
@@ -129,6 +129,8 @@ namespace TelleRen.Orders.Pegaso
                     LogHandling.LogMessageToDisk(string.Format("Sending request: externalSystemJobId: {0},\n json body: {1}", order.OrderId, json));
 
                     HttpResponseMessage response = await httpClient.PostAsync(webServiceURL + string.Format("?externalSystemJobId={0}", order.OrderId), httpContent);
+
+                    response.EnsureSuccessStatusCode();
 
                     jobResult = await response.Content.ReadAsStringAsync();
                 }
