@@ -22,7 +22,7 @@ namespace TelleRen
             // Secondo controllo
             foreach (SelectStatementResultRow row in rows)
             {
-                if (row != null && row.Values is object[] values && values.Length == 2 && (string)values[0] == name)
+                if (row != null && row.Values is object[] values && values.Length == 2 && object.Equals(values[0], name))
                 {
                     return values[1];
                 }
