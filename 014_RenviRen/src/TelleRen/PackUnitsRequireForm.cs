@@ -313,6 +313,7 @@ namespace TelleRen
             this.Controls.Add(this.sbCancel);
             this.Controls.Add(this.sbOk);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.KeyPreview = true;
             this.Name = "PackUnitsRequireForm";
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.PackUnitsRequireForm_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.teUnitPrice.Properties)).EndInit();
