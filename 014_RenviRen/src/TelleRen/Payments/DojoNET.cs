@@ -29,6 +29,7 @@ namespace TelleRen.Payments
         private readonly string DojoApiBaseUrl = null;
         private readonly string authString;
         private readonly string softwareHouseId = "<software-house-id>";
+        private static readonly System.Net.Http.HttpClient sharedHttpClient = new System.Net.Http.HttpClient();
 
         public DojoClient(string authString, string apiUrl = "https://api.dojo.tech/")
         {
@@ -40,7 +41,7 @@ namespace TelleRen.Payments
         {
             try
             {
-                var terminalsClient = new TerminalsClient(new System.Net.Http.HttpClient(), new ApiKeyClientAuthorization(authString));
+                var terminalsClient = new TerminalsClient(sharedHttpClient, new ApiKeyClientAuthorization(authString));
                 
                 Task<ICollection<Terminal>> terminalsTask = terminalsClient.ListTerminalsAsync(this.softwareHouseId);
 
@@ -61,7 +62,7 @@ namespace TelleRen.Payments
         {
             try
             {
-                var terminalClient = new TerminalSessionClient(new System.Net.Http.HttpClient(), new ApiKeyClientAuthorization(authString));
+                var terminalClient = new TerminalSessionClient(sharedHttpClient, new ApiKeyClientAuthorization(authString));
 
                 var task = terminalClient.GetAsync(this.softwareHouseId, terminalSessionId);
                 task.Wait();
@@ -84,7 +85,7 @@ namespace TelleRen.Payments
         {
             try
             {
-                var paymentIntentsClient = new PaymentIntentsClient(new System.Net.Http.HttpClient(), new ApiKeyClientAuthorization(authString));
+                var paymentIntentsClient = new PaymentIntentsClient(sharedHttpClient, new ApiKeyClientAuthorization(authString));
 
                 var task = paymentIntentsClient.GetAsync(paymentIntentId);
                 task.Wait();
@@ -104,7 +105,7 @@ namespace TelleRen.Payments
         {
             try
             {
-                PaymentIntentsClient paymentIntentsClient = new PaymentIntentsClient(new System.Net.Http.HttpClient(), new ApiKeyClientAuthorization(authString));
+                PaymentIntentsClient paymentIntentsClient = new PaymentIntentsClient(sharedHttpClient, new ApiKeyClientAuthorization(authString));
 
                 var paymentIntentCreateRequest = new CreatePaymentIntentRequest()
                 {   
@@ -156,13 +157,14 @@ namespace TelleRen.Payments
                     throw new Exception("Terminal is unavailable -- Status is either offline or in use");
                 if ((ex.InnerException as ApiClientException).StatusCode == 500)
                     throw new Exception("Unknown internal server error -- check settings and try again");
+                throw exception;
             }
             else throw exception;
         }
 
         public Refund RefundPaymentIntent(string paymentIntentId, Int64 amount)
         {
-            RefundsClient refundsClient = new RefundsClient(new System.Net.Http.HttpClient(), new ApiKeyClientAuthorization(authString));
+            RefundsClient refundsClient = new RefundsClient(sharedHttpClient, new ApiKeyClientAuthorization(authString));
             var idempotencyKey = System.Guid.NewGuid().ToString();
 
             var task = refundsClient.CreateAsync(paymentIntentId, idempotencyKey, new CreateRefundRequest()
@@ -184,7 +186,7 @@ namespace TelleRen.Payments
             try
             {
                 LogHandling.LogMessageToDisk( "Creating Dojo Terminal Sessions");
-                var terminalSessionClient = new TerminalSessionClient(new System.Net.Http.HttpClient(), new ApiKeyClientAuthorization(authString));
+                var terminalSessionClient = new TerminalSessionClient(sharedHttpClient, new ApiKeyClientAuthorization(authString));
 
                 var terminalSessionRequest = new CreateTerminalSessionRequest()
                 {
@@ -233,7 +235,7 @@ namespace TelleRen.Payments
         {
             try
             {
-                var terminalSessionClient = new TerminalSessionClient(new System.Net.Http.HttpClient(), new ApiKeyClientAuthorization(authString));
+                var terminalSessionClient = new TerminalSessionClient(sharedHttpClient, new ApiKeyClientAuthorization(authString));
                 var signature = new SignatureVerificationRequest()
                 {
                     Accepted = isAccepted
@@ -272,7 +274,7 @@ namespace TelleRen.Payments
         }
         public void ReversePaymentIntent(string paymentIntentId)
         {
-            ReversalClient reversalClient = new ReversalClient(new System.Net.Http.HttpClient(), new ApiKeyClientAuthorization(authString));
+            ReversalClient reversalClient = new ReversalClient(sharedHttpClient, new ApiKeyClientAuthorization(authString));
             var task = reversalClient.CreateAsync(paymentIntentId);
             task.Wait();
         }
