@@ -150,7 +150,7 @@ namespace TelleRen.Payments
             }
 
             result.IsSuccessful = false;
-            result.IsApiKeyVerified = true;
+            result.IsApiKeyVerified = false;
             result.IsStoreTokenVerified = false;
             result.Message = "Scalapay configuration test returned an unexpected response.";
             return result;
