@@ -15,14 +15,17 @@ namespace TelleRen
 
                 string[] nrs = number.ToString().Split
                          (new char[] { ',', '.' });
-                string rez_ = "";
-                int nr1 = int.Parse(nrs[0]);
+                string rez_ = number < 0 ? "minus " : "";
+                int nr1 = Math.Abs(int.Parse(nrs[0]));
                 int i;
                 if (nrs.Length > 1 && int.TryParse(nrs[1], out i))
                 {
                     int nr2 = int.Parse(nrs[1]);
                     rez_ += Con(nr1);
                     rez_ += " si ";
+                    if (nrs[1].Length == 2 && nr2 > 0 && nr2 < 10)
+                        rez_ += new string[] { "un Ban", "doi Bani", "trei Bani", "patru Bani", "cinci Bani", "sase Bani", "sapte Bani", "opt Bani", "noua Bani" }[nr2 - 1];
+                    else
                     switch (nr2)
                     {
                         case 1:
@@ -57,7 +60,7 @@ namespace TelleRen
                             break;
 
                         default:
-                            if (nr2 > 100)
+                            if (nr2 >= 100)
                                 nr2 = (int)nr2 / 10;
                             int cnt, save;
                             for (int i2 = 0; i2 < 7; i2++)
@@ -77,7 +80,7 @@ namespace TelleRen
                 }
                 else
                 {
-                    rez_ = Con(nr1);
+                    rez_ += Con(nr1);
                 }
 
                 return rez_;
@@ -161,9 +164,9 @@ namespace TelleRen
                     st += " noua mii";
                     break;
                 default:
-                    if (cifre[4] * 10 + cifre[3] > 0)
+                    if ((cifre[5] * 10 + cifre[4]) * 10 + cifre[3] > 0)
                     {
-                        if (cifre[4] * 10 + cifre[3] > 20)
+                        if (cifre[4] * 10 + cifre[3] >= 20 || cifre[4] * 10 + cifre[3] == 0)
                             st += Creare_grupa(3, 5) + " de mii ";
                         else
                             st += Creare_grupa(3, 5) + " mii ";
@@ -242,6 +245,8 @@ namespace TelleRen
                     }
                 }
             }
+            else if (cifre[end + 1] != 0 && cifre[end - 1] != 0)
+                gg += mat3[cifre[end - 1] - 1];
             return gg;
         }
 
