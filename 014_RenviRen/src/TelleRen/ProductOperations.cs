@@ -44,7 +44,7 @@ namespace TelleRen
             for (int i = 11; i >= 0; i--)
             {
                 var digit = data[i] - 48;
-                if (((i & 1) == 1))
+                if (((i & 1) == 0))
                     sum += digit;
                 else
                     sum += digit * 3;
