@@ -92,7 +92,7 @@ namespace TelleRen
         public static PaybackCard GetContactPaybackCard(RenviRen.Orders order)
         {
             PaybackCard pc = null;
-            if (order.CreateContactId.FidelityCardsCollection.Count > 0)
+            if (order.CreateContactId != null && order.CreateContactId.FidelityCardsCollection.Count > 0)
             {
                 FidelityCards fc = order.CreateContactId.FidelityCardsCollection[0];
                 pc = new PaybackCard(fc.CardBarcode, "");
@@ -141,7 +141,7 @@ namespace TelleRen
                 foreach (OrderDetails hdDetail in orderDetails)
                 {
 
-                    hdDetail.DiscountValue = 0;
+                    hdDetail.DiscountValue = hdDetail.OrderDetailDiscountsCollection.Where(d => !d.IsDeleted).Sum(d => d.DiscountValue);
                     CartItem foundPromoEngineItem = shoppingCart.FindByRowNumber((int)hdDetail.OrderDetailRowNumber.Value);
                     if (foundPromoEngineItem != null)
                     {
@@ -179,7 +179,7 @@ namespace TelleRen
                 DiscountType = discountType.ToString()
             };
             orderDetail.OrderDetailDiscountsCollection.Add(od);
-            orderDetail.DiscountValue += discountValue;
+            orderDetail.DiscountValue = (orderDetail.DiscountValue ?? 0) + discountValue;
         }
 
         public static void AddDiscount(UnitOfWork unitOfWork, OrderDetails orderDetail, decimal discountValue, DiscountCauses discountCauseId, DiscountTypes discountType, int? promotionId)
@@ -193,7 +193,7 @@ namespace TelleRen
                 DiscountType = discountType.ToString()
             };
             orderDetail.OrderDetailDiscountsCollection.Add(od);
-            orderDetail.DiscountValue += discountValue;
+            orderDetail.DiscountValue = (orderDetail.DiscountValue ?? 0) + discountValue;
         }
 
         public static void ClearDiscounts(OrderDetails detail, DiscountTypes discountType)
