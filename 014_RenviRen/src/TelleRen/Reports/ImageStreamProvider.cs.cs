@@ -24,6 +24,7 @@ namespace TelleRen.Reports
             MemoryStream stream = new MemoryStream();
             int index = 0;
             stream.Write(signature , index, signature.Length - index);
+            stream.Position = 0;
             return stream;
         }
 
