@@ -46,7 +46,8 @@ namespace TelleRen.Reports
             }
             catch (Exception ex)
             {
-                // ignore any error
+                // pass the error on to the caller
+                throw new InvalidOperationException ("Unable to set the VAT subreport.", ex);
             }
         }
     }
