@@ -121,6 +121,7 @@ namespace TelleRen.Reports
                 }
                 if (store != null)
                     DateAndPlace = string.Format("{0}, {1:dd.MM.yyyy}", store.City, DateTime.Now);
+                Signature = signature;
             }
         }
 
