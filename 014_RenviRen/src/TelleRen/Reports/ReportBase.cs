@@ -120,6 +120,7 @@ namespace TelleRen.Reports {
                     sqlConnection.Open();
                     dr = cmd.ExecuteReader();
 
+                    this.Layout = null;
                     if (dr.Read()) {
                         var layout = dr["Layout"];
                         var extraProperties = dr["ExtraProperties"];
