@@ -179,6 +179,7 @@ namespace TelleRen.Reports
                 signatureDummy = TelleRen.Properties.Resources.defaultSignature;
                 MemoryStream ms = new MemoryStream();
                 signatureDummy.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                signatureDummy.Dispose();
                 byte[] arr = ms.ToArray();
                 this.signature = arr;
             }
