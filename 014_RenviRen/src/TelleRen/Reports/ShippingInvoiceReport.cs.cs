@@ -76,9 +76,6 @@ namespace TelleRen.Reports
                 SetReportLayout();
                 Report.DataSource = dataSet;
             }
-            catch (Exception)
-            {
-            }
             finally
             {
                 selectCommand.Connection.Close();
