@@ -25,7 +25,8 @@ namespace TelleRen.Reports
             try
             {
                 dataSet = new StoreOrderReportDataSet();
-                SqlConnection myConnection = new SqlConnection(Defaults.ConnectionString);
+                using (SqlConnection myConnection = new SqlConnection(Defaults.ConnectionString))
+                {
 
                 StoreOrderReportDataSetTableAdapters.StoreOrderPrintReportHeaderTableAdapter storeOrderPrintReportHeaderTableAdapter =
                     new StoreOrderReportDataSetTableAdapters.StoreOrderPrintReportHeaderTableAdapter();
@@ -36,6 +37,7 @@ namespace TelleRen.Reports
                     new StoreOrderReportDataSetTableAdapters.StoreOrderPrintReportRowsTableAdapter();
                 storeOrderPrintReportRowsTableAdapter.Connection = myConnection;
                 storeOrderPrintReportRowsTableAdapter.Fill(dataSet.StoreOrderPrintReportRows, storeOrderId);
+                }
 
                 Report.DataSource = dataSet;
             }
