@@ -1,22 +1,25 @@
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraRichEdit;
+using System;
 using System.Collections;
 using System.IO;
 using System.Windows.Forms;
 
 namespace TelleRen.Reports
 {
-    public abstract class TempBaseReport
+    public abstract class TempBaseReport : IDisposable
     {
         protected RichEditControl report;
         protected UnitOfWork unitOfWork;
 
         private Form form;
+        private IDataLayer ownedDataLayer;
         protected TempBaseReport()
         {
             IDataLayer dataLayer = XpoDefault.GetDataLayer(Defaults.ConnectionString, AutoCreateOption.SchemaAlreadyExists);
             unitOfWork = new UnitOfWork(dataLayer);
+            ownedDataLayer = dataLayer;
             InitalizeReport();
         }
 
@@ -58,6 +61,20 @@ namespace TelleRen.Reports
         public void Print()
         {
             report.Print();
+        }
+
+        public void Dispose()
+        {
+            if (ownedDataLayer != null)
+            {
+                unitOfWork.Dispose();
+                IDisposable disposableLayer = ownedDataLayer as IDisposable;
+                if (disposableLayer != null)
+                    disposableLayer.Dispose();
+                ownedDataLayer = null;
+            }
+            if (form != null)
+                form.Dispose();
         }
     }
 }
