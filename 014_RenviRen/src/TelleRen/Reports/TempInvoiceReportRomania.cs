@@ -107,6 +107,8 @@ namespace TelleRen.Reports
             
             Int32.TryParse(header.DocumentNumber, out progressiveNumber);
             header.DocumentNumber = GetFormattedDocumentNumber(progressiveNumber, header.DocumentDate);
+            DocumentNumber = header.DocumentNumber;
+            DocumentDate = header.DocumentDate;
         }
 
         string GetFormattedDocumentNumber(int progressiveNumber, DateTime documentDate)
