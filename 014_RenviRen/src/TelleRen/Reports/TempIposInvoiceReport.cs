@@ -301,6 +301,12 @@ namespace TelleRen.Reports {
             string path = "C:\\EVLEDEX\\RegeneratedInvoices\\";
             System.IO.Directory.CreateDirectory(path);
 
+            if (reservationsDataSet1.ReportHeader.Rows.Count > 0) {
+                var row = reservationsDataSet1.ReportHeader[0];
+                this.DocumentNumber = row.DocumentNumber;
+                this.DocumentDate = row.DocumentDate;
+            }
+
 
             this.ExportToPdf(String.Format("{0}Invoice_{1}_{2}_{3}.pdf", path, storeName, DocumentNumber, DocumentDate.ToString("ddMMyyyy")));
         }
