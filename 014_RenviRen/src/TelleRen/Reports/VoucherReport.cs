@@ -30,10 +30,14 @@ namespace TelleRen.Reports
         protected override void SetDataSource()
         {
             //genereate barcode image encoded in base64
+            byte[] image;
             var bmp = CreateBarcodeImage(Voucher.VoucherCode);
-            MemoryStream memory = new MemoryStream();
-            bmp.Save(memory, ImageFormat.Bmp);
-            byte[] image = memory.ToArray();
+            using (bmp as IDisposable)
+            using (MemoryStream memory = new MemoryStream())
+            {
+                bmp.Save(memory, ImageFormat.Bmp);
+                image = memory.ToArray();
+            }
             string strImg = Convert.ToBase64String(image);
 
             var sb = new StringBuilder(HtmlLayout);
