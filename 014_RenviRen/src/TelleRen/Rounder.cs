@@ -14,7 +14,7 @@ namespace TelleRen
         public static decimal FullRound(decimal amount)
         {
 
-            return Math.Round(amount * 20) / 20;
+            return Math.Round(amount * 20, MidpointRounding.AwayFromZero) / 20;
         }
 
         public static decimal Round(decimal value)
