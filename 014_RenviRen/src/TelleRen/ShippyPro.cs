@@ -134,7 +134,7 @@ namespace TelleRen
 
                 Address to_address = new Address();
 
-                if (string.IsNullOrEmpty(contact.FullName)) throw new System.Exception(Properties.Resources.CarrierRequestValidation_ToAdressName);
+                if (contact == null || string.IsNullOrEmpty(contact.FullName)) throw new System.Exception(Properties.Resources.CarrierRequestValidation_ToAdressName);
                 to_address.name = contact.FullName;
                 to_address.company = contact.FullName;
 
@@ -209,7 +209,7 @@ namespace TelleRen
                 this.parcels[0] = prcl;
 
                 if (!order.NetValueVatIncluded.HasValue) throw new System.Exception(Properties.Resources.CarrierRequestValidation_TotalValue);
-                this.TotalValue = order.NetValueVatIncluded.ToString();
+                this.TotalValue = order.NetValueVatIncluded.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
                 this.TransactionID = order.OrderNumber.ToString() + "-" + store.Code;
 
