@@ -166,6 +166,7 @@ namespace TelleRen
                 catch (Exception ex)
                 {
                     ErrorHandling.HandleException(ex);
+                    throw;
                 }
 
             }
