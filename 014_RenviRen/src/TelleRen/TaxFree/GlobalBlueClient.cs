@@ -214,7 +214,7 @@ namespace TelleRen.TaxFree
                 var response = POSTRequest(ApiUrl + "api/UserAuthentication/RequestSessionToken", body.ToString(), CreateHeaderKeyPairs());
 
                 if (!response.IsSuccessful)
-                    return response.Content;
+                    throw new Exception(response.Content);
 
                 JObject jo = JObject.Parse(response.Content);
                 return jo == null ? "ERROR" : (string)jo["Token"];
