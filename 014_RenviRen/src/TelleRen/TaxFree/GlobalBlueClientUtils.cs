@@ -25,15 +25,15 @@ namespace TelleRen.TaxFree
         {
             countryIssueTimeLimitMatcher.Add("ITA", 
                 invoiceTime => 
-                    DateTime.Now == invoiceTime);
+                    DateTime.Now.Date == invoiceTime.Date);
 
             countryIssueTimeLimitMatcher.Add("FRA", 
                 invoiceTime => 
-                    DateTime.Now > invoiceTime.AddDays(2));
+                    DateTime.Now <= invoiceTime.AddDays(2));
 
             countryIssueTimeLimitMatcher.Add("SPA", 
                 invoiceTime => 
-                    DateTime.Now > invoiceTime.AddMonths(3));
+                    DateTime.Now <= invoiceTime.AddMonths(3));
 
             calculateTotalAmountRuleMatcher_DataRowCollection.Add("FRA",
                 movements =>
