@@ -87,7 +87,7 @@ namespace TelleRen.UserControls {
             button7.Tag = "7";
             button8.Tag = "8";
             button9.Tag = "9";
-            buttonComma.Tag = System.Threading.Thread.CurrentThread.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
+            buttonComma.Tag = System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             buttonBkSpace.Tag = "{BACKSPACE}";
         }
 
