@@ -11,7 +11,7 @@ namespace TelleRen
     {
         public static byte[] Serialize(T obj)
         {
-            return Serialize(obj, EncodingType.Default);
+            return Serialize(obj, EncodingType.Utf8);
         }
 
         public static byte[] Serialize(T obj, EncodingType encodingType)
@@ -25,10 +25,6 @@ namespace TelleRen
                 var xmlSerializer = new XmlSerializer(typeof(T));
                 xmlSerializer.Serialize(writer, obj);
                 return Encoding.UTF8.GetBytes(stringWriter.ToString());
-            }
-            catch (Exception ex)
-            {
-                return null;
             }
             finally
             {
