@@ -84,6 +84,12 @@ namespace Enterprise.Tests.TelleRenTests
         }
 
         [Fact]
+        public void LabelToPrint_SplitsAWordLongerThanTheLineAfterASpace()
+        {
+            Assert.Equal(new[] { "aaaa", "bbbbb", "bbbbb" }, LabelToPrint.SplitStringToLines("aaaa bbbbbbbbbb", 5));
+        }
+
+        [Fact]
         public void Cashmatic_LogsInWhenRenewFailsAndSendsTheTokenWithThePayment()
         {
             using (var server = new LocalHttp((method, path, body) =>
