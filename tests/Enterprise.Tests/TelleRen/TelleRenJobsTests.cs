@@ -90,6 +90,23 @@ namespace Enterprise.Tests.TelleRenTests
         }
 
         [Fact]
+        public void ContactsHelper_SavesALegalPersonByVatCodeInTheCountryOfItsIso3Code()
+        {
+            using (var uow = new UnitOfWork(XpoDefault.GetDataLayer(NewStore(), AutoCreateOption.SchemaAlreadyExists)))
+            {
+                new Countries(uow) { CountryId = 1, CodeISO2 = "IT", CodeISO3 = "ITA" };
+                var france = new Countries(uow) { CountryId = 2, CodeISO2 = "FR", CodeISO3 = "FRA" };
+                uow.CommitChanges();
+                var contact = new PromoEngine.Contact { IsLegalPerson = true, VatCode = "FR40303265045", Email = "info@example.fr", CountryISO3Code = "FRA", ContactClusterCodes = new System.Collections.Generic.List<string>() };
+
+                Contacts saved = TelleRen.Helpers.ContactsHelper.CreateUpdate(contact, uow);
+
+                Assert.Equal("FR40303265045", saved.FirstName);
+                Assert.Same(france, saved.CountryId);
+            }
+        }
+
+        [Fact]
         public void Cashmatic_LogsInWhenRenewFailsAndSendsTheTokenWithThePayment()
         {
             using (var server = new LocalHttp((method, path, body) =>
