@@ -58,7 +58,7 @@ namespace BackOffice
                 Form form = create();
                 if (form.Modal || form is LockForm || form is ProductsFilterForm)
                 {
-                    form.ShowDialog(this);
+                    using (form) form.ShowDialog(this);
                     return;
                 }
                 ShowForm(form, title);
