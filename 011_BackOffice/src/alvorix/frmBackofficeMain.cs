@@ -291,8 +291,8 @@ namespace alvorix
         {
             if (backofficemodule.connectdata.Length > 0)
             {
-                var frm = new frmtvapermonth();
-                frm.ShowDialog();
+                using (var frm = new frmtvapermonth())
+                    frm.ShowDialog();
             }
         }
 
