@@ -552,6 +552,8 @@ namespace BackOffice.UserControls
             }
         }
 
+        private Font labelFont;
+
         private void gvProductIdentity_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             var row = gvProductIdentity.GetRow(e.RowHandle) as DataRowView;
@@ -565,7 +567,7 @@ namespace BackOffice.UserControls
             // editable cells stand out.
             if (e.Column == colProductIdentityName)
             {
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = labelFont ?? (labelFont = new Font(e.Appearance.Font, FontStyle.Bold));
             }
             else if (e.Column == colProductIdentityReference ||
                      (e.Column == colProductIdentityCurrent && !Convert.ToBoolean(row["IsEditable"])))
