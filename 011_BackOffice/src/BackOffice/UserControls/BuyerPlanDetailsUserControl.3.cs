@@ -32,7 +32,7 @@ namespace BackOffice.UserControls
 
             if (e.Column == colOrderMetricName)
             {
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = labelFont ?? (labelFont = new Font(e.Appearance.Font, FontStyle.Bold));
             }
             else if (e.Column != colOrderCurrent)
             {
