@@ -94,6 +94,20 @@ namespace Enterprise.Tests.Alvorix
         }
 
         [Fact]
+        public void VatPerMonth_LeavesOutATicketAtMidnightOfTheNextMonth()
+        {
+            Execute("INSERT INTO tblticket (fldticketid,fldz,flduserid,fldterminal,flddatetime) VALUES (5,3,2,'KASSA2','2026-12-01 00:00:00');" +
+                "INSERT INTO tblticketdetail (fldticketid,fldproductid,fldqty,fldprice,fldtva) VALUES (5,5,1,2.00,21);");
+            using (var frm = new frmtvapermonth())
+            {
+                frm.Show();
+                frm.cbMonth.SelectedItem = "2026-11";
+                frm.btRun.PerformClick();
+                Assert.Equal(19.00m, Convert.ToDecimal(frm.vsTVA[FindRow(frm.vsTVA, 0, "Totaal"), "total"]));
+            }
+        }
+
+        [Fact]
         public void PriceChange_UpdatesTheEditedProductAndLeavesAnAuditAction()
         {
             using (var frm = new frmPriceChange())
