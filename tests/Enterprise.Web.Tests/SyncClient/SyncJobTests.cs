@@ -154,4 +154,23 @@ public class SyncJobTests
         Assert.Equal(new DateTime(2026, 2, 2), local[sent].TransferTime);
         Assert.Null(local[otherStore].TransferTime);
     }
+    [Fact]
+    public async Task ContainerSyncInKeepsTheDetailsOfContainersThatDidNotChange()
+    {
+        using var sync = new SyncHarness();
+        Guid kept = Guid.NewGuid(), changed = Guid.NewGuid(), keptRow = Guid.NewGuid();
+        ProductContainer Container(Guid id, DateTime modifyTime) => new()
+        {
+            ProductContainerId = id, ProductContainerName = "Cesta", StoreId = 1, ProductContainerTypeId = 1,
+            ProductContainerState = "CLS", Notes = "", Barcode = "", ModifyTime = modifyTime
+        };
+        await sync.Api.SeedAsync(new ProductContainerType { ProductContainerTypeId = 1, Name = "Picking", Code = "PIL" },
+            Container(changed, new DateTime(2026, 3, 2)));
+        await sync.SeedStoreAsync(Container(kept, new DateTime(2026, 3, 1)), Container(changed, new DateTime(2026, 2, 1)),
+            new ProductContainerDetail { ProductContainerRowId = keptRow, ProductContainerId = kept, StyleId = 7, Quantity = 1 });
+
+        await SyncProgram.ResolveOperation("SyncInProductContainers").ExecuteAsync(sync.Client);
+
+        Assert.True(await sync.Store.ProductContainerDetails.AnyAsync(x => x.ProductContainerRowId == keptRow));
+    }
 }
