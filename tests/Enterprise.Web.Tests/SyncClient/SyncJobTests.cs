@@ -173,4 +173,24 @@ public class SyncJobTests
 
         Assert.True(await sync.Store.ProductContainerDetails.AnyAsync(x => x.ProductContainerRowId == keptRow));
     }
+
+    [Fact]
+    public async Task DeliveryDocumentStoredAtTheSyncCutoffTakesTheNewerDownload()
+    {
+        using var sync = new SyncHarness();
+        var id = Guid.NewGuid();
+        var cutoff = new DateTime(2026, 3, 1);
+        DeliveryDocument Document(string number, DateTime lastUpdateTime) => new()
+        {
+            DeliveryDocumentId = id, StoreId = 2, DestinationStoreId = 1, DocumentNumber = number, CauseId = 1,
+            DepartDate = cutoff, CreateTime = cutoff, LastUpdateTime = lastUpdateTime
+        };
+        await sync.Api.SeedAsync(Document("DDT-2", cutoff.AddHours(1)));
+        await sync.SeedStoreAsync(Document("DDT-1", cutoff),
+            new IntegrationTimestamp { Partner = "IPOS", EntityName = "EntranceGoods", Timestamp = cutoff });
+
+        await SyncProgram.ResolveOperation("SyncInEntranceGoods").ExecuteAsync(sync.Client);
+
+        Assert.Equal("DDT-2", (await sync.Store.DeliveryDocuments.AsNoTracking().SingleAsync()).DocumentNumber);
+    }
 }
