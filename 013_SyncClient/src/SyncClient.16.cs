@@ -281,7 +281,7 @@ namespace SyncClient
                 .Distinct(StringComparer.Ordinal)
                 .ToList();
             var linkedProducts = await _context.Products
-                .Where(x => x.ExternalCode != null && remoteProductIds.Contains(x.ExternalCode))
+                .Where(x => x.ExternalCode != null && remoteProductIds.Contains(x.ExternalCode.Trim()))
                 .ToListAsync();
             var linkedProductsByExternalCode = linkedProducts
                 .GroupBy(x => x.ExternalCode!.Trim(), StringComparer.Ordinal)
