@@ -83,7 +83,7 @@ public partial class SyncClient
                 var jsonS = JsonSerializer.Serialize(json, _jsonOptions);
                 _logger.LogDebug(jsonS);
 
-                var response =
+                using var response =
                     await client.PostAsJsonAsync(
                         "MovementsMELRATRA", json, _jsonOptions);
 
@@ -287,7 +287,7 @@ public partial class SyncClient
                 var jsonS = JsonSerializer.Serialize(json, _jsonOptions);
                 _logger.LogDebug(jsonS);
 
-                var response =
+                using var response =
                     await client.PostAsJsonAsync(
                         "MovementsMELRATRA", json, _jsonOptions);
 
