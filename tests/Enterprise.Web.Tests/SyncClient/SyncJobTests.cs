@@ -193,4 +193,21 @@ public class SyncJobTests
 
         Assert.Equal("DDT-2", (await sync.Store.DeliveryDocuments.AsNoTracking().SingleAsync()).DocumentNumber);
     }
+    [Fact]
+    public async Task ExternalMovementsSyncInIsNotHeldBackByANewerLocalMovement()
+    {
+        using var sync = new SyncHarness();
+        Movement Movement(int createStoreId, DateTime time) => new()
+        {
+            MovementId = Guid.NewGuid(), StoreId = 1, CreateStoreId = createStoreId, Cso = "C", Quantity = 1,
+            MovementTime = time, MovementDate = DateOnly.FromDateTime(time), ModifyTime = time
+        };
+        var external = Movement(2, new DateTime(2026, 3, 5));
+        await sync.Api.SeedAsync(external);
+        await sync.SeedStoreAsync(Movement(2, new DateTime(2026, 3, 1)), Movement(1, new DateTime(2026, 3, 10)));
+
+        await SyncProgram.ResolveOperation("SyncInExternalMovements").ExecuteAsync(sync.Client);
+
+        Assert.True(await sync.Store.Movements.AnyAsync(x => x.MovementId == external.MovementId));
+    }
 }
