@@ -262,7 +262,10 @@ namespace PromoEngine
 
 		public override void Dispose()
 		{
-			paybackClient.Close();
+			if (paybackClient.State == CommunicationState.Faulted)
+				paybackClient.Abort();
+			else
+				paybackClient.Close();
 		}
 
 		public override FidelityResponse GetContact(string barcode)
