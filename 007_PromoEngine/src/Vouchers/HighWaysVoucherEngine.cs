@@ -22,8 +22,8 @@ namespace PromoEngine.Vouchers
         private string Endpoint;
         private string Platform;
         private int Timeout;
-        private static string Token;
-        private static DateTime? TokenExpiryDate;
+        private string Token;
+        private DateTime? TokenExpiryDate;
 
         public HighWaysVoucherEngine(string clientId, string clientSecret, string username, string password,
                                      string storeCode, string counterCode, string companyCode,
@@ -132,7 +132,7 @@ namespace PromoEngine.Vouchers
         {
             try
             {
-                if (!string.IsNullOrEmpty(Token) && (TokenExpiryDate.Value >= DateTime.Now.AddMinutes(5)))
+                if (!string.IsNullOrEmpty(Token) && (TokenExpiryDate >= DateTime.Now.AddMinutes(5)))
                     return;
 
                 var client = new RestClient(Endpoint + "auth/login");
