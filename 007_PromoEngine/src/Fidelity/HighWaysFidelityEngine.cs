@@ -24,8 +24,8 @@ namespace PromoEngine.Fidelity
         private string Platform;
         private int Timeout;
         private DateTime StartDate;
-        private static string Token;
-        private static DateTime? TokenExpiryDate;
+        private string Token;
+        private DateTime? TokenExpiryDate;
 
 
         protected override string CardType
@@ -69,7 +69,7 @@ namespace PromoEngine.Fidelity
 
         private void Login()
         {
-            if (!string.IsNullOrEmpty(Token) && TokenExpiryDate.Value >= DateTime.Now.AddMinutes(5))
+            if (!string.IsNullOrEmpty(Token) && TokenExpiryDate >= DateTime.Now.AddMinutes(5))
                 return;
 
             RestClient client = new RestClient($"{Endpoint}loyaltycard/api/auth/login");
