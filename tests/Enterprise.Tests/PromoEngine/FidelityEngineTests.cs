@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using PromoEngine;
 using PromoEngine.Fidelity;
 using Xunit;
@@ -155,6 +156,16 @@ namespace Enterprise.Tests.PromoEngineTests
                 Assert.Equal(new DateTime(2026, 12, 1), info.PointsBalanceDate);
                 Assert.Equal(new[] { "primo", "secondo" }, info.Warnings);
                 Assert.Throws<Exception>(() => engine.GetCardInfo("778"));
+            }
+        }
+
+        [Fact]
+        public void Payback_RedeemedPoints_AreWorthTheirWholeValue()
+        {
+            foreach (Type type in new[] { typeof(PaybackPOSFidelityEngine), typeof(PaybackWebFidelityEngine) })
+            {
+                MethodInfo discountValue = type.GetMethod("GetDiscountValue", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.Equal(1.25m, discountValue.Invoke(FormatterServices.GetUninitializedObject(type), new object[] { -250 }));
             }
         }
 
