@@ -62,6 +62,18 @@ namespace Enterprise.Tests.PromoEngineTests
             }
         }
 
+        [Fact]
+        public void GartaTra_FindAllByFidelityCard_RaisesAFailedLookup()
+        {
+            using (var server = new LocalHttp((method, path, body) => Reply("down", 500)))
+            {
+                VoucherEngine engine = new VoucherInfoHelper(null, null, 1, 1).GetVoucherEngineByRepository("MDS");
+                FidelityEngineTests.SetField(engine, "_apiClient", new PromoEngine.GartaTraApiClient(server.Url, "user", "pwd"));
+
+                Assert.Throws<Exception>(() => engine.FindAllByFidelityCard("777", null, null));
+            }
+        }
+
         private static string XmlRpcStrings(params string[] values)
         {
             return "<?xml version=\"1.0\"?><methodResponse><params><param><value><array><data>" +
