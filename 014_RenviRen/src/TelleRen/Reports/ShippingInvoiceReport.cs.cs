@@ -119,9 +119,9 @@ namespace TelleRen.Reports
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                throw new InvalidOperationException("Unable to set the VAT subreport.", ex);
             }
         }
 
