@@ -35,6 +35,15 @@ namespace Enterprise.Tests.TelleRenTests
             Assert.EndsWith(" si cincizeci Bani", words);
         }
 
+        [Fact]
+        public void PriceConvertor_WritesFewBaniHundredsWithUnitsRoundThousandsAndRefunds()
+        {
+            Assert.EndsWith(" si cinci Bani", PriceConvertor.Prep_number(12.05m));
+            Assert.StartsWith("o suta cinci Lei", PriceConvertor.Prep_number(105m));
+            Assert.StartsWith("trei sute", PriceConvertor.Prep_number(300000m));
+            Assert.StartsWith("minus cincisprezece Lei", PriceConvertor.Prep_number(-15m));
+        }
+
         public class Setting
         {
             public string Name { get; set; }
