@@ -44,6 +44,12 @@ namespace Enterprise.Tests.TelleRenTests
             Assert.StartsWith("minus cincisprezece Lei", PriceConvertor.Prep_number(-15m));
         }
 
+        [Fact]
+        public void Rounder_RoundsAHalfStepUp()
+        {
+            Assert.Equal(1.05m, Rounder.FullRound(1.025m));
+        }
+
         public class Setting
         {
             public string Name { get; set; }
