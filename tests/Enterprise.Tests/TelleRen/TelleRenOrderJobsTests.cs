@@ -54,6 +54,17 @@ namespace Enterprise.Tests.TelleRenTests
         }
 
         [Fact]
+        public void PromotionsHelper_HandsAnOrderWithoutContactToTheEngine()
+        {
+            using (var uow = NewStore())
+            {
+                var order = new Orders(uow) { IsVoucherCumulative = true };
+                new OrderDetails(uow) { OrderId = order, StyleId = new Styles(uow), OrderedQuantity = 1, GrossUnitValueVatIncluded = 30, VatRate = 0.22m, OrderDetailRowNumber = 1, ApplyPromoEngine = true };
+                Assert.ThrowsAny<SqlException>(() => PromotionsHelper.ApplyPromotionByEngine(new Engine(NoServer, NoServer, 1), order, uow, new DiscountCauses(uow), PromotionsHelper.DiscountTypes.PR));
+            }
+        }
+
+        [Fact]
         public void ReportsHelper_MergesTheSignedAgreementIntoItsLayoutAndExportsAPdf()
         {
             Defaults.ConnectionString = "XpoProvider=InMemoryDataStore;data source=localhost;initial catalog=TelleRenReports" + Guid.NewGuid().ToString("N");
