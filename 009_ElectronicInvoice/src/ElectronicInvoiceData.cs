@@ -758,7 +758,7 @@ namespace ElectronicInvoice
             DateTime.TryParseExact(invoiceRow.Data, "yyyy-MM-dd", null, System.Globalization.DateTimeStyles.None, out date);
             datiGenerali.DatiGeneraliDocumento = new FatturaElettronica.DatiGeneraliDocumentoType()
             {
-                TipoDocumento = this.GetDocumentType(invoiceRow.TipoDocumento),
+                TipoDocumento = this.GetDocumentType(invoiceRow.IsTipoDocumentoNull() ? null : invoiceRow.TipoDocumento),
                 Divisa = invoiceRow.Divisa,
                 Data = date,
                 Numero = invoiceRow.Numero,
