@@ -57,4 +57,18 @@ public class ContactTests
 
         Assert.Equal(new int?[] { 4 }, api.Read(c => c.SharedContacts.Where(s => s.ContactId == mario).Select(s => s.StoreId).ToList()));
     }
+
+    [Fact]
+    public async Task DownloadByCardGivesOnlyTheCardHolder()
+    {
+        using var api = new WebApiFactory();
+        Guid mario = Guid.NewGuid(), anna = Guid.NewGuid();
+        await api.SeedAsync(new Contact { ContactId = mario, FirstName = "Mario", LastName = "Rossi" },
+            new Contact { ContactId = anna, FirstName = "Anna", LastName = "Rossi" },
+            new FidelityCard { ContactId = mario, CardBarcode = "3000", FidelityCardTypeId = 1 },
+            new FidelityCard { ContactId = anna, CardBarcode = "2000", FidelityCardTypeId = 1 });
+
+        var found = await api.Client().GetFromJsonAsync<List<ContactDto>>("api/Contacts/Download?storeId=4&fidelityCardBarcode=3000&exist=true");
+        Assert.Equal(mario, Assert.Single(found!).ContactId);
+    }
 }
