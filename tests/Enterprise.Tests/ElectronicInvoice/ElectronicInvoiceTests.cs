@@ -281,6 +281,17 @@ namespace Enterprise.Tests.ElectronicInvoice
         }
 
         [Fact]
+        public void PDP_UBL_invoice_without_document_type_is_a_commercial_invoice()
+        {
+            SpesometroDataSet ds = FrenchDataSet();
+            ds.SpesometroBodyFatturaDTE[0]["TipoDocumento"] = DBNull.Value;
+            Data(ds).ExportAllBatchDataToDisc(dir, dir);
+
+            XElement invoice = XDocument.Load(Directory.GetFiles(dir, "*_Invoice_F-1.xml").Single()).Root;
+            Assert.Equal("380", (string)invoice.Element(Cbc + "InvoiceTypeCode"));
+        }
+
+        [Fact]
         public void All_invoices_go_zipped_by_mail_to_the_SMTP_server_of_the_store_settings()
         {
             using (LocalSmtp smtp = new LocalSmtp())
