@@ -113,6 +113,16 @@ namespace Enterprise.Tests.ReportEngineTests
         }
 
         [Fact]
+        public void GroupFilters_NoRowsGiveNoGroup()
+        {
+            var engine = NewEngine();
+            Set(engine, "subscription", new ReportSubscriptions(new Session()) { FileDepth = "Store" });
+            Set(engine, "dataView", Call(engine, "CreateDataView", StoreSales()));
+
+            Assert.Empty((List<string>)Call(engine, "GetGroupFilters"));
+        }
+
+        [Fact]
         public void EntityInfo_StoreFilterGivesItsCodeAndMailOnlyForStoreDestination_NoFilterTheCluster()
         {
             var engine = NewEngine();
