@@ -55,6 +55,16 @@ namespace Enterprise.Tests.ReportEngineTests
         }
 
         [Fact]
+        public void TestSMTP_FailsWhenTheServerCannotBeReached()
+        {
+            var server = new SmtpListener();
+            MailSender sender = LocalSender(server, "reports@example.test");
+            server.Dispose();
+
+            Assert.ThrowsAny<System.Exception>(() => sender.TestSMTP("to@example.test"));
+        }
+
+        [Fact]
         public void SendEmail_SplitsTheRecipientsAndAttachesTheReport()
         {
             using (var server = new SmtpListener())
