@@ -257,12 +257,15 @@ namespace PromoEngine
 
 		private decimal GetDiscountValue(int pointsAmount)
 		{
-			return -1 * pointsAmount / 200;
+			return -1m * pointsAmount / 200;
 		}
 
 		public override void Dispose()
 		{
-			paybackClient.Close();
+			if (paybackClient.State == CommunicationState.Faulted)
+				paybackClient.Abort();
+			else
+				paybackClient.Close();
 		}
 
 		public override FidelityResponse GetContact(string barcode)

@@ -83,7 +83,7 @@ public partial class SyncClient
                 var jsonS = JsonSerializer.Serialize(json, _jsonOptions);
                 _logger.LogDebug(jsonS);
 
-                var response =
+                using var response =
                     await client.PostAsJsonAsync(
                         "MovementsMELRATRA", json, _jsonOptions);
 
@@ -287,7 +287,7 @@ public partial class SyncClient
                 var jsonS = JsonSerializer.Serialize(json, _jsonOptions);
                 _logger.LogDebug(jsonS);
 
-                var response =
+                using var response =
                     await client.PostAsJsonAsync(
                         "MovementsMELRATRA", json, _jsonOptions);
 
@@ -307,6 +307,14 @@ public partial class SyncClient
             {
                 _logger.LogError(e.ToString());
             }
+        }
+
+        // Keep the local warehouse IDs; the mapped IDs are only for the posted data
+        foreach (var movement in movements)
+        {
+            var entry = _context.Entry(movement);
+            entry.Property(x => x.WarehouseId).CurrentValue = entry.Property(x => x.WarehouseId).OriginalValue;
+            entry.Property(x => x.InputWarehouseId).CurrentValue = entry.Property(x => x.InputWarehouseId).OriginalValue;
         }
 
         await _context.SaveChangesAsync();

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
 using PromoEngine;
 using PromoEngine.Fidelity;
 using Xunit;
@@ -84,7 +85,7 @@ namespace Enterprise.Tests.PromoEngineTests
                 Assert.Equal("Bearer T1", server.Authorizations.Last());
 
                 Assert.Equal(CardStatus.Inactive, engine.GetCardInfo("0480000000024").CardInfo.CardStatus);
-                Assert.Equal("UNEXPECTED", engine.GetCardInfo("0480000000031").Error.Code);
+                Assert.Equal("NOTFOUND", engine.GetCardInfo("0480000000031").Error.Code);
                 Assert.Equal(1, server.Requests.Count(r => r.StartsWith("POST /loyaltycard/api/auth/login")));
             }
         }
@@ -155,6 +156,16 @@ namespace Enterprise.Tests.PromoEngineTests
                 Assert.Equal(new DateTime(2026, 12, 1), info.PointsBalanceDate);
                 Assert.Equal(new[] { "primo", "secondo" }, info.Warnings);
                 Assert.Throws<Exception>(() => engine.GetCardInfo("778"));
+            }
+        }
+
+        [Fact]
+        public void Payback_RedeemedPoints_AreWorthTheirWholeValue()
+        {
+            foreach (Type type in new[] { typeof(PaybackPOSFidelityEngine), typeof(PaybackWebFidelityEngine) })
+            {
+                MethodInfo discountValue = type.GetMethod("GetDiscountValue", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.Equal(1.25m, discountValue.Invoke(FormatterServices.GetUninitializedObject(type), new object[] { -250 }));
             }
         }
 

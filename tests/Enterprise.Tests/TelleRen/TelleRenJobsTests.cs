@@ -35,6 +35,21 @@ namespace Enterprise.Tests.TelleRenTests
             Assert.EndsWith(" si cincizeci Bani", words);
         }
 
+        [Fact]
+        public void PriceConvertor_WritesFewBaniHundredsWithUnitsRoundThousandsAndRefunds()
+        {
+            Assert.EndsWith(" si cinci Bani", PriceConvertor.Prep_number(12.05m));
+            Assert.StartsWith("o suta cinci Lei", PriceConvertor.Prep_number(105m));
+            Assert.StartsWith("trei sute", PriceConvertor.Prep_number(300000m));
+            Assert.StartsWith("minus cincisprezece Lei", PriceConvertor.Prep_number(-15m));
+        }
+
+        [Fact]
+        public void Rounder_RoundsAHalfStepUp()
+        {
+            Assert.Equal(1.05m, Rounder.FullRound(1.025m));
+        }
+
         public class Setting
         {
             public string Name { get; set; }
@@ -81,6 +96,29 @@ namespace Enterprise.Tests.TelleRenTests
 
             generator.LabelTypeId = 5;
             Assert.Equal("Etichetta di default '5' non definita!", Assert.Throws<Exception>(() => generator.GenerateLabels()).Message);
+        }
+
+        [Fact]
+        public void LabelToPrint_SplitsAWordLongerThanTheLineAfterASpace()
+        {
+            Assert.Equal(new[] { "aaaa", "bbbbb", "bbbbb" }, LabelToPrint.SplitStringToLines("aaaa bbbbbbbbbb", 5));
+        }
+
+        [Fact]
+        public void ContactsHelper_SavesALegalPersonByVatCodeInTheCountryOfItsIso3Code()
+        {
+            using (var uow = new UnitOfWork(XpoDefault.GetDataLayer(NewStore(), AutoCreateOption.SchemaAlreadyExists)))
+            {
+                new Countries(uow) { CountryId = 1, CodeISO2 = "IT", CodeISO3 = "ITA" };
+                var france = new Countries(uow) { CountryId = 2, CodeISO2 = "FR", CodeISO3 = "FRA" };
+                uow.CommitChanges();
+                var contact = new PromoEngine.Contact { IsLegalPerson = true, VatCode = "FR40303265045", Email = "info@example.fr", CountryISO3Code = "FRA", ContactClusterCodes = new System.Collections.Generic.List<string>() };
+
+                Contacts saved = TelleRen.Helpers.ContactsHelper.CreateUpdate(contact, uow);
+
+                Assert.Equal("FR40303265045", saved.FirstName);
+                Assert.Same(france, saved.CountryId);
+            }
         }
 
         [Fact]

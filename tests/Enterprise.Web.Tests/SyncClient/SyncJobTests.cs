@@ -154,4 +154,60 @@ public class SyncJobTests
         Assert.Equal(new DateTime(2026, 2, 2), local[sent].TransferTime);
         Assert.Null(local[otherStore].TransferTime);
     }
+    [Fact]
+    public async Task ContainerSyncInKeepsTheDetailsOfContainersThatDidNotChange()
+    {
+        using var sync = new SyncHarness();
+        Guid kept = Guid.NewGuid(), changed = Guid.NewGuid(), keptRow = Guid.NewGuid();
+        ProductContainer Container(Guid id, DateTime modifyTime) => new()
+        {
+            ProductContainerId = id, ProductContainerName = "Cesta", StoreId = 1, ProductContainerTypeId = 1,
+            ProductContainerState = "CLS", Notes = "", Barcode = "", ModifyTime = modifyTime
+        };
+        await sync.Api.SeedAsync(new ProductContainerType { ProductContainerTypeId = 1, Name = "Picking", Code = "PIL" },
+            Container(changed, new DateTime(2026, 3, 2)));
+        await sync.SeedStoreAsync(Container(kept, new DateTime(2026, 3, 1)), Container(changed, new DateTime(2026, 2, 1)),
+            new ProductContainerDetail { ProductContainerRowId = keptRow, ProductContainerId = kept, StyleId = 7, Quantity = 1 });
+
+        await SyncProgram.ResolveOperation("SyncInProductContainers").ExecuteAsync(sync.Client);
+
+        Assert.True(await sync.Store.ProductContainerDetails.AnyAsync(x => x.ProductContainerRowId == keptRow));
+    }
+
+    [Fact]
+    public async Task DeliveryDocumentStoredAtTheSyncCutoffTakesTheNewerDownload()
+    {
+        using var sync = new SyncHarness();
+        var id = Guid.NewGuid();
+        var cutoff = new DateTime(2026, 3, 1);
+        DeliveryDocument Document(string number, DateTime lastUpdateTime) => new()
+        {
+            DeliveryDocumentId = id, StoreId = 2, DestinationStoreId = 1, DocumentNumber = number, CauseId = 1,
+            DepartDate = cutoff, CreateTime = cutoff, LastUpdateTime = lastUpdateTime
+        };
+        await sync.Api.SeedAsync(Document("DDT-2", cutoff.AddHours(1)));
+        await sync.SeedStoreAsync(Document("DDT-1", cutoff),
+            new IntegrationTimestamp { Partner = "IPOS", EntityName = "EntranceGoods", Timestamp = cutoff });
+
+        await SyncProgram.ResolveOperation("SyncInEntranceGoods").ExecuteAsync(sync.Client);
+
+        Assert.Equal("DDT-2", (await sync.Store.DeliveryDocuments.AsNoTracking().SingleAsync()).DocumentNumber);
+    }
+    [Fact]
+    public async Task ExternalMovementsSyncInIsNotHeldBackByANewerLocalMovement()
+    {
+        using var sync = new SyncHarness();
+        Movement Movement(int createStoreId, DateTime time) => new()
+        {
+            MovementId = Guid.NewGuid(), StoreId = 1, CreateStoreId = createStoreId, Cso = "C", Quantity = 1,
+            MovementTime = time, MovementDate = DateOnly.FromDateTime(time), ModifyTime = time
+        };
+        var external = Movement(2, new DateTime(2026, 3, 5));
+        await sync.Api.SeedAsync(external);
+        await sync.SeedStoreAsync(Movement(2, new DateTime(2026, 3, 1)), Movement(1, new DateTime(2026, 3, 10)));
+
+        await SyncProgram.ResolveOperation("SyncInExternalMovements").ExecuteAsync(sync.Client);
+
+        Assert.True(await sync.Store.Movements.AnyAsync(x => x.MovementId == external.MovementId));
+    }
 }

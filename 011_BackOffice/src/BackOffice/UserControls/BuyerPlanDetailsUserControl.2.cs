@@ -530,7 +530,7 @@ namespace BackOffice.UserControls
 
         private void gvProductIdentity_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            if (!(gvProductIdentity.GetRow(e.ListSourceRowIndex) is DataRowView row))
+            if (!(dtProductIdentity.DefaultView.Cast<DataRowView>().ElementAtOrDefault(e.ListSourceRowIndex) is DataRowView row))
             {
                 return;
             }
@@ -552,6 +552,8 @@ namespace BackOffice.UserControls
             }
         }
 
+        private Font labelFont;
+
         private void gvProductIdentity_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             var row = gvProductIdentity.GetRow(e.RowHandle) as DataRowView;
@@ -565,7 +567,7 @@ namespace BackOffice.UserControls
             // editable cells stand out.
             if (e.Column == colProductIdentityName)
             {
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = labelFont ?? (labelFont = new Font(e.Appearance.Font, FontStyle.Bold));
             }
             else if (e.Column == colProductIdentityReference ||
                      (e.Column == colProductIdentityCurrent && !Convert.ToBoolean(row["IsEditable"])))
@@ -647,7 +649,7 @@ namespace BackOffice.UserControls
 
         private void gvOrderAdvancement_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            if (!(gvOrderAdvancement.GetRow(e.ListSourceRowIndex) is DataRowView row))
+            if (!(dtOrderAdvancement.DefaultView.Cast<DataRowView>().ElementAtOrDefault(e.ListSourceRowIndex) is DataRowView row))
             {
                 return;
             }

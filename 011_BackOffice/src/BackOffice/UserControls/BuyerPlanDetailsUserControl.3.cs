@@ -32,7 +32,7 @@ namespace BackOffice.UserControls
 
             if (e.Column == colOrderMetricName)
             {
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = labelFont ?? (labelFont = new Font(e.Appearance.Font, FontStyle.Bold));
             }
             else if (e.Column != colOrderCurrent)
             {
@@ -60,6 +60,12 @@ namespace BackOffice.UserControls
             }
 
             var kind = (OrderAdvancementRowKind)Convert.ToInt32(row["Kind"]);
+
+            if (Convert.IsDBNull(row["CurrentOrderValue"]))
+            {
+                RefreshProductTab();
+                return;
+            }
 
             switch (kind)
             {

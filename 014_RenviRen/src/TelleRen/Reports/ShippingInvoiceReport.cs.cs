@@ -76,9 +76,6 @@ namespace TelleRen.Reports
                 SetReportLayout();
                 Report.DataSource = dataSet;
             }
-            catch (Exception)
-            {
-            }
             finally
             {
                 selectCommand.Connection.Close();
@@ -122,9 +119,9 @@ namespace TelleRen.Reports
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                throw new InvalidOperationException("Unable to set the VAT subreport.", ex);
             }
         }
 
