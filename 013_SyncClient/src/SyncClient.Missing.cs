@@ -142,7 +142,7 @@ WHERE NOT EXISTS (
             return await command.ExecuteNonQueryAsync();
         }
 
-        // Called through reflection by FindInternalKeysByExternalCodes (SyncClient.4.cs).
+        // Called through reflection by FindInternalKeysByExternalCodes (SyncClient.ExternalKeys.cs).
         private async Task<Dictionary<string, object?>> FindInternalKeysByExternalCodesGeneric<TEntity>(string primaryKeyPropertyName, List<string> externalCodes)
             where TEntity : class
         {
@@ -162,7 +162,7 @@ WHERE NOT EXISTS (
             return result;
         }
 
-        // Called through reflection by FindExternalCodesByInternalKeys (SyncClient.4.cs).
+        // Called through reflection by FindExternalCodesByInternalKeys (SyncClient.ExternalKeys.cs).
         private async Task<Dictionary<object, string>> FindExternalCodesByInternalKeysGeneric<TEntity, TKey>(string primaryKeyPropertyName, List<object> internalKeys)
             where TEntity : class
         {
