@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace PromoEngine.Vouchers
 {
-    public abstract class VoucherEngine
+    public abstract partial class VoucherEngine
     {
         /// <summary>
         /// Activates voucher after sales (oficina virtual),server side activation
