@@ -37,59 +37,59 @@ public sealed class _DCoEcrComEvents_SinkHelper : _DCoEcrComEvents
 	public int m_dwCookie;
 
 	//_DCoEcrComEvents Members:
-	public void DataX(int a, string b)
+	public void DataX(int EcrNum, string vString)
 	{
 		// A helper whose delegate for this event is null ignores the callback. This happens for
 		// every helper registered for a different event, and for a callback arriving before the
 		// delegate is assigned.
 		if (m_DataXDelegate != null)
-			m_DataXDelegate(a, b);
+			m_DataXDelegate(EcrNum, vString);
 	}
-	public void DataY(int a, string b)
+	public void DataY(int EcrNum, string vString)
 	{
 		if (m_DataYDelegate != null)
-			m_DataYDelegate(a, b);
+			m_DataYDelegate(EcrNum, vString);
 	}
 	/// <summary>
-	/// Whatever the handler writes to e and f is passed back through the ref parameters. With no
+	/// Whatever the handler writes to pRecType and pRecord is passed back through the ref parameters. With no
 	/// handler they are returned as received.
 	/// </summary>
-	public void FileExtEnq(int a, int b, string c, double d, ref int e, ref string f)
+	public void FileExtEnq(int EcrNum, int ArtType, string ArtCode, double Qty, ref int pRecType, ref string pRecord)
 	{
 		if (m_FileExtEnqDelegate != null)
-			m_FileExtEnqDelegate(a, b, c, d, ref e, ref f);
+			m_FileExtEnqDelegate(EcrNum, ArtType, ArtCode, Qty, ref pRecType, ref pRecord);
 	}
-	public void FileExtUpd(int a, int b, string c, double d, double e)
+	public void FileExtUpd(int EcrNum, int ArtType, string ArtCode, double Qty, double Value)
 	{
 		if (m_FileExtUpdDelegate != null)
-			m_FileExtUpdDelegate(a, b, c, d, e);
+			m_FileExtUpdDelegate(EcrNum, ArtType, ArtCode, Qty, Value);
 	}
 	/// <summary>
-	/// The handler may replace b, and the new string goes back through the ref parameter.
+	/// The handler may replace pString, and the new string goes back through the ref parameter.
 	/// </summary>
-	public void Interact(int a, ref string b)
+	public void Interact(int EcrNum, ref string pString)
 	{
 		if (m_InteractDelegate != null)
-			m_InteractDelegate(a, ref b);
+			m_InteractDelegate(EcrNum, ref pString);
 	}
 	/// <summary>
-	/// The handler may change e, and the new value goes back through the ref parameter. Without a
-	/// handler e is unchanged.
+	/// The handler may change Abort, and the new value goes back through the ref parameter. Without a
+	/// handler Abort is unchanged.
 	/// </summary>
-	public void ProgressCtrl(int a, int b, int c, string d, ref int e)
+	public void ProgressCtrl(int EcrNum, int Count, int Total, string vString, ref int Abort)
 	{
 		if (m_ProgressCtrlDelegate != null)
-			m_ProgressCtrlDelegate(a, b, c, d, ref e);
+			m_ProgressCtrlDelegate(EcrNum, Count, Total, vString, ref Abort);
 	}
-	public void CommandComplete(int a, string b, int c)
+	public void CommandComplete(int EcrNum, string ResultString, int ResultCode)
 	{
 		if (m_CommandCompleteDelegate != null)
-			m_CommandCompleteDelegate(a, b, c);
+			m_CommandCompleteDelegate(EcrNum, ResultString, ResultCode);
 	}
-	public void StatusChange(int a, int b, int c, string d)
+	public void StatusChange(int EcrNum, int Code, int Status, string Info)
 	{
 		if (m_StatusChangeDelegate != null)
-			m_StatusChangeDelegate(a, b, c, d);
+			m_StatusChangeDelegate(EcrNum, Code, Status, Info);
 	}
 
 	internal _DCoEcrComEvents_SinkHelper()
