@@ -1,4 +1,4 @@
-// Namespaces (and the EVLEDEXIntf type of a `using static`) that files of 014 and 011 name in
+// Namespaces (and the EVLEDEXIntf type of a `using static`) that files of RenviRen and BackOffice name in
 // using lines only: nothing of them is used, so they are declared empty.
 namespace TelleRen.Extensions { }
 namespace TelleRen.Trusted { }
@@ -16,7 +16,7 @@ namespace TelleRen
     }
 }
 
-// Outside namespaces that files of 014 name in using lines only: their stand-ins hold no type in them,
+// Outside namespaces that files of RenviRen name in using lines only: their stand-ins hold no type in them,
 // and a namespace without a type does not reach the compiler through a reference.
 namespace DevExpress.Utils.Serializing { }
 namespace DevExpress.PivotGrid.DataSources { }

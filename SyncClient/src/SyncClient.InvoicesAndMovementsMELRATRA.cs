@@ -111,7 +111,7 @@ public partial class SyncClient
         _logger.LogInformation("Ended SyncOutMovementsMELRATRA");
     }
 
-#if SYNCCLIENT_UNBUILT_AIMS // no caller; Movement has no InvoiceId/WarehouseId/CreditedInvoiceId/InputWarehouseId in 015 or 012, and 004 serves no WarehouseMapInAims
+#if SYNCCLIENT_UNBUILT_AIMS // no caller; Movement has no InvoiceId/WarehouseId/CreditedInvoiceId/InputWarehouseId in Entities or Dtos, and WebApi serves no WarehouseMapInAims
     private async Task SyncOutMovementsFromDifferentStores(int targetStoreId)
     {
         _logger.LogInformation($"Starting SyncOutMovementsFromDifferentStores (StoreId = {targetStoreId})");

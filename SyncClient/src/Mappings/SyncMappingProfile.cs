@@ -4,7 +4,7 @@ using AutoMapper.Internal;
 namespace SyncClient.Mappings;
 
 /// <summary>
-/// DTO to entity maps (sync-in) and entity to DTO maps (sync-out) for every DTO of 012 named after an entity of 015.
+/// DTO to entity maps (sync-in) and entity to DTO maps (sync-out) for every DTO of Dtos named after an entity of Entities.
 /// The pairs that the Web API's AutomapperProfile (linked into this project) already declares are taken from there.
 /// </summary>
 public class SyncMappingProfile : Profile

@@ -314,7 +314,7 @@ namespace SyncClient
             }
         }
 
-#if SYNCCLIENT_UNBUILT_VARIANTS // variant of the copy built in SyncClient.InvoicesAndMovementsMELRATRA.cs: Invoice.IsPos/InvoicingMode are in neither 015 nor 012
+#if SYNCCLIENT_UNBUILT_VARIANTS // variant of the copy built in SyncClient.InvoicesAndMovementsMELRATRA.cs: Invoice.IsPos/InvoicingMode are in neither Entities nor Dtos
         private async Task SyncOutInvoicesMELRATRA()
         {
             _logger.LogInformation("Starting SyncOutInvoices");
@@ -413,7 +413,7 @@ namespace SyncClient
             _logger.LogInformation("Ended SyncOutMoneyMovements");
         }
 
-#if SYNCCLIENT_UNBUILT_VARIANTS // variant of the copy built in SyncClient.InvoicesAndMovementsMELRATRA.cs, which POSTs MovementsMELRATRA as 004 serves
+#if SYNCCLIENT_UNBUILT_VARIANTS // variant of the copy built in SyncClient.InvoicesAndMovementsMELRATRA.cs, which POSTs MovementsMELRATRA as WebApi serves
         private async Task SyncOutMovementsMELRATRA()
         {
             // Get movements for the given store
@@ -428,7 +428,7 @@ namespace SyncClient
             if (storeId == null) throw new InvalidOperationException("StoreId is not configured in database extended properties.");
             await SyncOutMovementsMELRATRA(storeId.Value);
         }
-#if SYNCCLIENT_UNBUILT_VARIANTS // variant over Movement.MovementDetails, which neither 015 nor 012 has; callers use SyncClient.MovementsMELRATRAForStore.cs's SyncOutMovementsMELRATRA(int)
+#if SYNCCLIENT_UNBUILT_VARIANTS // variant over Movement.MovementDetails, which neither Entities nor Dtos has; callers use SyncClient.MovementsMELRATRAForStore.cs's SyncOutMovementsMELRATRA(int)
         private async Task SyncOutMovementsMELRATRAMultimarca(int targetStoreId)
         {
             var movements = await _context.Movements
@@ -533,7 +533,7 @@ namespace SyncClient
             return true;
         }
 
-#if SYNCCLIENT_UNBUILT_VARIANTS // variant over StyleColors/CommercialModel/SizeSet, which neither 015 nor 012 has; callers use SyncClient.IdMaps.cs's GetExternalCodeMapAsync
+#if SYNCCLIENT_UNBUILT_VARIANTS // variant over StyleColors/CommercialModel/SizeSet, which neither Entities nor Dtos has; callers use SyncClient.IdMaps.cs's GetExternalCodeMapAsync
         private async Task<Dictionary<int, int>> GetLocalToRemoteStyleMapAsync(List<int> localStyleIds)
         {
             IEnumerable<StyleDto> remoteStyles = await client.GetFromJsonAsync<IEnumerable<StyleDto>>(@"Styles");
