@@ -37,7 +37,7 @@ namespace DevExpress.Office.Services
     }
 }
 
-// Named in a using directive by 014 (Countries.cs); nothing from it is called.
+// Named in a using directive by RenviRen (Countries.cs); nothing from it is called.
 namespace DevExpress.Office.History
 {
     // A namespace shows in the built assembly only through a type in it.

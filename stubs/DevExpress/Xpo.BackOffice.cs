@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Xpo members that 011 BackOffice's designer code calls and the XPO stand-in lacks.
+// Stand-in for DevExpress.Xpo members that BackOffice's designer code calls and the XPO stand-in lacks.
 namespace DevExpress.Xpo
 {
     /// <summary>The designer code initializes a unit of work like its other components: nothing to do here.</summary>

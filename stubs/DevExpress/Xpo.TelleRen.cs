@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Xpo (object store), which is not served: the members that 014 TelleRen calls
+// Stand-in for DevExpress.Xpo (object store), which is not served: the members that TelleRen calls
 // and that Xpo.cs does not hold yet (own code, written from the callers).
 namespace DevExpress.Xpo
 {

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors members that 011 BackOffice's designer code calls and the Windows Forms stand-in lacks.
+// Stand-in for DevExpress.XtraEditors members that BackOffice's designer code calls and the Windows Forms stand-in lacks.
 namespace DevExpress.XtraEditors
 {
     /// <summary>A button that drops down DropDownControl (a control shown under it) when clicked.</summary>

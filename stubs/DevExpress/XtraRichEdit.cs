@@ -251,7 +251,7 @@ namespace DevExpress.XtraRichEdit
     }
 }
 
-// Named in using directives by 007 and 014; nothing from them is called.
+// Named in using directives by PromoEngine and RenviRen; nothing from them is called.
 namespace DevExpress.XtraRichEdit.API.Native
 {
     // A namespace shows in the built assembly only through a type in it.

@@ -1,5 +1,5 @@
 // Stand-in for Oracle.ManagedDataAccess.Client (the Oracle client for .NET Framework, not served here): only the members
-// 011's frmRMSUpdater calls. There is no Oracle server nor TNS protocol on this machine: Open() tries the listener named by
+// BackOffice's frmRMSUpdater calls. There is no Oracle server nor TNS protocol on this machine: Open() tries the listener named by
 // "Data Source" (host[:port], default port 1521) and, as the real client does when no listener answers, throws OracleException.
 using System;
 using System.Collections.Generic;

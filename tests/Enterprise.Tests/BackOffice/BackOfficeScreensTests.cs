@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Enterprise.Tests.BackOffice
 {
-    // One collection with the 009 screen tests: both answer TelleRen.MessagesForm dialogs, so they must not run side by side.
+    // One collection with the ElectronicInvoice screen tests: both answer TelleRen.MessagesForm dialogs, so they must not run side by side.
     [Collection("ElectronicInvoice")]
     public class BackOfficeScreensTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Enterprise.Tests.BackOffice
 {
-    // One collection with the 009 screen tests: both answer TelleRen.MessagesForm dialogs, so they must not run side by side.
+    // One collection with the ElectronicInvoice screen tests: both answer TelleRen.MessagesForm dialogs, so they must not run side by side.
     [Collection("ElectronicInvoice")]
     public class BuyerPlanSelectorTests
     {

@@ -17,7 +17,7 @@ namespace Enterprise.Tests.ElectronicInvoice
     public class ElectronicInvoiceCollection { }
 
     /// <summary>
-    /// 009 through its own classes, on a SpesometroDataSet filled here as the stored procedures fill it; the
+    /// ElectronicInvoice through its own classes, on a SpesometroDataSet filled here as the stored procedures fill it; the
     /// database calls go to a TDS listener on 127.0.0.1, the mails to an SMTP listener on 127.0.0.1.
     /// </summary>
     [Collection("ElectronicInvoice")]
