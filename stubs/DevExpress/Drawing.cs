@@ -62,7 +62,7 @@ namespace DevExpress.Drawing
         public float Bottom { get; set; }
     }
 
-    public partial class DXBitmap
+    public partial class DXBitmap : IDisposable
     {
         public DXBitmap(Image image)
         {
@@ -70,6 +70,11 @@ namespace DevExpress.Drawing
         }
 
         public Image Image { get; }
+
+        public void Dispose()
+        {
+            Image.Dispose();
+        }
 
         public void Save(Stream stream, ImageFormat format)
         {

@@ -31,8 +31,7 @@ namespace TelleRen.Reports
         {
             //genereate barcode image encoded in base64
             byte[] image;
-            var bmp = CreateBarcodeImage(Voucher.VoucherCode);
-            using (bmp as IDisposable)
+            using (var bmp = CreateBarcodeImage(Voucher.VoucherCode))
             using (MemoryStream memory = new MemoryStream())
             {
                 bmp.Save(memory, ImageFormat.Bmp);
