@@ -61,9 +61,9 @@ namespace TelleRen.Helpers
 
             if (contactXpo == null && !string.IsNullOrWhiteSpace(contact.FiscalCode))
             {
-                var zuzu = unitOfWork.Query<Contacts>().FirstOrDefault(x => x.FiscalCode == contact.FiscalCode && x.IsLegalPerson == contact.IsLegalPerson);
-                if (zuzu != null)
-                    throw new Exception($"Error creating new contact, The Fiscal Code {contact.FiscalCode} already exists in IPOS for ContactId {zuzu.ContactId} ({zuzu.FirstName} {zuzu.LastName}).");
+                var existingContact = unitOfWork.Query<Contacts>().FirstOrDefault(x => x.FiscalCode == contact.FiscalCode && x.IsLegalPerson == contact.IsLegalPerson);
+                if (existingContact != null)
+                    throw new Exception($"Error creating new contact, The Fiscal Code {contact.FiscalCode} already exists in IPOS for ContactId {existingContact.ContactId} ({existingContact.FirstName} {existingContact.LastName}).");
             }
 
             if (contactXpo == null)
