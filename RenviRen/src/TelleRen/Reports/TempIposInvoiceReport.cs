@@ -231,30 +231,30 @@ namespace TelleRen.Reports {
         }
 
         public void FillOrderReport() {
-             var da = new SqlCommand("POSReceiptInvoiceGetReportOrderHeaderAndRows", con, tra);
+             var cmd = new SqlCommand("POSReceiptInvoiceGetReportOrderHeaderAndRows", con, tra);
 
-            da.CommandType = CommandType.StoredProcedure;
-            da.CommandTimeout = 300;
-            da.Parameters.Add("@StoreId", SqlDbType.Int).Value = Defaults.StoreId;
-            da.Parameters.Add("@CashRegister", SqlDbType.Int).Value = Defaults.CashRegister;
-            da.Parameters.Add("@ReceiptId", SqlDbType.UniqueIdentifier).Value = this.receiptId;
+            cmd.CommandType = CommandType.StoredProcedure;
+            cmd.CommandTimeout = 300;
+            cmd.Parameters.Add("@StoreId", SqlDbType.Int).Value = Defaults.StoreId;
+            cmd.Parameters.Add("@CashRegister", SqlDbType.Int).Value = Defaults.CashRegister;
+            cmd.Parameters.Add("@ReceiptId", SqlDbType.UniqueIdentifier).Value = this.receiptId;
 
-            SqlDataAdapter adap = new SqlDataAdapter(da);
+            SqlDataAdapter adap = new SqlDataAdapter(cmd);
 
             adap.Fill(0, 0, this.reservationsDataSet1.ReportHeader, this.reservationsDataSet1.ReportRows, this.reservationsDataSet1.ReportVatValues);
 
         }
 
         void FillGeneralReport() {
-            var da = new SqlCommand("POSReceiptInvoiceGetReportHeaderAndRows", con, tra);
+            var cmd = new SqlCommand("POSReceiptInvoiceGetReportHeaderAndRows", con, tra);
 
-            da.CommandType = CommandType.StoredProcedure;
-            da.CommandTimeout = 300;
-            da.Parameters.Add("@StoreId", SqlDbType.Int).Value = Defaults.StoreId;
-            da.Parameters.Add("@CashRegister", SqlDbType.Int).Value = Defaults.CashRegister;
-            da.Parameters.Add("@ReceiptId", SqlDbType.UniqueIdentifier).Value = this.receiptId;
+            cmd.CommandType = CommandType.StoredProcedure;
+            cmd.CommandTimeout = 300;
+            cmd.Parameters.Add("@StoreId", SqlDbType.Int).Value = Defaults.StoreId;
+            cmd.Parameters.Add("@CashRegister", SqlDbType.Int).Value = Defaults.CashRegister;
+            cmd.Parameters.Add("@ReceiptId", SqlDbType.UniqueIdentifier).Value = this.receiptId;
 
-            SqlDataAdapter adap = new SqlDataAdapter(da);
+            SqlDataAdapter adap = new SqlDataAdapter(cmd);
 
             adap.Fill(0, 0, this.reservationsDataSet1.ReportHeader, this.reservationsDataSet1.ReportRows, this.reservationsDataSet1.ReportVatValues);
         }
