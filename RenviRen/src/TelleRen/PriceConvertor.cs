@@ -61,7 +61,7 @@ namespace TelleRen
 
                         default:
                             if (nr2 >= 100)
-                                nr2 = (int)nr2 / 10;
+                                nr2 = nr2 / 10;
                             int cnt, save;
                             for (int i2 = 0; i2 < 7; i2++)
                                 cifre[i2] = 0;

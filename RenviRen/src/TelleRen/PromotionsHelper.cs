@@ -62,7 +62,7 @@ namespace TelleRen
 
                 foreach (OrderDetails hdDetail in order.OrderDetailsCollection)
                 {
-                    CartItem foundPromoEngineItem = shoppingCart.FindByRowNumber((int)hdDetail.OrderDetailRowNumber.Value);
+                    CartItem foundPromoEngineItem = shoppingCart.FindByRowNumber(hdDetail.OrderDetailRowNumber.Value);
                     if (foundPromoEngineItem != null)
                     {
                         if (foundPromoEngineItem.Effects.Count == 0)
@@ -142,7 +142,7 @@ namespace TelleRen
                 {
 
                     hdDetail.DiscountValue = hdDetail.OrderDetailDiscountsCollection.Where(d => !d.IsDeleted).Sum(d => d.DiscountValue);
-                    CartItem foundPromoEngineItem = shoppingCart.FindByRowNumber((int)hdDetail.OrderDetailRowNumber.Value);
+                    CartItem foundPromoEngineItem = shoppingCart.FindByRowNumber(hdDetail.OrderDetailRowNumber.Value);
                     if (foundPromoEngineItem != null)
                     {
                         if (foundPromoEngineItem.Effects.Count == 0)
