@@ -478,7 +478,7 @@ namespace BackOffice
                 sqlCommand.Parameters.AddWithValue("@RequestId", requestId);
                 // A null container is sent as DBNull so that "@ContainerId IS NOT NULL" selects
                 // the product branch.
-                sqlCommand.Parameters.AddWithValue("@ContainerId", (gridLookUpEditContainer.EditValue == null) ? DBNull.Value : (object)gridLookUpEditContainer.EditValue);
+                sqlCommand.Parameters.AddWithValue("@ContainerId", (gridLookUpEditContainer.EditValue == null) ? DBNull.Value : gridLookUpEditContainer.EditValue);
                 sqlCommand.Parameters.AddWithValue("@StoreId", BOApp.StoreId);
                 sqlCommand.Parameters.AddRange(filterParameters.ToArray());
 
