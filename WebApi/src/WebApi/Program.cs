@@ -54,16 +54,16 @@ public class Program
         
 
         // Register AutoMapper configuration
-        var mapperConfig32 = new MapperConfiguration(cfg =>
+        var mapperConfig = new MapperConfiguration(cfg =>
         {
             cfg.AddProfile<AutomapperProfile>();
         });
 
         builder.Services.AddAuthorization();
         // Register AutoMapper
-        IMapper mapper32 = mapperConfig32.CreateMapper();
+        IMapper mapper = mapperConfig.CreateMapper();
 
-        builder.Services.AddSingleton(mapper32);
+        builder.Services.AddSingleton(mapper);
 
         var app = builder.Build();
 
