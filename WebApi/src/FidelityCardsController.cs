@@ -38,9 +38,9 @@ public class FidelityCardsController : ControllerBase
       var items = await _context.FidelityCards.Where(x => x.ContactId == contactId).OrderBy(x => x.ContactId).Skip(skip).Take(top).ProjectTo<FidelityCardDto>(_mapper.ConfigurationProvider).ToListAsync();
       return Ok(items);
     }
-    catch (Exception cc)
+    catch (Exception ex)
     {
-      return BadRequest(new { cc.Message });
+      return BadRequest(new { ex.Message });
     }
   }
 
@@ -54,9 +54,9 @@ public class FidelityCardsController : ControllerBase
       var items = await _context.FidelityCards.Where(x => x.ContactId == contactId).ProjectTo<FidelityCardDto>(_mapper.ConfigurationProvider).ToListAsync();
       return Ok(items);
     }
-    catch (Exception cc)
+    catch (Exception ex)
     {
-      return BadRequest(new { cc.Message });
+      return BadRequest(new { ex.Message });
     }
   }
 }

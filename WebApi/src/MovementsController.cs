@@ -32,12 +32,12 @@ namespace WebApi.Controllers.Sync
                                     .Select(x => x.Movement)
                                     .ProjectTo<MovementDto>(_mapper.ConfigurationProvider)
                                     .ToListAsync();
-                var movementAi = await movements;
-                if (movementAi.Count == 0)
+                var movementDtos = await movements;
+                if (movementDtos.Count == 0)
                 {
                     return NotFound();
                 }
-                return Ok(movementAi);
+                return Ok(movementDtos);
             }
             catch (Exception ex)
             {

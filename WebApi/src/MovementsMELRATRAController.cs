@@ -30,9 +30,9 @@ namespace WebApi.Controllers.Sync
             var movement = await _context.UpsertEntityAsync<Movement, MovementDto>(_mapper, movementDto, dto => dto.MovementId);
             if (movementDto.MovementDiscounts != null)
             {
-                foreach (var dtoDisconut in movementDto.MovementDiscounts)
+                foreach (var dtoDiscount in movementDto.MovementDiscounts)
                 {
-                    var movementDiscount = await _context.UpsertEntityAsync<MovementDiscount, MovementDiscountDto>(_mapper, dtoDisconut, d => d.MovementDiscountId);
+                    var movementDiscount = await _context.UpsertEntityAsync<MovementDiscount, MovementDiscountDto>(_mapper, dtoDiscount, d => d.MovementDiscountId);
                 }
             }
             if (movementDto.MovementSns != null)

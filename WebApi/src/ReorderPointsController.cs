@@ -22,14 +22,14 @@ namespace WebApi.Controllers.Sync
 		{
 			try
 			{
-                var ReplinishmentStoreClusterId = GetReplenishmentStoreCluster(storeId);
-                if (ReplinishmentStoreClusterId == null)
+                var replenishmentStoreClusterId = GetReplenishmentStoreCluster(storeId);
+                if (replenishmentStoreClusterId == null)
 				{
                     return NotFound();
                 }
 
                 List<ReorderPointDto> list = await _context.Set<ReorderPoint>()
-				 .Where(x => x.ModifyTime > lastUpdateTime && x.StoreClusterId == ReplinishmentStoreClusterId)
+				 .Where(x => x.ModifyTime > lastUpdateTime && x.StoreClusterId == replenishmentStoreClusterId)
 				 .OrderBy(x => x.ModifyTime)
 				 .Skip(skip)
 				 .Take(top)
@@ -43,9 +43,9 @@ namespace WebApi.Controllers.Sync
 
 				return Ok(list);
 			}
-			catch (Exception cc)
+			catch (Exception ex)
 			{
-				return BadRequest(new { Message = cc.Message });
+				return BadRequest(new { Message = ex.Message });
 			}
 		}
 

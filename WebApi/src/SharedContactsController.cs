@@ -41,9 +41,9 @@ namespace WebApi.Controllers.Sync
 
 				return Ok();
 			}
-			catch (Exception x)
+			catch (Exception ex)
 			{
-				return BadRequest(new { Message = x.Message });
+				return BadRequest(new { Message = ex.Message });
 			}
 		}
 	}

@@ -46,7 +46,7 @@ namespace WebApi.Controllers
 
         protected int? GetDistributionStoreClusterId(int? storeId)
         {
-            var _storeClusterQuery = _context.StoreClusters.Join(
+            var storeClusterQuery = _context.StoreClusters.Join(
                     _context.StoreClusterDetails,
                     sc => sc.StoreClusterId,
                     sdc => sdc.StoreClusterId,
@@ -57,8 +57,8 @@ namespace WebApi.Controllers
                     (x, cc) => new { x.sc, x.sdc, cc})
                 .Where(x => x.cc.Code == "DST" && x.sdc.StoreId == storeId);
 
-            var _storeCluster = _storeClusterQuery.FirstOrDefault();
-            return _storeCluster?.sc.StoreClusterId;
+            var storeCluster = storeClusterQuery.FirstOrDefault();
+            return storeCluster?.sc.StoreClusterId;
         }  
         protected List<string> GetDistributionStoreClusterProducts(int? distributionStoreClusterId)
         {
