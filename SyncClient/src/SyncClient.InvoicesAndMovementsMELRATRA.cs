@@ -28,17 +28,17 @@ public partial class SyncClient
         {
             try
             {
-                var json = _mapper.Map<InvoiceDto>(invoice);
-                var jsonS = JsonSerializer.Serialize(json, _jsonOptions);
-                _logger.LogDebug(jsonS);
+                var dto = _mapper.Map<InvoiceDto>(invoice);
+                var json = JsonSerializer.Serialize(dto, _jsonOptions);
+                _logger.LogDebug(json);
 
                 var response =
                     await client.PostAsJsonAsync(
-                        "Invoices", json, _jsonOptions);
+                        "Invoices", dto, _jsonOptions);
 
                 if (response.IsSuccessStatusCode)
                 {
-                    _logger.LogInformation($"Invoice with id:{json.InvoiceId} with {json.InvoiceDetails.Count} invoice details synced successfully.");
+                    _logger.LogInformation($"Invoice with id:{dto.InvoiceId} with {dto.InvoiceDetails.Count} invoice details synced successfully.");
                     invoice.TransferTime = DateTime.Now;
                     counter++;
                 }
@@ -79,17 +79,17 @@ public partial class SyncClient
         {
             try
             {
-                var json = _mapper.Map<MovementDto>(movement);
-                var jsonS = JsonSerializer.Serialize(json, _jsonOptions);
-                _logger.LogDebug(jsonS);
+                var dto = _mapper.Map<MovementDto>(movement);
+                var json = JsonSerializer.Serialize(dto, _jsonOptions);
+                _logger.LogDebug(json);
 
                 using var response =
                     await client.PostAsJsonAsync(
-                        "MovementsMELRATRA", json, _jsonOptions);
+                        "MovementsMELRATRA", dto, _jsonOptions);
 
                 if (response.IsSuccessStatusCode)
                 {
-                    _logger.LogInformation($"Movement with id:{json.MovementId} synced successfully with {json.MovementDiscounts.Count} discounts and {json.MovementSns.Count} serial numbers.");
+                    _logger.LogInformation($"Movement with id:{dto.MovementId} synced successfully with {dto.MovementDiscounts.Count} discounts and {dto.MovementSns.Count} serial numbers.");
                     movement.TransferredTime = DateTime.Now;
 
                     counter++;
@@ -283,17 +283,17 @@ public partial class SyncClient
         {
             try
             {
-                var json = _mapper.Map<MovementDto>(movement);
-                var jsonS = JsonSerializer.Serialize(json, _jsonOptions);
-                _logger.LogDebug(jsonS);
+                var dto = _mapper.Map<MovementDto>(movement);
+                var json = JsonSerializer.Serialize(dto, _jsonOptions);
+                _logger.LogDebug(json);
 
                 using var response =
                     await client.PostAsJsonAsync(
-                        "MovementsMELRATRA", json, _jsonOptions);
+                        "MovementsMELRATRA", dto, _jsonOptions);
 
                 if (response.IsSuccessStatusCode)
                 {
-                    _logger.LogInformation($"Movement with id:{json.MovementId} synced successfully with {json.MovementDiscounts.Count} discounts and {json.MovementSns.Count} serial numbers.");
+                    _logger.LogInformation($"Movement with id:{dto.MovementId} synced successfully with {dto.MovementDiscounts.Count} discounts and {dto.MovementSns.Count} serial numbers.");
                     movement.TransferredTime = DateTime.Now;
 
                     counter++;

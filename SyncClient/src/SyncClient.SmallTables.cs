@@ -201,8 +201,8 @@ namespace SyncClient
 
                     _logger.LogInformation("Saved changes for StoreSetup: {AddedCount} added, {UpdatedCount} updated", addedCount, updatedCount);
 
-                    var fik = "StoreSetup";
-                    await WriteSyncInApplicationLogAsync(fik, $"SyncIn for {fik} completed successfully. Received DTOs: {dtos?.Count ?? 0}.", true);
+                    var tableName = "StoreSetup";
+                    await WriteSyncInApplicationLogAsync(tableName, $"SyncIn for {tableName} completed successfully. Received DTOs: {dtos?.Count ?? 0}.", true);
                 }
             }
             catch (Exception ex)

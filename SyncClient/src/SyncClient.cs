@@ -225,12 +225,12 @@ WHERE NOT EXISTS (
             _context.Database.OpenConnection();
             try
             {
-                var storeId1 = _context.Database.SqlQueryRaw<string>("select Convert(varchar(10),value) from sys.extended_properties where name = 'StoreId'").ToList().FirstOrDefault();
-                if (storeId1 != null)
-                    storeId = Convert.ToInt32(storeId1);
-                var cashRegister1 = _context.Database.SqlQueryRaw<string>("select Convert(varchar(10),value) from sys.extended_properties where name = 'CashRegister'").ToList().FirstOrDefault();
-                if (cashRegister1 != null)
-                    cashRegister = Convert.ToInt32(cashRegister1);
+                var storeIdValue = _context.Database.SqlQueryRaw<string>("select Convert(varchar(10),value) from sys.extended_properties where name = 'StoreId'").ToList().FirstOrDefault();
+                if (storeIdValue != null)
+                    storeId = Convert.ToInt32(storeIdValue);
+                var cashRegisterValue = _context.Database.SqlQueryRaw<string>("select Convert(varchar(10),value) from sys.extended_properties where name = 'CashRegister'").ToList().FirstOrDefault();
+                if (cashRegisterValue != null)
+                    cashRegister = Convert.ToInt32(cashRegisterValue);
             }
             catch (Exception exc)
             {
