@@ -260,7 +260,7 @@ namespace SyncClient
                     .Where(x => !x.ExecuteTime.HasValue)
                     .OrderBy(x => commandsById.TryGetValue(x.UpdateCommandId, out var pendingCommand)
                         ? pendingCommand.CreateTime
-                        : (DateTime?)DateTime.MaxValue)
+                        : DateTime.MaxValue)
                     .ToList();
 
                 if (pendingStores.Count == 0)

@@ -495,7 +495,7 @@ public partial class SyncClient
             catch (Exception ex)
             {
                 // Use the keySelector only if dto is not null
-                var entityId = dto is null ? null : (object?)keySelector(dto);
+                var entityId = dto is null ? null : keySelector(dto);
                 _logger.LogError("Exception syncing {Endpoint} with id:{EntityId}: {Exception}", endpoint, entityId, ex);
             }
         }

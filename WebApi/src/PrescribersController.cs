@@ -15,7 +15,7 @@ namespace WebApi.Controllers.Sync
         [HttpPost]
         public async Task<IActionResult> SyncPrescribers([FromBody] PrescriberDto prescriberDto)
         {
-            Prescriber result = await _context.UpsertEntityAsync<Prescriber, PrescriberDto>(_mapper, prescriberDto, dto => (object)dto.PrescriberId);
+            Prescriber result = await _context.UpsertEntityAsync<Prescriber, PrescriberDto>(_mapper, prescriberDto, dto => dto.PrescriberId);
             await _context.SaveChangesAsync();
             return Ok(new { message = "Prescriber synced successfully" });
         }
