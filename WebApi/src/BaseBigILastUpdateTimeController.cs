@@ -71,8 +71,7 @@ namespace WebApi.Controllers.Sync
         protected List<string> GetDistributionStoreClusterProducts(int? distributionStoreClusterId)
         {
             var products = _context.Products.Where(p => p.DistributionStoreClusterId == distributionStoreClusterId || p.DistributionStoreClusterId == null);
-            var ids = products.Select(x => x.ProductId).ToList();
-            return ids;
+            return products.Select(x => x.ProductId).ToList();
         }
     }
 }

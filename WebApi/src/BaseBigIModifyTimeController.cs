@@ -78,8 +78,7 @@ namespace WebApi.Controllers.Sync
             var clusterProducts =
               _context.Products.Where(p => p.DistributionStoreClusterId == distributionStoreClusterId || p.DistributionStoreClusterId == null);
 
-            var returnThis = clusterProducts.Select(x => x.ProductId).ToList();
-            return returnThis;
+            return clusterProducts.Select(x => x.ProductId).ToList();
         }
     }
 }

@@ -63,8 +63,7 @@ namespace WebApi.Controllers
         protected List<string> GetDistributionStoreClusterProducts(int? distributionStoreClusterId)
         {
             var products = _context.Products.Where(p => p.DistributionStoreClusterId == distributionStoreClusterId || p.DistributionStoreClusterId==null);
-            var list = products.Select(x => x.ProductId).ToList();
-            return list;
+            return products.Select(x => x.ProductId).ToList();
         }  
 
         protected async Task<List<int>> GetStoresForCompany(int? companyId, int storeId)
