@@ -151,7 +151,7 @@ namespace SyncClient
 				var url = tableName;
 
 				// for the first sync year=1900, afterwards we get the max modify time of the entities
-				var lastUpdateTime = await _context.Set<TEntity>().MaxAsync(modifyTimeSelector) ?? new DateTime(1900, 1, 1);
+				var lastUpdateTime = await _context.Set<TEntity>().MaxAsync(modifyTimeSelector) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
 				url += "?lastUpdateTime=" + Uri.EscapeDataString(lastUpdateTime.ToString("o"));
 
 				_logger.LogInformation("Getting " + tableName);
@@ -174,7 +174,7 @@ namespace SyncClient
 				var url = tableName;
 
 				// for the first sync year=1900, afterwards we get the max modify time of the entities
-				var lastUpdateTime = await _context.Set<TEntity>().MaxAsync(lastUpdateSelector) ?? new DateTime(1900, 1, 1);
+				var lastUpdateTime = await _context.Set<TEntity>().MaxAsync(lastUpdateSelector) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
 				url += "?lastUpdateTime=" + Uri.EscapeDataString(lastUpdateTime.ToString("o"));
 
 				_logger.LogInformation("Getting " + tableName);
@@ -205,7 +205,7 @@ namespace SyncClient
 				var url = tableName;
 
 				// for the first sync year=1900, afterwards we get the max modify time of the entities
-				var lastUpdateTime = await _context.Set<TEntity>().MaxAsync(lastUpdateSelector) ?? new DateTime(1900, 1, 1);
+				var lastUpdateTime = await _context.Set<TEntity>().MaxAsync(lastUpdateSelector) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
 				url += "?lastUpdateTime=" + Uri.EscapeDataString(lastUpdateTime.ToString("o"));
 
 				_logger.LogInformation("Getting " + tableName);

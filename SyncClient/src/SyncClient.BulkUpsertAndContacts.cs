@@ -272,7 +272,7 @@ SELECT COUNT(*) FROM @ChangedRows;";
         private async Task<DateTime> GetContactsLastSyncTime(bool fullUpdate, DateTime? fromDate)
         {
             var lastWebUpdate = fullUpdate
-                ? new DateTime(1900, 1, 1)
+                ? TableUpdateSyncDefinitions.DefaultLastUpdateTime
                 : await _context.Contacts.MaxAsync(x => x.LastUpdateTime) ?? new DateTime(2000, 1, 1);
 
             return fromDate ?? lastWebUpdate;

@@ -49,7 +49,7 @@ namespace SyncClient
         {
             try
             {
-                var lastUpdateTime = await _context.ProductImages.MaxAsync(x => x.ModifyTime) ?? new DateTime(1900, 1, 1);
+                var lastUpdateTime = await _context.ProductImages.MaxAsync(x => x.ModifyTime) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
                 var url = "ProductImages?lastUpdateTime=" + Uri.EscapeDataString(lastUpdateTime.ToString("o"));
                 var dtos = await GetBigDtos<ProductImageDto, ProductImage>(url, true);
                 CheckDtos(dtos, "ProductImages");

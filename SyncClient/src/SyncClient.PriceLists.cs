@@ -25,7 +25,7 @@ namespace SyncClient
                     .Where(p => (p.DistributionStoreClusterId == distributionStoreClusterId || p.DistributionStoreClusterId == null) &&
                                 (p.CreateCompanyId == null || p.CreateCompanyId == companyId))
                     .Select(x => x.ProductId);
-                var lastUpdateTime = _context.Products.Max(x => x.ModifyTime) ?? new DateTime(1900, 1, 1);
+                var lastUpdateTime = _context.Products.Max(x => x.ModifyTime) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
                 foreach (var priceList in priceLists)
                 {
                     var url = $"PriceListDetails/{priceList.PriceListId}?lastUpdateTime={Uri.EscapeDataString(lastUpdateTime.ToString("o"))}";

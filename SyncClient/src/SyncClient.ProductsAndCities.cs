@@ -22,7 +22,7 @@ namespace SyncClient
             try
             {
 
-                DateTime lastUpdateTime = _context.Products.Max(x => x.ModifyTime) ?? new DateTime(1900, 01, 01);
+                DateTime lastUpdateTime = _context.Products.Max(x => x.ModifyTime) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
                 string lastUpdateTimeUri = Uri.EscapeDataString(lastUpdateTime.ToString("o"));
 
                 int? distributionStoreClusterId = GetDistributionStoreClusterId(storeId);
@@ -76,7 +76,7 @@ namespace SyncClient
 
                 tableName = "Styles";
 
-                lastUpdateTime = _context.Styles.Max(x => x.ModifyTime) ?? new DateTime(1900, 01, 01);
+                lastUpdateTime = _context.Styles.Max(x => x.ModifyTime) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
                 lastUpdateTimeUri = Uri.EscapeDataString(lastUpdateTime.ToString("o"));
 
                 url = $"{tableName}?lastUpdateTime={lastUpdateTimeUri}";
@@ -95,7 +95,7 @@ namespace SyncClient
 
                 tableName = "StyleBarcodes";
 
-                lastUpdateTime = _context.StyleBarcodes.Max(x => x.ModifyTime) ?? new DateTime(1900, 01, 01);
+                lastUpdateTime = _context.StyleBarcodes.Max(x => x.ModifyTime) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
                 lastUpdateTimeUri = Uri.EscapeDataString(lastUpdateTime.ToString("o"));
 
                 url = $"{tableName}?lastUpdateTime={lastUpdateTimeUri}";

@@ -24,7 +24,7 @@ namespace SyncClient
         {
             var result = new List<PromotionDto>();
             var skipCount = 0;
-            var lastUpdateTime = await _context.Promotions.MaxAsync(x => (DateTime?)x.LastUpdateTime) ?? new DateTime(1900, 1, 1);
+            var lastUpdateTime = await _context.Promotions.MaxAsync(x => (DateTime?)x.LastUpdateTime) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
 
             while (true)
             {
@@ -99,7 +99,7 @@ namespace SyncClient
         {
             try
             {
-                var lastUpdateTime = await _context.PurchaseOrders.MaxAsync(x => (DateTime?)x.ModifyTime) ?? new DateTime(1900, 1, 1);
+                var lastUpdateTime = await _context.PurchaseOrders.MaxAsync(x => (DateTime?)x.ModifyTime) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
                 var url = $"PurchaseOrders?lastUpdateTime={Uri.EscapeDataString(lastUpdateTime.ToString("o"))}";
 
                 _logger.LogInformation("Getting {TableName}", "PurchaseOrders");
@@ -303,7 +303,7 @@ namespace SyncClient
             try
             {
                 var url = $"StoreOrders";
-                var lastUpdateTime = _context.StoreOrders.Max(x => x.ReceivedTime) ?? new DateTime(1900, 1, 1); 
+                var lastUpdateTime = _context.StoreOrders.Max(x => x.ReceivedTime) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime; 
 
                 url += $"?lastUpdateTime={Uri.EscapeDataString(lastUpdateTime.ToString("o"))}";
                 var dtos = await GetBigDtos<StoreOrderDto, StoreOrder>(url);

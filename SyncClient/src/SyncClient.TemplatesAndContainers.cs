@@ -157,7 +157,7 @@ namespace SyncClient
             var last = _context.Movements
                 .Where(x => x.CreateStoreId != null && x.CreateStoreId != x.StoreId)
                 .Max(x => x.ModifyTime);
-            var lastUpdateTime = last ?? new DateTime(1900, 1, 1);
+            var lastUpdateTime = last ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
             url += "?lastUpdateTime=" + Uri.EscapeDataString(lastUpdateTime.ToString("o"));
 
             var dtos = await GetBigDtos<MovementDto, Movement>(url);
@@ -187,7 +187,7 @@ namespace SyncClient
                 var last = _context.Movements
                     .Where(x => x.CreateStoreId != null && x.CreateStoreId != x.StoreId && x.StoreId == targetStoreId)
                     .Max(x => x.ModifyTime);
-                var lastUpdateTime = last ?? new DateTime(1900, 1, 1);
+                var lastUpdateTime = last ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
                 url += "?lastUpdateTime=" + Uri.EscapeDataString(lastUpdateTime.ToString("o"));
 
                 var dtos = await GetBigDtos<MovementDto, Movement>(url, targetStoreId: targetStoreId);
@@ -241,7 +241,7 @@ namespace SyncClient
 
             //get last update time
             var last = _context.ItemTemplates.Max(x => x.ModifyTime);
-            var lastUpdateTime = last ?? new DateTime(1900, 1, 1);
+            var lastUpdateTime = last ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
             url += "?lastUpdateTime=" + Uri.EscapeDataString(lastUpdateTime.ToString("o"));
             var dtos = await GetBigDtos<ItemTemplateDto, ItemTemplate>(url);
 
@@ -312,7 +312,7 @@ DELETE FROM ItemTemplates where ItemTemplateId NOT IN({string.Join(",", itemTemp
 
                 //get last update time
                 var last = _context.ItemTemplates.Max(x => x.ModifyTime);
-                var lastUpdateTime = last ?? new DateTime(1900, 1, 1);
+                var lastUpdateTime = last ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
                 url += "?lastUpdateTime=" + Uri.EscapeDataString(lastUpdateTime.ToString("o"));
                 var dtos = await GetBigDtos<ItemTemplateDto, ItemTemplate>(url);
 
@@ -364,7 +364,7 @@ DELETE FROM ItemTemplates where ItemTemplateId NOT IN({string.Join(",", itemTemp
 
             //get last update time
             var last = _context.ProductContainers.Max(x => x.ModifyTime);
-            var lastUpdateTime = last ?? new DateTime(1900, 1, 1);
+            var lastUpdateTime = last ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
             url += "?lastUpdateTime=" + Uri.EscapeDataString(lastUpdateTime.ToString("o"));
 
             var dtos = await GetBigDtos<ProductContainerDto, ProductContainer>(url);

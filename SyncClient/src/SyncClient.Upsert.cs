@@ -252,7 +252,7 @@ namespace SyncClient
                 #region Order
                 
                 var url = $"Orders";
-                var lastUpdateTime = _context.Set<Order>().Max(x => x.ModifyTime) ?? new DateTime(1900, 1, 1);
+                var lastUpdateTime = _context.Set<Order>().Max(x => x.ModifyTime) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
                 url += $"?lastUpdateTime={Uri.EscapeDataString(lastUpdateTime.ToString("o"))}";
                 var orderDtos = await GetBigDtos<OrderDto, Order>(url);
                 var orderDetailsDtos = orderDtos.SelectMany(x => x.OrderDetails).ToList();
@@ -282,7 +282,7 @@ namespace SyncClient
             string tableName = "";
             try
             {
-                var lastUpdateTime = _context.Layouts.Max(x => x.LastUpdateTime) ?? new DateTime(1900, 1, 1);
+                var lastUpdateTime = _context.Layouts.Max(x => x.LastUpdateTime) ?? TableUpdateSyncDefinitions.DefaultLastUpdateTime;
                 var lastUpdateTimeUri = Uri.EscapeDataString(lastUpdateTime.ToString("o"));
 
 
