@@ -898,7 +898,7 @@ namespace PromoEngine
                 {
                     if (contactE.BirthDate != null)
                     {
-                        int actualAge = DateTime.Now.Year - (int)contactE.BirthDate.Value.Year;
+                        int actualAge = DateTime.Now.Year - contactE.BirthDate.Value.Year;
 
                         string startingAge = age.Split('-')[0];
                         int startingAgeInt = short.Parse(startingAge);

@@ -40,12 +40,12 @@ namespace PromoEngine
             var size = ResizeKeepAspect(imgToResize.Size, 150, 150);
 
             Bitmap b = new Bitmap(size.Width, size.Height);
-            using (Graphics g = Graphics.FromImage((Image)b))
+            using (Graphics g = Graphics.FromImage(b))
             {
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 g.DrawImage(imgToResize, 0, 0, size.Width, size.Height);
             }
-            return (Image)b;
+            return b;
         }
 
         public static byte[] ImageToByteArray(Image imageIn)

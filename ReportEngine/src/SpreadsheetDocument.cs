@@ -532,7 +532,7 @@ namespace ReportEngine
         {
             Size size = ResizeKeepAspect(imgToResize.Size, 64, 64);
             Bitmap b = new Bitmap(size.Width, size.Height);
-            using (Graphics g = Graphics.FromImage((Image)b))
+            using (Graphics g = Graphics.FromImage(b))
             {
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 g.DrawImage(imgToResize, 0, 0, size.Width, size.Height);
