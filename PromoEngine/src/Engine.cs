@@ -1110,14 +1110,13 @@ namespace PromoEngine
         {
             string startingAge;
             string endAge;
-            string btwAges = "";
             int j = pair.IndexOf("=");
             if (j >= 0)
             {
                 int k = pair.IndexOf(" - ");
                 startingAge = pair.Substring(j + 3, 2);
                 endAge = pair.Substring(k + 3, pair.Length - k - 5);
-                return btwAges = startingAge + " - " + endAge;
+                return startingAge + " - " + endAge;
             }
             return "";          
         }

@@ -59,8 +59,7 @@ namespace PromoEngine
         public static Image ImageFromByteArray(byte[] byteArrayIn)
         {
             MemoryStream ms = new MemoryStream(byteArrayIn);
-            Image returnImage = Image.FromStream(ms);
-            return returnImage;
+            return Image.FromStream(ms);
         }
     }
 }

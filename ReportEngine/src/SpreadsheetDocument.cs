@@ -524,8 +524,7 @@ namespace ReportEngine
         public Image ImageFromByteArray(byte[] byteArrayIn)
         {
             MemoryStream ms = new MemoryStream(byteArrayIn);
-            Image returnImage = Image.FromStream(ms);
-            return returnImage;
+            return Image.FromStream(ms);
         }
 
         public Image ResizeImage(Image imgToResize)
