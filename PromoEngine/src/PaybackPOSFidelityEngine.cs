@@ -765,7 +765,7 @@ namespace PromoEngine
 
         private ContentSubscriptionType[] GetContentSubscriptionListItem(bool marketingContent)
         {
-            int ontent = marketingContent ? 1 : 2;
+            int subscriptionStatus = marketingContent ? 1 : 2;
             ContentSubscriptionType[] list = new ContentSubscriptionType[3];
             for (int i = 0; i < 3; i++)
             {
@@ -777,7 +777,7 @@ namespace PromoEngine
                     item.ChannelSubscriptionListItem[0] = new ContentChannelSubscriptionType
                     {
                         ContentChannel = ContentChannelType.Item1,
-                        SubscriptionStatus = ontent,
+                        SubscriptionStatus = subscriptionStatus,
                     };
                 }
                 else if (i == 1)
@@ -787,7 +787,7 @@ namespace PromoEngine
                     item.ChannelSubscriptionListItem[0] = new ContentChannelSubscriptionType
                     {
                         ContentChannel = ContentChannelType.Item2,
-                        SubscriptionStatus = ontent,
+                        SubscriptionStatus = subscriptionStatus,
                     };
 
                 }
@@ -798,7 +798,7 @@ namespace PromoEngine
                     item.ChannelSubscriptionListItem[0] = new ContentChannelSubscriptionType
                     {
                         ContentChannel = ContentChannelType.Item3,
-                        SubscriptionStatus = ontent,
+                        SubscriptionStatus = subscriptionStatus,
                     };
                 }
                 list[i] = item;
