@@ -305,25 +305,25 @@ namespace PromoEngine
         public static string GetCardNumberWithCheckDigit(string str)
         {
             int oddSum = 0;
-            int num = 0;
+            int digit = 0;
             for (int i = 0; i < 15; i += 2)
             {
-                num = int.Parse(str[i].ToString());
-                int num2 = num * 2;
-                if (num2 < 10)
+                digit = int.Parse(str[i].ToString());
+                int doubledDigit = digit * 2;
+                if (doubledDigit < 10)
                 {
-                    oddSum += num2;
+                    oddSum += doubledDigit;
                 }
                 else
                 {
-                    oddSum += num2 / 10 % 10 + num2 % 10;
+                    oddSum += doubledDigit / 10 % 10 + doubledDigit % 10;
                 }
             }
             int evenSum = 0;
             for (int i = 1; i < 15; i += 2)
             {
-                num = int.Parse(str[i].ToString());
-                evenSum += num;
+                digit = int.Parse(str[i].ToString());
+                evenSum += digit;
             }
             int totalSum = oddSum + evenSum;
             int checkDigit = 0;
