@@ -356,11 +356,11 @@ namespace CynoVex
         {
             XmlSerializer xs = new XmlSerializer(typeof(lensorder));
             using (StringReader str = new StringReader(xmlLensOrder))
-            using (XmlReader xw = XmlReader.Create(str))
+            using (XmlReader xr = XmlReader.Create(str))
             {
                 var ns = new XmlSerializerNamespaces();
                 ns.Add("", "");
-            var lensOrder = (lensorder)xs.Deserialize(xw);
+            var lensOrder = (lensorder)xs.Deserialize(xr);
                 return (lensOrder);
             }
         }
