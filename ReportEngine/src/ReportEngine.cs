@@ -224,11 +224,11 @@ namespace ReportEngine
                     throw new System.Exception();
                 }
 
-                string propertyToReplace = "";
+                string seasonCode = "";
 
                 Seasons season = GetSeasonReportParameterValue(subscription);
                 if (season != null)
-                    propertyToReplace = season.Code;
+                    seasonCode = season.Code;
 
                 string periodType = (subscription.PreviousPeriod == 1) ? "Giorno_su_giorno" : "Data_su_data";
 
@@ -238,7 +238,7 @@ namespace ReportEngine
                     document.Period.FromDate,
                     document.Period.ToDate,
                     document.EntityName,
-                    propertyToReplace,
+                    seasonCode,
                     periodType,
                     DateTime.Now);
             }
