@@ -31,8 +31,8 @@ namespace PromoEngine
         }
         public static System.Drawing.Size ResizeKeepAspect(System.Drawing.Size src, int maxWidth, int maxHeight)
         {
-            decimal rnd = Math.Min(maxWidth / (decimal)src.Width, maxHeight / (decimal)src.Height);
-            return new System.Drawing.Size((int)Math.Round(src.Width * rnd), (int)Math.Round(src.Height * rnd));
+            decimal ratio = Math.Min(maxWidth / (decimal)src.Width, maxHeight / (decimal)src.Height);
+            return new System.Drawing.Size((int)Math.Round(src.Width * ratio), (int)Math.Round(src.Height * ratio));
         }
 
         public static Image ResizeImage(Image imgToResize)

@@ -541,8 +541,8 @@ namespace ReportEngine
 
         public Size ResizeKeepAspect(Size src, int maxWidth, int maxHeight)
         {
-            decimal rnd = Math.Min(maxWidth / (decimal)src.Width, maxHeight / (decimal)src.Height);
-            return new Size((int)Math.Round(src.Width * rnd), (int)Math.Round(src.Height * rnd));
+            decimal ratio = Math.Min(maxWidth / (decimal)src.Width, maxHeight / (decimal)src.Height);
+            return new Size((int)Math.Round(src.Width * ratio), (int)Math.Round(src.Height * ratio));
         }
         
         bool Group1FieldValueChanged(DataViewRecord record)
