@@ -211,9 +211,9 @@ namespace PromoEngine.Fidelity
             foreach (CartItem cartItem in shoppingCart.Items)
             {
                 string barcode = string.IsNullOrEmpty(cartItem.Barcode) ? cartItem.ProductCode : cartItem.Barcode.Trim();
-                Cart hwsCartCart = new Cart(cartItem.ProductCode, cartItem.ProductName, cartItem.ProductFamilyCode,
+                Cart hwsCartItem = new Cart(cartItem.ProductCode, cartItem.ProductName, cartItem.ProductFamilyCode,
                     cartItem.ProductSubfamilyCode, cartItem.Quantity, barcode, cartItem.NetRowValueVatIncluded);
-                hwsCart.Add(hwsCartCart);
+                hwsCart.Add(hwsCartItem);
             }
 
             return hwsCart;
