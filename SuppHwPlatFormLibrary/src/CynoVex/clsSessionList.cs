@@ -133,8 +133,8 @@ namespace CynoVex
         {
             sso2_ident = AuthenticateUser();
             if (session_id == null) session_id = CreateSession(commission, workOrderNumber);
-            string newOrderId = ConvertLensOrderToXml(lensOrder);
-            AddLensOrder(newOrderId);
+            string xmlLensOrder = ConvertLensOrderToXml(lensOrder);
+            AddLensOrder(xmlLensOrder);
             return session_id;
             
         }
