@@ -89,10 +89,10 @@ namespace PromoEngine
 
         CardInfo GetPoints(string barcode)
         {
-            string enConvert = Convert.ToBase64String(Encoding.GetEncoding("ISO-8859-1").GetBytes(password));
+            string encodedPassword = Convert.ToBase64String(Encoding.GetEncoding("ISO-8859-1").GetBytes(password));
 
             string url = string.Format("{0}/CustomerLoyaltyPoints?username={1}&password={2}&cardNumber={3}", wsAddress,
-                Uri.EscapeDataString(username ?? ""), Uri.EscapeDataString(enConvert), Uri.EscapeDataString(barcode ?? ""));
+                Uri.EscapeDataString(username ?? ""), Uri.EscapeDataString(encodedPassword), Uri.EscapeDataString(barcode ?? ""));
 
             TimeoutWebClient cli = new TimeoutWebClient();
             string response = cli.DownloadString(url);
@@ -167,14 +167,14 @@ namespace PromoEngine
             string url = wsAddress + "/RegisterEcommerceUser";
             string jsonRequest = JsonConvert.SerializeObject(ecrmVRequest, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
 
-            string enConvert = Convert.ToBase64String(Encoding.GetEncoding("ISO-8859-1").GetBytes(password));
+            string encodedPassword = Convert.ToBase64String(Encoding.GetEncoding("ISO-8859-1").GetBytes(password));
 
             TimeoutWebClient cli = new TimeoutWebClient();
 
             //Proprietà richieste dal WS Engage
             cli.Headers.Add("cache-control", "no-cache");
             cli.Headers.Add("x-customer-username", username);
-            cli.Headers.Add("x-customer-password", enConvert);
+            cli.Headers.Add("x-customer-password", encodedPassword);
             cli.Headers.Add("content-type", "application/json");
             cli.Encoding = Encoding.UTF8;
 
