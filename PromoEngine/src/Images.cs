@@ -31,8 +31,8 @@ namespace PromoEngine
         }
         public static System.Drawing.Size ResizeKeepAspect(System.Drawing.Size src, int maxWidth, int maxHeight)
         {
-            decimal rnd = Math.Min(maxWidth / (decimal)src.Width, maxHeight / (decimal)src.Height);
-            return new System.Drawing.Size((int)Math.Round(src.Width * rnd), (int)Math.Round(src.Height * rnd));
+            decimal ratio = Math.Min(maxWidth / (decimal)src.Width, maxHeight / (decimal)src.Height);
+            return new System.Drawing.Size((int)Math.Round(src.Width * ratio), (int)Math.Round(src.Height * ratio));
         }
 
         public static Image ResizeImage(Image imgToResize)
@@ -40,12 +40,12 @@ namespace PromoEngine
             var size = ResizeKeepAspect(imgToResize.Size, 150, 150);
 
             Bitmap b = new Bitmap(size.Width, size.Height);
-            using (Graphics g = Graphics.FromImage((Image)b))
+            using (Graphics g = Graphics.FromImage(b))
             {
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 g.DrawImage(imgToResize, 0, 0, size.Width, size.Height);
             }
-            return (Image)b;
+            return b;
         }
 
         public static byte[] ImageToByteArray(Image imageIn)
@@ -59,8 +59,7 @@ namespace PromoEngine
         public static Image ImageFromByteArray(byte[] byteArrayIn)
         {
             MemoryStream ms = new MemoryStream(byteArrayIn);
-            Image returnImage = Image.FromStream(ms);
-            return returnImage;
+            return Image.FromStream(ms);
         }
     }
 }

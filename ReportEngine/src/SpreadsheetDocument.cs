@@ -524,15 +524,14 @@ namespace ReportEngine
         public Image ImageFromByteArray(byte[] byteArrayIn)
         {
             MemoryStream ms = new MemoryStream(byteArrayIn);
-            Image returnImage = Image.FromStream(ms);
-            return returnImage;
+            return Image.FromStream(ms);
         }
 
         public Image ResizeImage(Image imgToResize)
         {
             Size size = ResizeKeepAspect(imgToResize.Size, 64, 64);
             Bitmap b = new Bitmap(size.Width, size.Height);
-            using (Graphics g = Graphics.FromImage((Image)b))
+            using (Graphics g = Graphics.FromImage(b))
             {
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 g.DrawImage(imgToResize, 0, 0, size.Width, size.Height);
@@ -542,8 +541,8 @@ namespace ReportEngine
 
         public Size ResizeKeepAspect(Size src, int maxWidth, int maxHeight)
         {
-            decimal rnd = Math.Min(maxWidth / (decimal)src.Width, maxHeight / (decimal)src.Height);
-            return new Size((int)Math.Round(src.Width * rnd), (int)Math.Round(src.Height * rnd));
+            decimal ratio = Math.Min(maxWidth / (decimal)src.Width, maxHeight / (decimal)src.Height);
+            return new Size((int)Math.Round(src.Width * ratio), (int)Math.Round(src.Height * ratio));
         }
         
         bool Group1FieldValueChanged(DataViewRecord record)
