@@ -833,6 +833,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow;
+        /// <summary>The rows show the bound list in its own order (a sort sorts the list), so a row's handle is its list index.</summary>
+        public int GetRowHandle(int listSourceRowIndex) => listSourceRowIndex;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
 

@@ -530,7 +530,7 @@ namespace BackOffice.UserControls
 
         private void gvProductIdentity_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            if (!(dtProductIdentity.DefaultView.Cast<DataRowView>().ElementAtOrDefault(e.ListSourceRowIndex) is DataRowView row))
+            if (!(gvProductIdentity.GetRow(gvProductIdentity.GetRowHandle(e.ListSourceRowIndex)) is DataRowView row))
             {
                 return;
             }
@@ -649,7 +649,7 @@ namespace BackOffice.UserControls
 
         private void gvOrderAdvancement_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            if (!(dtOrderAdvancement.DefaultView.Cast<DataRowView>().ElementAtOrDefault(e.ListSourceRowIndex) is DataRowView row))
+            if (!(gvOrderAdvancement.GetRow(gvOrderAdvancement.GetRowHandle(e.ListSourceRowIndex)) is DataRowView row))
             {
                 return;
             }
