@@ -370,12 +370,7 @@ DELETE FROM ItemTemplates where ItemTemplateId NOT IN({string.Join(",", itemTemp
             var dtos = await GetBigDtos<ProductContainerDto, ProductContainer>(url);
             CheckDtos(dtos, "ProductContainers");
 
-            var incomingContainerIds = dtos.Select(x => x.ProductContainerId).Distinct().ToList();
-            var existingDetailsToDelete = await _context.ProductContainerDetails
-                .Where(x => incomingContainerIds.Contains(x.ProductContainerId))
-                .ToListAsync();
-            _context.ProductContainerDetails.RemoveRange(existingDetailsToDelete);
-            await _context.SaveChangesAsync();
+            await DeleteProductContainerDetails(dtos.Select(x => x.ProductContainerId).Distinct().ToList());
 
             //Persist in the database
             await UpsertDtos<ProductContainerDto, ProductContainer>(
@@ -384,9 +379,9 @@ DELETE FROM ItemTemplates where ItemTemplateId NOT IN({string.Join(",", itemTemp
                 false, dtos);
         }
 
-        private async Task DeleteProductContainerDetails()
+        private async Task DeleteProductContainerDetails(List<Guid> productContainerIds)
         {
-            var details = _context.Set<ProductContainerDetail>().ToList();
+            var details = await _context.Set<ProductContainerDetail>().Where(x => productContainerIds.Contains(x.ProductContainerId)).ToListAsync();
             _context.RemoveRange(details);
             await _context.SaveChangesAsync();
         }
