@@ -193,6 +193,7 @@ public class SyncJobTests
 
         Assert.Equal("DDT-2", (await sync.Store.DeliveryDocuments.AsNoTracking().SingleAsync()).DocumentNumber);
     }
+
     [Fact]
     public async Task ExternalMovementsSyncInIsNotHeldBackByANewerLocalMovement()
     {
