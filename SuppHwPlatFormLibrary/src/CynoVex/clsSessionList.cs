@@ -132,7 +132,7 @@ namespace CynoVex
         public string CreateLensOrder(lensorder lensOrder, string commission, string workOrderNumber)
         {
             sso2_ident = AuthenticateUser();
-            if (session_id == null) session_id = CreateSession(commission, workOrderNumber);
+            session_id = CreateSession(commission, workOrderNumber);
             string xmlLensOrder = ConvertLensOrderToXml(lensOrder);
             AddLensOrder(xmlLensOrder);
             return session_id;

@@ -69,6 +69,22 @@ namespace Enterprise.Tests.SuppHw
         }
 
         [Fact]
+        public void Obnovik_SecondOrderOfTheSameInstance_GetsItsOwnSession()
+        {
+            using (new SessionsApiStandIn())
+            {
+                var obnovik = new Obnovik("C0042", SessionsApiStandIn.User, SessionsApiStandIn.Password, "IPos");
+                string first = obnovik.CreateLensOrder(NewOrder(), "COMM-7", "WO-123");
+                lensorder order = NewOrder();
+                order.consumer.person.lastname = "Bianchi";
+                string second = obnovik.CreateLensOrder(order, "COMM-8", "WO-124");
+
+                Assert.NotEqual(first, second);
+                Assert.Equal("Bianchi", new Obnovik("C0042", SessionsApiStandIn.User, SessionsApiStandIn.Password, "IPos").ReadLensOrder(second).consumer.person.lastname);
+            }
+        }
+
+        [Fact]
         public void Obnovik_UnknownSession_Fails()
         {
             using (new SessionsApiStandIn())
