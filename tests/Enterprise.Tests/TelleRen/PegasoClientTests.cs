@@ -90,6 +90,40 @@ namespace Enterprise.Tests.TelleRenTests
             }
         }
 
+        [Fact]
+        public void SendJob_TakesTheBasicCredentialsFromStoreSetup()
+        {
+            using (var tds = new LocalTds())
+            using (var server = new LocalHttp((method, path, body) => LocalHttp.Reply("{\"status\":\"OK\"}")))
+            using (var uow = new UnitOfWork(XpoDefault.GetDataLayer("XpoProvider=InMemoryDataStore;data source=localhost;initial catalog=TelleRenPegaso" + Guid.NewGuid().ToString("N"), AutoCreateOption.SchemaAlreadyExists)))
+            {
+                var storeSetup = new Dictionary<string, string>
+                {
+                    { "WebServiceURL", server.Url + "api/PegasoLensOrders" },
+                    { "WebServiceUsername", "store-user" },
+                    { "WebServicePassword", "store-pwd" },
+                };
+                tds.OutputValue = (call, name) => (string)call.Parameters["@ParameterName"] == "PegasoClient"
+                    && storeSetup.TryGetValue((string)call.Parameters["@ParameterAttribute"], out string value) ? value : null;
+                var order = new Orders(uow) { OrderNumber = 1, CreateTime = new DateTime(2026, 3, 1) };
+                var detail = new OrderDetails(uow) { OrderId = order, RowType = "GLS" };
+                new OrderDetailGlasses(uow) { OrderDetailId = detail, LensRightSphere = "-1.00" };
+
+                string connectionString = Defaults.ConnectionString;
+                Defaults.ConnectionString = tds.ConnectionString;
+                try
+                {
+                    new PegasoClient().SendJob(order, detail).GetAwaiter().GetResult();
+                }
+                finally
+                {
+                    Defaults.ConnectionString = connectionString;
+                }
+
+                Assert.Equal("Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes("store-user:store-pwd")), server.Headers[0]["Authorization"]);
+            }
+        }
+
         private static Styles Service(UnitOfWork uow, string subfamily, string label)
         {
             var product = new Products(uow) { Code = label + "-CODE", LabelName = label + " ", ProductSubfamilyId = new ProductSubfamilies(uow) { Code = subfamily } };

@@ -105,9 +105,11 @@ namespace TelleRen.Orders.Pegaso
                 using (var httpClient = new HttpClient())
                 {
                      //Set basic authorization credentials (data base URL module setting)
-                    var username = "IposCloudSvc";
+                    var username = SettingsHelper.GetSettingFromDataBase("PegasoClient", "WebServiceUsername",
+                        "Specifies the Basic authorization user of the Gateway Service for Pegaso client.", "IposCloudSvc");
 
-                    var password = "<PASSWORD>";
+                    var password = SettingsHelper.GetSettingFromDataBase("PegasoClient", "WebServicePassword",
+                        "Specifies the Basic authorization password of the Gateway Service for Pegaso client.", "<PASSWORD>");
 
                     byte[] byteArray = Encoding.ASCII.GetBytes(username + ":" + password);
 
