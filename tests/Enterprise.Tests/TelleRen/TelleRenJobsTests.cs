@@ -142,5 +142,26 @@ namespace Enterprise.Tests.TelleRenTests
             }
             Assert.Throws<CashmaticException>(() => new CashmaticClient("", "", "http://127.0.0.1:1").RenewOrLogin());
         }
+
+        [Fact]
+        public void AcceptCancel_AnAcceptClickWhileAnOperationIsPendingLeavesItsFlagSet()
+        {
+            using (var control = new TelleRen.UserControls.AcceptCancelUserControl())
+            {
+                bool accepted = false;
+                control.OnAcceptClicked += (s, e) => accepted = true;
+                Defaults.OperationPending = true;
+                try
+                {
+                    Enterprise.Tests.BackOffice.MessageAnswerer.Field<DevExpress.XtraEditors.SimpleButton>(control, "buttonAccept").PerformClick();
+                    Assert.False(accepted);
+                    Assert.True(Defaults.OperationPending);
+                }
+                finally
+                {
+                    Defaults.OperationPending = false;
+                }
+            }
+        }
     }
 }

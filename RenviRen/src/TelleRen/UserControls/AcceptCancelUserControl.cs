@@ -33,13 +33,13 @@ namespace TelleRen.UserControls
         #region Events
         private void buttonAccept_Click(object sender, EventArgs e)
         {
+            // Defaults.OperationPending is a shared flag, so a click that arrives while
+            // another guarded handler is running is ignored.
+            if (Defaults.OperationPending)
+                return;
+
             try
             {
-                // Defaults.OperationPending is a shared flag, so a click that arrives while
-                // another guarded handler is running is ignored.
-                if (Defaults.OperationPending)
-                    return;
-
                 Defaults.OperationPending = true;
 
                 if (OnAcceptClicked != null)
@@ -51,7 +51,7 @@ namespace TelleRen.UserControls
             }
             finally
             {
-                // Runs on every exit path, including the early return and after a handler throws.
+                // Runs on every exit path once the flag is set, including after a handler throws.
                 Defaults.OperationPending = false;
             }
         }
