@@ -163,5 +163,26 @@ namespace Enterprise.Tests.TelleRenTests
                 }
             }
         }
+
+        [Fact]
+        public void AcceptCancel_ACancelClickWhileAnOperationIsPendingLeavesItsFlagSet()
+        {
+            using (var control = new TelleRen.UserControls.AcceptCancelUserControl())
+            {
+                bool cancelled = false;
+                control.OnCancelClicked += (s, e) => cancelled = true;
+                Defaults.OperationPending = true;
+                try
+                {
+                    Enterprise.Tests.BackOffice.MessageAnswerer.Field<DevExpress.XtraEditors.SimpleButton>(control, "buttonCancel").PerformClick();
+                    Assert.False(cancelled);
+                    Assert.True(Defaults.OperationPending);
+                }
+                finally
+                {
+                    Defaults.OperationPending = false;
+                }
+            }
+        }
     }
 }

@@ -58,11 +58,11 @@ namespace TelleRen.UserControls
 
         private void simpleCancel_Click(object sender, EventArgs e)
         {
+            if (Defaults.OperationPending)
+                return;
+
             try
             {
-                if (Defaults.OperationPending)
-                    return;
-
                 Defaults.OperationPending = true;
 
                 if (OnCancelClicked != null)
