@@ -61,6 +61,7 @@ namespace SyncClient
 			catch (Exception ex)
 			{
 				_logger.LogError(ex, "Error downloading " + tableName);
+				throw;
 			}
 		}
 

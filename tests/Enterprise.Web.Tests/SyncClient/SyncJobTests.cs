@@ -94,6 +94,22 @@ public class SyncJobTests
     }
 
     [Fact]
+    public async Task CompositeKeyTableWhoseDownloadFailsIsNotMarkedUpdated()
+    {
+        using var sync = new SyncHarness();
+        var serverUpdate = new DateTime(2026, 3, 1, 8, 0, 0);
+        // The Web API serves no StoreProducerLines: the download fails with 404.
+        await sync.Api.SeedAsync(new TableUpdate { TableName = "StoreProducerLines", LastUpdateTime = serverUpdate });
+        await sync.SeedStoreAsync(new StoreProducerLine { StoreProducerLineId = 3, StoreId = 1, ProducerLineId = 7 });
+
+        await sync.Client.GetTableUpdates();
+        await sync.Client.SyncUpdatedTableByCompositeKey<StoreProducerLineDto, StoreProducerLine>("StoreProducerLines",
+            dto => [dto.StoreId, dto.ProducerLineId], [nameof(StoreProducerLine.StoreId), nameof(StoreProducerLine.ProducerLineId)], deleteTableBeforeInsert: true);
+
+        Assert.NotEqual(serverUpdate, (await sync.Store.TableUpdates.AsNoTracking().SingleAsync(x => x.TableName == "StoreProducerLines")).LastUpdateTime);
+    }
+
+    [Fact]
     public async Task BigTableSyncInPagesUntilTheServerAnswers404()
     {
         using var sync = new SyncHarness();
