@@ -183,6 +183,7 @@ namespace SyncClient
                 _logger.LogError(ex, "Error syncing multimarca price-list details.");
                 try
                 {
+                    _context.ChangeTracker.Clear();
                     await WriteApplicationLogAsync("SyncInByExternalId", "PriceList", "Error during SyncIn for PriceList: " + GetExceptionMessage(ex), false);
                 }
                 catch (Exception logException)

@@ -427,6 +427,7 @@ namespace SyncClient
                 _logger.LogError(ex, "Error downloading " + tableName);
                 try
                 {
+                    _context.ChangeTracker.Clear();
                     await WriteApplicationLogAsync("SyncInByExternalId", tableName, "Error during SyncIn for " + tableName + ": " + GetExceptionMessage(ex), false);
                 }
                 catch (Exception logException)
