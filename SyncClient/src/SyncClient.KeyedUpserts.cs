@@ -146,8 +146,6 @@ namespace SyncClient
 
                 if (isNew)
                 {
-                    ResetPrimaryKey(entity);
-
                     dbSet.Add(entity);
                 }
                 else

@@ -110,6 +110,22 @@ public class SyncJobTests
     }
 
     [Fact]
+    public async Task KeyColumnUpsertFindsTheRowItInsertedOnTheNextSync()
+    {
+        using var sync = new SyncHarness();
+        var dto = new DefaultCauseDto
+        {
+            DefaultCauseId = 5, SourceCompanyType = "C", SourceStoreType = "N", DestinationCompanyType = "C",
+            DestinationStoreType = "N", OutCauseId = 2, DocumentTypeId = 1
+        };
+
+        await sync.Client.UpsertDtosByKeyColumn<DefaultCauseDto, DefaultCause>("DefaultCauses", nameof(DefaultCause.DefaultCauseId), x => x.DefaultCauseId, [dto]);
+        await sync.Client.UpsertDtosByKeyColumn<DefaultCauseDto, DefaultCause>("DefaultCauses", nameof(DefaultCause.DefaultCauseId), x => x.DefaultCauseId, [dto]);
+
+        Assert.Equal(5, (await sync.Store.DefaultCauses.AsNoTracking().SingleAsync()).DefaultCauseId);
+    }
+
+    [Fact]
     public async Task BigTableSyncInPagesUntilTheServerAnswers404()
     {
         using var sync = new SyncHarness();
