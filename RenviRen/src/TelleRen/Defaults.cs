@@ -225,7 +225,7 @@ namespace TelleRen
 
         public static bool IsTheSameServerOnConnectionsString(string connectionString1, string connectionString2)
         {
-            if (!connectionString1.Equals(connectionString2))
+            if (connectionString1.Equals(connectionString2))
             {
                 return true;
             }

@@ -50,6 +50,13 @@ namespace Enterprise.Tests.TelleRenTests
             Assert.Equal(1.05m, Rounder.FullRound(1.025m));
         }
 
+        [Fact]
+        public void Defaults_TellsTheSameServerOnlyForEqualConnectionStrings()
+        {
+            Assert.True(Defaults.IsTheSameServerOnConnectionsString("Data Source=srv;Initial Catalog=IPOS", "Data Source=srv;Initial Catalog=IPOS"));
+            Assert.False(Defaults.IsTheSameServerOnConnectionsString("Data Source=srv;Initial Catalog=IPOS", "Data Source=hq;Initial Catalog=IPOS"));
+        }
+
         public class Setting
         {
             public string Name { get; set; }
