@@ -45,9 +45,13 @@ namespace TelleRen
             body +=  "<br /><a href = '" + wsIp + "EmailVerification.aspx?accountId=" + accountId + "&contactId=" + contactId + "'>Click here to activate your account.</a>";
             body += "<br /><br /> If you did not create an account using this address, please ignore this email.";
 
+            string addressFrom = GetDefaultSender();
+            if (string.IsNullOrEmpty(addressFrom))
+                addressFrom = ((System.Net.NetworkCredential)Smtp.Credentials).UserName;
+
             var mm = new MailMessage
                      {
-                         From = new MailAddress(GetDefaultSender(),GetDisplayNameFrom()),
+                         From = new MailAddress(addressFrom,GetDisplayNameFrom()),
                          Subject = subject,
                          Body = body,
                          IsBodyHtml = true

@@ -73,6 +73,36 @@ namespace Enterprise.Tests.TelleRenTests
             }
         }
 
+        private class PickupVerification : EmailVerificationService
+        {
+            public PickupVerification(string to, string folder) : base(to)
+            {
+                Smtp.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.SpecifiedPickupDirectory;
+                Smtp.PickupDirectoryLocation = folder;
+            }
+        }
+
+        [Fact]
+        public void EmailVerification_SendsFromTheSmtpUserWhenNoSenderIsSet()
+        {
+            Defaults.ConnectionString = NoServer;
+            string folder = Path.Combine(Path.GetTempPath(), "TelleRenMail" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                using (new OperatorAnswers())
+                    new PickupVerification("cliente@example.com", folder).SendVerificationEmail("A1", "C1");
+
+                string eml = File.ReadAllText(Directory.GetFiles(folder).Single());
+                Assert.Contains("To: cliente@example.com", eml);
+                Assert.Contains("\"IPOS Reports\" <smtp.user@mail.example>", eml);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
         [Fact]
         public void HealthInsurance_ReadsItsEndpointsAndRefusesAnExportWithIncompleteOwnerData()
         {
