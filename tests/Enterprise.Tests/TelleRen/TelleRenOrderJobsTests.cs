@@ -96,6 +96,24 @@ namespace Enterprise.Tests.TelleRenTests
         }
 
         [Fact]
+        public void DDTLabelReport_PrintsTheAuthorizationCodeWhenTheClientGroupIsNotSet()
+        {
+            using (var tds = new global::Enterprise.Tests.ElectronicInvoice.LocalTds())
+            {
+                tds.Answer = call => call.Name == "DDTPrintHeader" ? new global::Enterprise.Tests.ElectronicInvoice.TdsRows { Columns = new[] { "ID", "AuthorizationCode", "Packages" }, Rows = new[] { new object[] { 1, "AUT-42", 1 } } }
+                    : call.Name.Contains("FROM [Stores]") ? new global::Enterprise.Tests.ElectronicInvoice.TdsRows { Columns = new[] { "StoreId", "Code" }, Rows = new[] { new object[] { 7, "007" } } }
+                    : (object)null;
+                Defaults.StoreId = 7;
+                Defaults.ConnectionString = Defaults.RemoteConnectionString = tds.ConnectionString;
+
+                var report = new global::TelleRen.Reports.DDTLabelReport(Guid.NewGuid());
+
+                Assert.Equal("AUT-42", report.FindControl("lblAuthorizationCode", true).Text);
+                Assert.Equal("AUT-42", report.FindControl("barcodeAuthCode", true).Text);
+            }
+        }
+
+        [Fact]
         public void ContactsValidationProvider_ChecksTheVatNumberDigitAndTheItalianFiscalCodeLength()
         {
             using (var uow = NewStore())

@@ -69,10 +69,10 @@ namespace TelleRen.Reports
                     xrShapeCircle.Visible = false;
                     xrLabel1.ForeColor = xrLabel2.ForeColor = xrLabel3.ForeColor = xrLabel4.ForeColor = xrLabel5.ForeColor = Color.Black;
                 }
-
-                lblAuthorizationCode.Text = code;
-                barcodeAuthCode.Text = code;
             }
+
+            lblAuthorizationCode.Text = code;
+            barcodeAuthCode.Text = code;
         }
 
         protected override void Dispose(bool disposing)
