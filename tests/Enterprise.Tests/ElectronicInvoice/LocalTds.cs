@@ -27,7 +27,7 @@ namespace Enterprise.Tests.ElectronicInvoice
 
     /// <summary>
     /// A bounded SQL Server stand-in on 127.0.0.1 for the tests: speaks enough TDS 7.4 for SqlClient to log in and
-    /// run stored procedures and parameterised commands. Each call is recorded; Answer gives, per call, the value of
+    /// run stored procedures and parameterised commands, in or out of a transaction. Each call is recorded; Answer gives, per call, the value of
     /// a one-cell result set, or TdsRows, (or null for none) and OutputValue the value of each output parameter.
     /// Stops with Dispose and after the time given.
     /// </summary>
@@ -96,6 +96,7 @@ namespace Enterprise.Tests.ElectronicInvoice
                             case 0x03: Send(stream, Execute(ParseRpc(message))); break;
                             case 0x01: Send(stream, Execute(new TdsCall { Name = Encoding.Unicode.GetString(message, HeadersLength(message), message.Length - HeadersLength(message)) })); break;
                             case 0x06: Send(stream, Done(0xFD, 0x0020, 0)); break;
+                            case 0x0E: Send(stream, TransactionResponse(message)); break;
                             default: return;
                         }
                     }
@@ -194,6 +195,19 @@ namespace Enterprise.Tests.ElectronicInvoice
             s.WriteByte(0xAD);
             WriteUShort(s, (int)ack.Length);
             ack.WriteTo(s);
+            byte[] done = Done(0xFD, 0, 0);
+            s.Write(done, 0, done.Length);
+            return s.ToArray();
+        }
+
+        /// <summary>A transaction manager request: a begin gets transaction 1, a commit or rollback ends it.</summary>
+        private static byte[] TransactionResponse(byte[] message)
+        {
+            int request = BitConverter.ToUInt16(message, HeadersLength(message));
+            byte[] transaction = { 8, 1, 0, 0, 0, 0, 0, 0, 0 };
+            MemoryStream s = new MemoryStream();
+            if (request == 5) EnvChange(s, 8, transaction, new byte[] { 0 });
+            else EnvChange(s, (byte)(request == 7 ? 9 : 10), new byte[] { 0 }, transaction);
             byte[] done = Done(0xFD, 0, 0);
             s.Write(done, 0, done.Length);
             return s.ToArray();

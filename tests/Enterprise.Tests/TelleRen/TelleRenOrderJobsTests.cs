@@ -114,6 +114,26 @@ namespace Enterprise.Tests.TelleRenTests
         }
 
         [Fact]
+        public void ReportsHelper_CertifiesTheInvoiceOfAStoreWithoutInvoiceNotes()
+        {
+            using (var tds = new global::Enterprise.Tests.ElectronicInvoice.LocalTds())
+            using (new OperatorAnswers())
+            {
+                tds.Answer = call => call.Name.Contains("DECLARE @StoreCode") ? new global::Enterprise.Tests.ElectronicInvoice.TdsRows
+                {
+                    Columns = new[] { "StoreCode", "StoreName", "TransactionSign", "InvoiceNumberFormat", "ReceiptInvoiceNotes1", "ReceiptInvoiceNotes2" },
+                    Rows = new[] { new object[] { "007", "Ottica", -1, "{3:000}-{0:000000}", null, null } }
+                } : null;
+                Defaults.ConnectionString = tds.ConnectionString;
+
+                // The stand-in gives no report header, so no report comes back, but the receipt reaches its certification.
+                global::TelleRen.Reports.ReportsHelper.CreateInvoiceReport(Guid.NewGuid(), Guid.NewGuid());
+
+                Assert.Equal(-1, tds.CallsOf("PosInvoicesCertify_1_10_20").Single().Parameters["@TransactionSign"]);
+            }
+        }
+
+        [Fact]
         public void ContactsValidationProvider_ChecksTheVatNumberDigitAndTheItalianFiscalCodeLength()
         {
             using (var uow = NewStore())

@@ -147,9 +147,9 @@ namespace TelleRen.Reports
 
                 storeCode = (string)reader["StoreCode"];
                 storeName = (string)reader["StoreName"];
-                invoiceNumberFormat = (string)reader["InvoiceNumberFormat"];
-                invoiceNotesLine1 = (string)reader["ReceiptInvoiceNotes1"];
-                invoiceNotesLine2 = (string)reader["ReceiptInvoiceNotes2"];
+                invoiceNumberFormat = reader["InvoiceNumberFormat"] as string;
+                invoiceNotesLine1 = reader["ReceiptInvoiceNotes1"] as string;
+                invoiceNotesLine2 = reader["ReceiptInvoiceNotes2"] as string;
                 object obj = reader["TransactionSign"];
                 if (obj != null && obj != DBNull.Value) transactionSign = (int)obj;
 
