@@ -112,7 +112,8 @@ namespace TelleRen.Reports
                                                                                                 AND(
                                                                                                     (StoreId = @StoreId AND CashRegister = @CashRegister)
                                                                                                     OR(StoreId = @StoreId AND CashRegister IS NULL)
-                                                                                                    OR(StoreId IS NULL AND CashRegister IS NULL)))
+                                                                                                    OR(StoreId IS NULL AND CashRegister IS NULL))
+                                                                                            ORDER BY StoreId DESC, CashRegister DESC)
                                                 DECLARE @ReceiptInvoiceNotes1 VARCHAR(100) = (SELECT TOP 1 ParameterValue AS ReceiptInvoiceNotes1
                                                                                             FROM StoreSetup
                                                                                             WHERE
@@ -121,7 +122,8 @@ namespace TelleRen.Reports
                                                                                                 AND(
                                                                                                     (StoreId = @StoreId AND CashRegister = @CashRegister)
                                                                                                     OR(StoreId = @StoreId AND CashRegister IS NULL)
-                                                                                                    OR(StoreId IS NULL AND CashRegister IS NULL)))
+                                                                                                    OR(StoreId IS NULL AND CashRegister IS NULL))
+                                                                                            ORDER BY StoreId DESC, CashRegister DESC)
                                                 DECLARE @ReceiptInvoiceNotes2 VARCHAR(100) = (SELECT TOP 1 ParameterValue AS ReceiptInvoiceNotes2
                                                                                             FROM StoreSetup
                                                                                             WHERE
@@ -130,7 +132,8 @@ namespace TelleRen.Reports
                                                                                                 AND(
                                                                                                     (StoreId = @StoreId AND CashRegister = @CashRegister)
                                                                                                     OR(StoreId = @StoreId AND CashRegister IS NULL)
-                                                                                                    OR(StoreId IS NULL AND CashRegister IS NULL)))
+                                                                                                    OR(StoreId IS NULL AND CashRegister IS NULL))
+                                                                                            ORDER BY StoreId DESC, CashRegister DESC)
                                                 SELECT @StoreCode AS StoreCode, @StoreName AS StoreName, @TransactionSign AS TransactionSign, @InvoiceNumberFormat AS InvoiceNumberFormat, @ReceiptInvoiceNotes1 AS ReceiptInvoiceNotes1, @ReceiptInvoiceNotes2 AS ReceiptInvoiceNotes2", connection);
 
             cmd.Parameters.AddWithValue("@StoreId", Defaults.StoreId);
