@@ -278,6 +278,7 @@ namespace alvorix
                 {
                     ProjectData.SetProjectError(ex);
                     var ex1 = ex;
+                    Interaction.MsgBox(ex1.Message, MsgBoxStyle.OkOnly, null);
                     ProjectData.ClearProjectError();
                 }
                 finally

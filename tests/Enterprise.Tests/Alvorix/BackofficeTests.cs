@@ -185,6 +185,25 @@ namespace Enterprise.Tests.Alvorix
         }
 
         [Fact]
+        public void Finances_AnAmountTheDatabaseRefusesIsReported()
+        {
+            using (var frm = new frmFinances())
+            {
+                frm.Show();
+                SelectZ(frm.cbfromz, 1);
+                SelectZ(frm.cbtoz, 1);
+                frm.btRun.PerformClick();
+                var grid = frm.vsf;
+                int anna = FindRow(grid, 1, "Anna"), cash = FindCol(grid, 0, "CASH");
+                // Too large for the amount column, so the database keeps the counted 9.00.
+                grid[anna, cash + 1] = 1000000000m;
+                Assert.Single(Enterprise.Tests.ReportEngineTests.ReportEngineRun.AnsweringMessageBoxes(
+                    () => Call(frm, "vsf_AfterEdit", grid, new C1.Win.C1FlexGrid.RowColEventArgs(anna, cash + 1))));
+            }
+            Assert.Equal(9.00m, Convert.ToDecimal(Scalar("select fldamount from tblrealreceipt where fldz = 1 and flduserid = 1 and fldpaymethod = 'CASH'")));
+        }
+
+        [Fact]
         public void Products_SoldPerProductOverTheZRange()
         {
             using (var frm = new frmProducts())
