@@ -50,7 +50,7 @@ namespace alvorix
         private void btRun_Click(object sender, EventArgs e)
         {
             var item = (backofficelibrary.lstItem)cbUser.SelectedItem;
-            GetData(item.GetID());
+            GetData(item == null ? 0L : item.GetID());
         }
 
 

@@ -204,6 +204,18 @@ namespace Enterprise.Tests.Alvorix
         }
 
         [Fact]
+        public void Finances_RunBeforeAConnectionIsChosenLeavesTheGridEmpty()
+        {
+            global::alvorix.backofficemodule.connectdata = "";
+            using (var frm = new frmFinances())
+            {
+                frm.Show();
+                frm.btRun.PerformClick();
+                Assert.Equal(2, frm.vsf.Rows.Count);
+            }
+        }
+
+        [Fact]
         public void Products_SoldPerProductOverTheZRange()
         {
             using (var frm = new frmProducts())
