@@ -616,7 +616,7 @@ namespace ReportEngine
                         foreach (DefinedNameInstance d in definedNamesInstances)
                         {
                             if (formula.Contains(d.TemplateName))
-                                worksheet.Rows[currentRowIndex][colIndex].Formula = formula.Replace(d.TemplateName, d.RefersTo);
+                                worksheet.Rows[currentRowIndex][colIndex].Formula = formula = formula.Replace(d.TemplateName, d.RefersTo);
                         }
                     }
                 }

@@ -15,8 +15,8 @@ namespace Enterprise.Tests.ReportEngineTests
     [Collection("ReportEngine")]
     public class SpreadsheetDocumentTests
     {
-        /// <summary>A title row, then the H, D, GF and F template rows; the group footer sums the defined name Amounts.</summary>
-        static string Template()
+        /// <summary>A title row, then the H, D, GF and F template rows; the group footer's formula works on the defined names Amounts and Products.</summary>
+        static string Template(string groupFooterFormula)
         {
             string file = Path.Combine(Path.GetTempPath(), "ReportTemplate" + Guid.NewGuid().ToString("N") + ".xlsx");
             using (var book = new XLWorkbook())
@@ -33,16 +33,17 @@ namespace Enterprise.Tests.ReportEngineTests
                 sheet.Cell("E3").Value = "#Amount";
                 sheet.Cell("A4").Value = "GF,StoreId";
                 sheet.Cell("B4").Value = "Totale";
-                sheet.Cell("E4").FormulaA1 = "SUM(Amounts)";
+                sheet.Cell("E4").FormulaA1 = groupFooterFormula;
                 sheet.Cell("A5").Value = "F";
                 sheet.Cell("B5").Value = "Fine";
                 book.DefinedNames.Add("Amounts", sheet.Range("E3:E3"));
+                book.DefinedNames.Add("Products", sheet.Range("C3:C3"));
                 book.SaveAs(file);
             }
             return file;
         }
 
-        static SpreadsheetDocument Document(string fileNameFormat)
+        static SpreadsheetDocument Document(string fileNameFormat, string groupFooterFormula = "SUM(Amounts)")
         {
             string connectionString = NewConnectionString();
             SettingsHelper.DefaultConnectionString = connectionString;
@@ -62,7 +63,7 @@ namespace Enterprise.Tests.ReportEngineTests
                 Period = Period(new DateTime(2026, 12, 1), new DateTime(2026, 12, 17)),
                 DataSource = view
             };
-            document.LoadLayout(Template());
+            document.LoadLayout(Template(groupFooterFormula));
             return document;
         }
 
@@ -87,6 +88,14 @@ namespace Enterprise.Tests.ReportEngineTests
                 Assert.Equal("SUM(D6:D6)", sheet.Cell("D7").FormulaA1);
                 Assert.Equal("Fine", sheet.Cell("A8").GetString());
             }
+        }
+
+        [Fact]
+        public void LoadData_GroupFooterFormulaGetsTheGroupsRangeOfEachDefinedName()
+        {
+            using (var output = Document("Sales.xlsx", "SUM(Amounts)/COUNTA(Products)").LoadData())
+            using (var book = new XLWorkbook(new MemoryStream(output.ToArray())))
+                Assert.Equal("SUM(D3:D4)/COUNTA(B3:B4)", book.Worksheet(1).Cell("D5").FormulaA1);
         }
 
         [Fact]
