@@ -127,7 +127,7 @@ namespace ElectronicInvoice
 
             foreach (XElement allowanceCharge in CreateDocumentAllowanceCharges(invoiceRow, currency)) root.Add(allowanceCharge);
 
-            root.Add(CreateTaxTotal(vatRows, productRows, currency, creditNote));
+            root.Add(CreateTaxTotal(invoiceRow, vatRows, productRows, currency, creditNote));
             root.Add(CreateLegalMonetaryTotal(invoiceRow, productRows, currency, creditNote));
 
             int fallbackLineNumber = 1;
@@ -313,7 +313,7 @@ namespace ElectronicInvoice
             return "Complete payment: " + String.Join("; ", notes.ToArray());
         }
 
-        private XElement CreateTaxTotal(List<DataSources.SpesometroDataSet.SpesometroDatiIVADTERow> vatRows, List<DataSources.SpesometroDataSet.SpesometroBeniServiziDTERow> productRows, string currency, bool creditNote)
+        private XElement CreateTaxTotal(DataSources.SpesometroDataSet.SpesometroBodyFatturaDTERow invoiceRow, List<DataSources.SpesometroDataSet.SpesometroDatiIVADTERow> vatRows, List<DataSources.SpesometroDataSet.SpesometroBeniServiziDTERow> productRows, string currency, bool creditNote)
         {
             List<XElement> subtotals = new List<XElement>();
             decimal totalTaxAmount = 0;
@@ -322,7 +322,7 @@ namespace ElectronicInvoice
             // here, while FindTaxExemptionReason matches it ignoring case.
             foreach (var group in productRows.GroupBy(row => new { Percent = row.IsAliquotaNull() ? 0 : row.Aliquota, Natura = Optional(row.IsNaturaNull() ? null : row.Natura) }))
             {
-                decimal taxableAmount = group.Sum(row => GetLineExtensionAmount(row, creditNote));
+                decimal taxableAmount = GetTaxableAmount(invoiceRow, productRows, group, creditNote);
                 // Tax is rounded per group, not per line. For example, three lines of 0.07 at 22%
                 // give 0.21 × 22% = 0.0462, which rounds to 0.05, while rounding each line would
                 // give 0.06.
@@ -355,7 +355,7 @@ namespace ElectronicInvoice
             // TaxInclusiveAmount stops matching the TaxTotal element.
             decimal taxAmount = productRows
                 .GroupBy(row => new { Percent = row.IsAliquotaNull() ? 0 : row.Aliquota, Natura = Optional(row.IsNaturaNull() ? null : row.Natura) })
-                .Sum(group => CalculateTaxAmount(group.Sum(row => GetLineExtensionAmount(row, creditNote)), group.Key.Percent));
+                .Sum(group => CalculateTaxAmount(GetTaxableAmount(invoiceRow, productRows, group, creditNote), group.Key.Percent));
 
             decimal taxInclusiveAmount = taxExclusiveAmount + taxAmount;
             decimal payableAmount = GetPayableAmount(invoiceRow, productRows, creditNote);
@@ -479,6 +479,17 @@ namespace ElectronicInvoice
             return MonetaryValue(productRow.IsPrezzoTotaleNull() ? 0 : productRow.PrezzoTotale, creditNote);
         }
 
+        private decimal GetTaxableAmount(DataSources.SpesometroDataSet.SpesometroBodyFatturaDTERow invoiceRow, List<DataSources.SpesometroDataSet.SpesometroBeniServiziDTERow> productRows, IEnumerable<DataSources.SpesometroDataSet.SpesometroBeniServiziDTERow> groupRows, bool creditNote)
+        {
+            // The document-level discount or charge has no rate of its own, so each rate group
+            // takes its share of it in proportion to its lines, and the bases add up to the
+            // tax-exclusive amount. For example, a discount of 10 on lines of 100 leaves 90.
+            decimal groupAmount = groupRows.Sum(row => GetLineExtensionAmount(row, creditNote));
+            decimal lineExtensionAmount = productRows.Sum(row => GetLineExtensionAmount(row, creditNote));
+            if (lineExtensionAmount == 0) return groupAmount;
+            return groupAmount + (GetDocumentChargeTotalAmount(invoiceRow) - GetDocumentAllowanceTotalAmount(invoiceRow)) * groupAmount / lineExtensionAmount;
+        }
+
         private decimal GetDocumentAllowanceTotalAmount(DataSources.SpesometroDataSet.SpesometroBodyFatturaDTERow invoiceRow)
         {
             // Only a positive ScontoImporto counts as allowance. For example, 10 gives 10 here and
@@ -505,7 +516,7 @@ namespace ElectronicInvoice
             decimal taxExclusiveAmount = lineExtensionAmount - allowanceTotalAmount + chargeTotalAmount;
             decimal taxAmount = productRows
                 .GroupBy(row => new { Percent = row.IsAliquotaNull() ? 0 : row.Aliquota, Natura = Optional(row.IsNaturaNull() ? null : row.Natura) })
-                .Sum(group => CalculateTaxAmount(group.Sum(row => GetLineExtensionAmount(row, creditNote)), group.Key.Percent));
+                .Sum(group => CalculateTaxAmount(GetTaxableAmount(invoiceRow, productRows, group, creditNote), group.Key.Percent));
 
             return taxExclusiveAmount + taxAmount;
         }

@@ -292,6 +292,20 @@ namespace Enterprise.Tests.ElectronicInvoice
         }
 
         [Fact]
+        public void PDP_UBL_invoice_with_a_document_discount_taxes_the_discounted_amount()
+        {
+            SpesometroDataSet ds = FrenchDataSet();
+            ds.SpesometroBodyFatturaDTE[0].ScontoImporto = 10.00m;
+            ds.SpesometroBodyFatturaDTE[0].ImportoTotaleDocumento = 108.00m;
+            Data(ds).ExportAllBatchDataToDisc(dir, dir);
+
+            XElement invoice = XDocument.Load(Directory.GetFiles(dir, "*_Invoice_F-1.xml").Single()).Root;
+            Assert.Equal("90.00", invoice.Descendants(Cbc + "TaxableAmount").Single().Value);
+            Assert.Equal("18.00", invoice.Descendants(Cbc + "TaxAmount").First().Value);
+            Assert.Equal("108.00", invoice.Descendants(Cbc + "TaxInclusiveAmount").Single().Value);
+        }
+
+        [Fact]
         public void All_invoices_go_zipped_by_mail_to_the_SMTP_server_of_the_store_settings()
         {
             using (LocalSmtp smtp = new LocalSmtp())
