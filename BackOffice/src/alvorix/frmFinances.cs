@@ -50,7 +50,7 @@ namespace alvorix
         private void btRun_Click(object sender, EventArgs e)
         {
             var item = (backofficelibrary.lstItem)cbUser.SelectedItem;
-            GetData(item.GetID());
+            GetData(item == null ? 0L : item.GetID());
         }
 
 
@@ -278,6 +278,7 @@ namespace alvorix
                 {
                     ProjectData.SetProjectError(ex);
                     var ex1 = ex;
+                    Interaction.MsgBox(ex1.Message, MsgBoxStyle.OkOnly, null);
                     ProjectData.ClearProjectError();
                 }
                 finally
