@@ -743,10 +743,14 @@ namespace ReportEngine
                 cell.Value = (string)objVal;
             else if (objVal is Int32 || objVal is byte || objVal is short)
                 cell.Value = Convert.ToInt32(objVal);
-            else if (objVal is Decimal || objVal is Double || objVal is float)
+            else if (objVal is Decimal || objVal is Double || objVal is float || objVal is long)
                 cell.Value = Convert.ToDouble(objVal);
             else if (objVal is DateTime)
                 cell.Value = (DateTime)objVal;
+            else if (objVal is bool)
+                cell.Value = (bool)objVal;
+            else if (objVal is Guid)
+                cell.Value = objVal.ToString();
             else if (objVal is byte[])
             {
                 // Gestione Image

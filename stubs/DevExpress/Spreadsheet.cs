@@ -499,6 +499,7 @@ namespace DevExpress.Spreadsheet
         public static implicit operator CellValue(int value) { return new CellValue((double)value); }
         public static implicit operator CellValue(double value) { return new CellValue(value); }
         public static implicit operator CellValue(DateTime value) { return new CellValue(value); }
+        public static implicit operator CellValue(bool value) { return new CellValue(value); }
 
         public static bool operator ==(CellValue a, CellValue b)
         {

@@ -99,6 +99,27 @@ namespace Enterprise.Tests.ReportEngineTests
         }
 
         [Fact]
+        public void LoadData_WritesLongGuidAndBooleanDetailFields()
+        {
+            var document = Document("Sales.xlsx");
+            var product = Guid.NewGuid();
+            var view = new XPDataView();
+            view.AddProperty("StoreId", typeof(long));
+            view.AddProperty("Product", typeof(Guid));
+            view.AddProperty("Amount", typeof(bool));
+            view.LoadData(new SelectedData(new SelectStatementResult(new SelectStatementResultRow(new object[] { 5L, product, true }))));
+            document.DataSource = view;
+            using (var output = document.LoadData())
+            using (var book = new XLWorkbook(new MemoryStream(output.ToArray())))
+            {
+                var sheet = book.Worksheet(1);
+                Assert.Equal(5.0, sheet.Cell("A3").GetDouble());
+                Assert.Equal(product.ToString(), sheet.Cell("B3").GetString());
+                Assert.True(sheet.Cell("D3").GetBoolean());
+            }
+        }
+
+        [Fact]
         public void LoadData_CsvFormatWritesTheRowsWithTheDefaultSeparator()
         {
             using (var output = Document("Sales.csv").LoadData())
