@@ -43,7 +43,7 @@ namespace TelleRen
                     SqlCommand cmdReceipts = new SqlCommand("SELECT MAX(ReceiptNumber) FROM Receipts WHERE StoreId = @StoreId", new System.Data.SqlClient.SqlConnection(Defaults.ConnectionString));
                     cmdReceipts.CommandType = CommandType.Text;
                     cmdReceipts.Parameters.AddWithValue("@StoreId", Defaults.StoreId);
-                    int receiptNr = Convert.ToInt16(DatabaseOperations.SqlExecuteScalar(cmdReceipts));
+                    int receiptNr = Convert.ToInt32(DatabaseOperations.SqlExecuteScalar(cmdReceipts));
                     salesReceiptTest.ReceiptNumber = receiptNr + 1;
 
                     // Add Payment

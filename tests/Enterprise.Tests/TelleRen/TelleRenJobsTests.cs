@@ -1,12 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
+using Enterprise.Tests.ElectronicInvoice;
 using Enterprise.Tests.PromoEngineTests;
 using global::RenviRen;
 using TelleRen;
 using TelleRen.Labels;
+using TelleRen.Models.Item;
 using TelleRen.Payments;
 using Xunit;
 
@@ -72,6 +76,53 @@ namespace Enterprise.Tests.TelleRenTests
             Assert.Equal("Printer", back.Name);
             Assert.Equal(3, back.Value);
             Assert.Null(XmlManager<Setting>.Deserialize(System.Text.Encoding.UTF8.GetBytes("<nope/>")));
+        }
+
+        [Fact]
+        public void TransactionManager_ImportsACartIntoAStoreWithMoreThan32767Receipts()
+        {
+            string import = Path.Combine(Path.GetTempPath(), "TelleRenImport" + Guid.NewGuid().ToString("N"));
+            string imported = Directory.CreateDirectory(import + "Done").FullName;
+            Directory.CreateDirectory(import);
+            var cart = new Cart
+            {
+                Date = "2024-05-10",
+                Items = new Items { Item = new List<Item> { new Item { Barcode = "8001234567890", Quantity = 2, Price = 8m, Discount = 2m, Department = 1 } } },
+                Payments = new Payments { Payment = new List<Payment> { new Payment { PaymentType = "CASH", PaymentValue = 16m } } }
+            };
+            File.WriteAllBytes(Path.Combine(import, "cart.xml"), XmlManager<Cart>.Serialize(cart));
+            Guid user = Guid.NewGuid();
+            var tables = new Dictionary<string, TdsRows>
+            {
+                { "Stores", new TdsRows { Columns = new[] { "StoreId" }, Rows = new[] { new object[] { 7 } } } },
+                { "SecuritySystemUser", new TdsRows { Columns = new[] { "Oid" }, Rows = new[] { new object[] { user.ToString() } } } },
+                { "PosPaymentTypes", new TdsRows { Columns = new[] { "PosPaymentTypeId", "Code" }, Rows = new[] { new object[] { 1, "CASH" } } } },
+                { "StyleBarcodes", new TdsRows { Columns = new[] { "Barcode" }, Rows = new[] { new object[] { "8001234567890" } } } },
+                { "Causes", new TdsRows { Columns = new[] { "CauseId" }, Rows = new[] { new object[] { 3 } } } },
+                { "Currencies", new TdsRows { Columns = new[] { "CurrencyId" }, Rows = new[] { new object[] { "EUR" } } } },
+                { "CountryVats", new TdsRows { Columns = new[] { "CountryVatId", "FiscalPrinterDepartment", "CountryId", "Rate" }, Rows = new[] { new object[] { 1, 1, 1, "22" } } } },
+                { "Countries", new TdsRows { Columns = new[] { "CountryId" }, Rows = new[] { new object[] { 1 } } } },
+            };
+            using (var tds = new LocalTds())
+            using (var operatorAnswers = new OperatorAnswers())
+            {
+                tds.Answer = call => call.Name.Contains("MAX(ReceiptNumber)") ? 40000 : call.Name.Contains("MAX(Movementnumber)") ? 5
+                    : tables.Where(t => call.Name.Contains(" FROM [" + t.Key + "]")).Select(t => (object)t.Value).FirstOrDefault();
+                Defaults.ConnectionString = tds.ConnectionString;
+                Defaults.StoreId = 7;
+                Defaults.UserId = user;
+                Defaults.CurrencyId = "EUR";
+                Defaults.CountryId = 1;
+                Defaults.CashRegister = 1;
+
+                new TransactionManager().ImportXmlTransactionFiles(import, imported);
+
+                Assert.Empty(operatorAnswers.Messages);
+                TdsCall receipt = tds.Calls.Single(c => c.Name.StartsWith("INSERT INTO [Receipts]"));
+                List<string> columns = receipt.Name.Split('(', ')')[1].Split(',').Select(c => c.Trim()).ToList();
+                Assert.Equal(40001, receipt.Parameters["@p" + columns.IndexOf("[ReceiptNumber]")]);
+                Assert.True(File.Exists(Path.Combine(imported, "cart.xml")));
+            }
         }
 
         private static string NewStore()
