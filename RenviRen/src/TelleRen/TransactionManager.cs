@@ -102,7 +102,7 @@ namespace TelleRen
                         movement.GrossUnitValueVatIncluded = Math.Round((movement.NetUnitValueVatIncluded) + item.Discount, 2);
                     }
 
-                    salesReceiptTest.TotalAmount = netTotalAmount - totalDiscount;
+                    salesReceiptTest.TotalAmount = netTotalAmount;
                     salesReceiptTest.DiscountValue = totalDiscount;
 
                     unitOfWork.CommitChanges();

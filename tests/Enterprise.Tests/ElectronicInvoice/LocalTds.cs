@@ -310,11 +310,14 @@ namespace Enterprise.Tests.ElectronicInvoice
                         int len = r.Byte();
                         return len == 0 ? null : (object)r.Bytes(len);
                     }
-                case 0x6A: case 0x6C: // DECIMALN, NUMERICN
+                case 0x6A: case 0x6C: // DECIMALN, NUMERICN: sign, then the digits as an integer of the given scale
                     {
-                        r.Byte(); r.Byte(); r.Byte();
+                        r.Byte(); r.Byte();
+                        byte scale = r.Byte();
                         int len = r.Byte();
-                        return len == 0 ? null : (object)r.Bytes(len);
+                        if (len == 0) return null;
+                        byte[] b = r.Bytes(len);
+                        return new decimal(BitConverter.ToInt32(b, 1), len > 5 ? BitConverter.ToInt32(b, 5) : 0, len > 9 ? BitConverter.ToInt32(b, 9) : 0, b[0] == 0, scale);
                     }
                 case 0x28: // DATE
                     {

@@ -79,7 +79,7 @@ namespace Enterprise.Tests.TelleRenTests
         }
 
         [Fact]
-        public void TransactionManager_ImportsACartIntoAStoreWithMoreThan32767Receipts()
+        public void TransactionManager_ImportsADiscountedCartIntoAStoreWithMoreThan32767ReceiptsAtItsNetTotal()
         {
             string import = Path.Combine(Path.GetTempPath(), "TelleRenImport" + Guid.NewGuid().ToString("N"));
             string imported = Directory.CreateDirectory(import + "Done").FullName;
@@ -121,6 +121,8 @@ namespace Enterprise.Tests.TelleRenTests
                 TdsCall receipt = tds.Calls.Single(c => c.Name.StartsWith("INSERT INTO [Receipts]"));
                 List<string> columns = receipt.Name.Split('(', ')')[1].Split(',').Select(c => c.Trim()).ToList();
                 Assert.Equal(40001, receipt.Parameters["@p" + columns.IndexOf("[ReceiptNumber]")]);
+                // The prices are already net of their discount.
+                Assert.Equal(16m, receipt.Parameters["@p" + columns.IndexOf("[TotalAmount]")]);
                 Assert.True(File.Exists(Path.Combine(imported, "cart.xml")));
             }
         }
