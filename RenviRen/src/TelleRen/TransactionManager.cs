@@ -43,7 +43,8 @@ namespace TelleRen
                     SqlCommand cmdReceipts = new SqlCommand("SELECT MAX(ReceiptNumber) FROM Receipts WHERE StoreId = @StoreId", new System.Data.SqlClient.SqlConnection(Defaults.ConnectionString));
                     cmdReceipts.CommandType = CommandType.Text;
                     cmdReceipts.Parameters.AddWithValue("@StoreId", Defaults.StoreId);
-                    int receiptNr = Convert.ToInt32(DatabaseOperations.SqlExecuteScalar(cmdReceipts));
+                    object maxReceiptNr = DatabaseOperations.SqlExecuteScalar(cmdReceipts);
+                    int receiptNr = maxReceiptNr == DBNull.Value ? 0 : Convert.ToInt32(maxReceiptNr);
                     salesReceiptTest.ReceiptNumber = receiptNr + 1;
 
                     // Add Payment
@@ -61,7 +62,8 @@ namespace TelleRen
                     SqlCommand movementCmd = new SqlCommand("SELECT MAX(Movementnumber) FROM Movements WHERE StoreId = @StoreId", new System.Data.SqlClient.SqlConnection(Defaults.ConnectionString));
                     movementCmd.CommandType = CommandType.Text;
                     movementCmd.Parameters.AddWithValue("@StoreId", Defaults.StoreId);
-                    int movementNr = Convert.ToInt32(DatabaseOperations.SqlExecuteScalar(movementCmd));
+                    object maxMovementNr = DatabaseOperations.SqlExecuteScalar(movementCmd);
+                    int movementNr = maxMovementNr == DBNull.Value ? 0 : Convert.ToInt32(maxMovementNr);
                     int rowId = 0;
                     decimal netTotalAmount = 0;
                     decimal totalDiscount = 0;

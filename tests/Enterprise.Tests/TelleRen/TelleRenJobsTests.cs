@@ -78,8 +78,10 @@ namespace Enterprise.Tests.TelleRenTests
             Assert.Null(XmlManager<Setting>.Deserialize(System.Text.Encoding.UTF8.GetBytes("<nope/>")));
         }
 
-        [Fact]
-        public void TransactionManager_ImportsADiscountedCartIntoAStoreWithMoreThan32767ReceiptsAtItsNetTotal()
+        [Theory]
+        [InlineData(40000, 40001)]
+        [InlineData(null, 1)]
+        public void TransactionManager_ImportsADiscountedCartAtItsNetTotalAfterTheStoresHighestReceipt(int? highest, int number)
         {
             string import = Path.Combine(Path.GetTempPath(), "TelleRenImport" + Guid.NewGuid().ToString("N"));
             string imported = Directory.CreateDirectory(import + "Done").FullName;
@@ -106,7 +108,7 @@ namespace Enterprise.Tests.TelleRenTests
             using (var tds = new LocalTds())
             using (var operatorAnswers = new OperatorAnswers())
             {
-                tds.Answer = call => call.Name.Contains("MAX(ReceiptNumber)") ? 40000 : call.Name.Contains("MAX(Movementnumber)") ? 5
+                tds.Answer = call => call.Name.StartsWith("SELECT MAX(") ? new TdsRows { Columns = new[] { "" }, Rows = new[] { new object[] { highest } } }
                     : tables.Where(t => call.Name.Contains(" FROM [" + t.Key + "]")).Select(t => (object)t.Value).FirstOrDefault();
                 Defaults.ConnectionString = tds.ConnectionString;
                 Defaults.StoreId = 7;
@@ -120,7 +122,7 @@ namespace Enterprise.Tests.TelleRenTests
                 Assert.Empty(operatorAnswers.Messages);
                 TdsCall receipt = tds.Calls.Single(c => c.Name.StartsWith("INSERT INTO [Receipts]"));
                 List<string> columns = receipt.Name.Split('(', ')')[1].Split(',').Select(c => c.Trim()).ToList();
-                Assert.Equal(40001, receipt.Parameters["@p" + columns.IndexOf("[ReceiptNumber]")]);
+                Assert.Equal(number, receipt.Parameters["@p" + columns.IndexOf("[ReceiptNumber]")]);
                 // The prices are already net of their discount.
                 Assert.Equal(16m, receipt.Parameters["@p" + columns.IndexOf("[TotalAmount]")]);
                 Assert.True(File.Exists(Path.Combine(imported, "cart.xml")));
