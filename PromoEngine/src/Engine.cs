@@ -1046,7 +1046,7 @@ namespace PromoEngine
                         var itemP = vouchers.FirstOrDefault(x => !promoRow.IsTriggerVoucherGeneratorIdNull() && promoRow.TriggerVoucherGeneratorId == x.Generator.VoucherGeneratorId
                             && promoRow.EffectCategory == PROMO_ReceiptDiscountPercentage);
                         if (itemP != null)
-                            ApplyReceiptDiscountPercentageEffects(promoRow, itemP.Amount);
+                            ApplyReceiptDiscountPercentageEffects(promoRow, itemP.Amount / 100);
                         else if (promoEffectDiscountValue > 0)
                             ApplyReceiptDiscountPercentageEffects(promoRow, promoEffectDiscountValue);
                         break;

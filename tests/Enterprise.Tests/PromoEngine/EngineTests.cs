@@ -194,7 +194,7 @@ namespace Enterprise.Tests.PromoEngineTests
             promo.TriggerVoucherGeneratorId = 5;
             var withVoucher = Cart(Item(1, 10, 50), Item(2, 20, 50));
             withVoucher.CartVouchers.Add(new CartVoucher("TRG1"));
-            run.Apply(withVoucher, Voucher("TRG1", 0.2m, VoucherCategory.TRG, 5));
+            run.Apply(withVoucher, Voucher("TRG1", 20, VoucherCategory.TRG, 5));
             Assert.Equal(80m, withVoucher.TotalNetValueVatIncluded);
             Assert.All(withVoucher.Items, i => Assert.Equal("TRG1", i.Effects.Single().TriggerVoucherCode));
         }
