@@ -1146,6 +1146,7 @@ namespace PromoEngine
                 {
                     kit.OriginalValue += Math.Round(item.OriginalUnitValueVatIncluded * item.Quantity, 2);
                     kit.CartItems.Add(item);
+                    kit.ItemValues[item] = Math.Round(item.OriginalUnitValueVatIncluded * item.Quantity, 2);
                 }
             }
 
@@ -1265,6 +1266,8 @@ namespace PromoEngine
                         kitGroup.ProductCount--;
 
                         promoKit.OriginalValue += item.OriginalUnitValueVatIncluded;
+                        promoKit.ItemValues.TryGetValue(item, out decimal itemKitValue);
+                        promoKit.ItemValues[item] = itemKitValue + item.OriginalUnitValueVatIncluded;
 
                         if (!promoItemRow.IsDiscountValueNull())
                         {
@@ -1329,7 +1332,7 @@ namespace PromoEngine
 
             foreach (CartItem item in kit.CartItems)
             {
-                decimal rowDistributedDiscount = Round(item.OriginalRowValueVatIncluded / (kit.OriginalValue) * kitDiscount);
+                decimal rowDistributedDiscount = Round(kit.ItemValues[item] / (kit.OriginalValue) * kitDiscount);
 
                 Effect effect = AddItemPromoEffect(promoRow, item, rowDistributedDiscount);
 
@@ -2170,6 +2173,7 @@ namespace PromoEngine
                 {
                     kit.OriginalValue += Math.Round(item.OriginalUnitValueVatIncluded * item.Quantity, 2);
                     kit.CartItems.Add(item);
+                    kit.ItemValues[item] = Math.Round(item.OriginalUnitValueVatIncluded * item.Quantity, 2);
                 }
             }
 

@@ -159,6 +159,24 @@ namespace Enterprise.Tests.PromoEngineTests
         }
 
         [Fact]
+        public void Combo_PricesEachKit_WhenRowsHoldSeveralPieces()
+        {
+            var run = new PromoRun();
+            run.Promo(1, "CMB").ComboPrice = 50;
+            run.ComboGroup(1, 1, 1);
+            run.ComboGroup(1, 2, 1);
+            run.Detail(1, 10).ComboGroupNumber = 1;
+            run.Detail(1, 20).ComboGroupNumber = 2;
+            var cart = Cart(Item(1, 10, 40, 2), Item(2, 20, 30, 2));
+
+            run.Apply(cart);
+
+            Assert.Equal(22.86m, Discount(cart.Items[0]));
+            Assert.Equal(17.14m, Discount(cart.Items[1]));
+            Assert.Equal(100m, cart.TotalNetValueVatIncluded);
+        }
+
+        [Fact]
         public void ReceiptDiscountValue_SpreadsOverThePromotionRows_AndKeepsTheRoundingOnOneRow()
         {
             var run = new PromoRun();
