@@ -320,11 +320,17 @@ namespace PromoEngine
                 }
             }
 
-            if (totalOriginalValue > 0)
+            foreach (var templateKit in templateItems.GroupBy(i => i.ItemTemplateCode))
             {
-                totalDiscount = totalOriginalValue - itemTemplate.Price;
+                itemTemplate = GetItemTemplate(templateKit.Key);
+                totalOriginalValue = templateKit.Sum(i => Math.Round(i.Quantity * i.GrossUnitValueVatIncluded, 2));
 
-                DistributeDiscountInsideTemplate(itemTemplate, templateItems, totalOriginalValue, totalDiscount);
+                if (totalOriginalValue > 0)
+                {
+                    totalDiscount = totalOriginalValue - itemTemplate.Price;
+
+                    DistributeDiscountInsideTemplate(itemTemplate, templateKit.ToList(), totalOriginalValue, totalDiscount);
+                }
             }
         }
 

@@ -339,6 +339,31 @@ namespace Enterprise.Tests.PromoEngineTests
         }
 
         [Fact]
+        public void ItemTemplates_PriceEachTemplateOnItsOwnRows()
+        {
+            var run = new PromoRun();
+            foreach (var (id, price) in new[] { (1, 15m), (2, 25m), (3, 0m) })
+            {
+                var template = run.Loaded.ItemTemplates.NewItemTemplatesRow();
+                template.ItemTemplateId = id;
+                template.Code = "KIT" + id;
+                template.Name = "Kit " + id;
+                if (price > 0) template.Price = price;
+                template.IsEnabled = true;
+                run.Loaded.ItemTemplates.AddItemTemplatesRow(template);
+            }
+            var cart = Cart(Item(1, 10, 10), Item(2, 20, 10), Item(3, 30, 30), Item(4, 40, 10));
+            cart.Items[0].ItemTemplateCode = cart.Items[1].ItemTemplateCode = "KIT1";
+            cart.Items[2].ItemTemplateCode = "KIT2";
+            cart.Items[3].ItemTemplateCode = "KIT3";
+
+            run.Apply(cart);
+
+            Assert.Equal(5m, Discount(cart.Items[2]));
+            Assert.Equal(50m, cart.TotalNetValueVatIncluded);
+        }
+
+        [Fact]
         public void RoundApplyDiscountAndRandomCode()
         {
             Assert.Equal(2.35m, Engine.Round(2.345m));
