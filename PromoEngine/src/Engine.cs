@@ -1761,6 +1761,7 @@ namespace PromoEngine
                                 {                                   
                                     totalDiscountValue += item2.WorkDiscountValue;
                                     AddItemPromoEffect(promoRow, item2, item2.WorkDiscountValue);
+                                    item2.WorkDiscountValue = 0;
                                 }
                             }
                         }

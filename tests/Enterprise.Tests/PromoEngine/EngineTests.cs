@@ -138,6 +138,22 @@ namespace Enterprise.Tests.PromoEngineTests
         }
 
         [Fact]
+        public void NxM_WithoutMode_GivesOnePieceForEachKitOfARow()
+        {
+            var run = new PromoRun();
+            var promo = run.Promo(1, "NxM");
+            promo.NxMTotalProductQty = 3;
+            promo.NxMPromoProductQty = 1;
+            run.Detail(1, 10).Discount = 1;
+            var cart = Cart(Item(1, 10, 10, 6));
+
+            run.Apply(cart);
+
+            Assert.Equal(20m, Discount(cart.Items[0]));
+            Assert.Equal(40m, cart.TotalNetValueVatIncluded);
+        }
+
+        [Fact]
         public void Combo_PricesACompleteKit_AndLeavesAnIncompleteOne()
         {
             var run = new PromoRun();
