@@ -1971,7 +1971,7 @@ namespace PromoEngine
             if (discount < 0)   // We can only have positive discount
                 discount = 0;
 
-            return discount;
+            return Math.Round(discount * item.Quantity, 2);
         }
 
         private void ApplyProductNewPriceEffects(PromoDataSet.PromotionsRow promoRow)

@@ -79,6 +79,20 @@ namespace Enterprise.Tests.PromoEngineTests
         }
 
         [Fact]
+        public void ProductPriceCut_DiscountsEachPiece()
+        {
+            var run = new PromoRun();
+            run.Promo(1, "PPC");
+            run.Detail(1, 10).Price = 30;
+            var cart = Cart(Item(1, 10, 40, 2));
+
+            run.Apply(cart);
+
+            Assert.Equal(20m, Discount(cart.Items[0]));
+            Assert.Equal(60m, cart.TotalNetValueVatIncluded);
+        }
+
+        [Fact]
         public void ProductNewPrice_DiscountsEachPiece_OrRaisesAPriceBelowIt()
         {
             var run = new PromoRun();
