@@ -946,7 +946,7 @@ namespace PromoEngine
                             bool equalsDate = false;
                             foreach (var item in dates)
                             {
-                                if (contactE.BirthDate.Value.Day == item.Day)
+                                if (contactE.BirthDate.Value.Month == item.Month && contactE.BirthDate.Value.Day == item.Day)
                                     equalsDate = true;
                             }
                             if (!equalsDate)
