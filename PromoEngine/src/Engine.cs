@@ -1274,6 +1274,7 @@ namespace PromoEngine
                         promoKit.OriginalValue += item.OriginalUnitValueVatIncluded;
                         promoKit.ItemValues.TryGetValue(item, out decimal itemKitValue);
                         promoKit.ItemValues[item] = itemKitValue + item.OriginalUnitValueVatIncluded;
+                        decimal itemWorkDiscount = item.WorkDiscountValue;
 
                         if (!promoItemRow.IsDiscountValueNull())
                         {
@@ -1288,6 +1289,8 @@ namespace PromoEngine
                         {
                             item.WorkDiscountValue += item.OriginalUnitValueVatIncluded - promoItemRow.Price;
                         }
+                        promoKit.ItemDiscounts.TryGetValue(item, out decimal itemKitDiscount);
+                        promoKit.ItemDiscounts[item] = itemKitDiscount + item.WorkDiscountValue - itemWorkDiscount;
                         
                         if (!promoKit.CartItems.Contains(item))
                             promoKit.CartItems.Add(item);
@@ -1314,7 +1317,7 @@ namespace PromoEngine
                     {
                         foreach (CartItem item in kit.CartItems)
                         {
-                            AddItemPromoEffect(promoRow, item, item.WorkDiscountValue);
+                            AddItemPromoEffect(promoRow, item, kit.ItemDiscounts[item]);
                         }
                     }
                 }

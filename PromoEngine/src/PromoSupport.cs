@@ -15,6 +15,7 @@ namespace PromoEngine
         public List<ComboGroup> Groups = new List<ComboGroup>();
         public List<CartItem> CartItems = new List<CartItem>();
         public Dictionary<CartItem, decimal> ItemValues = new Dictionary<CartItem, decimal>();
+        public Dictionary<CartItem, decimal> ItemDiscounts = new Dictionary<CartItem, decimal>();
 
         public ComboKit(PromoDataSet.ComboGroupsDataTable comboGroups, int promotionId)
         {

@@ -207,6 +207,27 @@ namespace Enterprise.Tests.PromoEngineTests
         }
 
         [Fact]
+        public void Combo_WithProductDiscounts_GivesEachPieceOfACompleteKitItsDiscount()
+        {
+            var run = new PromoRun();
+            run.Promo(1, "CMB");
+            run.ComboGroup(1, 1, 1);
+            run.ComboGroup(1, 2, 1);
+            var first = run.Detail(1, 10);
+            first.ComboGroupNumber = 1;
+            first.DiscountValue = 5;
+            var second = run.Detail(1, 20);
+            second.ComboGroupNumber = 2;
+            second.DiscountValue = 5;
+            var cart = Cart(Item(1, 10, 40, 3), Item(2, 20, 30, 2));
+
+            run.Apply(cart);
+
+            Assert.Equal(10m, Discount(cart.Items[0]));
+            Assert.Equal(10m, Discount(cart.Items[1]));
+        }
+
+        [Fact]
         public void ReceiptDiscountValue_SpreadsOverThePromotionRows_AndKeepsTheRoundingOnOneRow()
         {
             var run = new PromoRun();
