@@ -320,11 +320,17 @@ namespace PromoEngine
                 }
             }
 
-            if (totalOriginalValue > 0)
+            foreach (var templateKit in templateItems.GroupBy(i => i.ItemTemplateCode))
             {
-                totalDiscount = totalOriginalValue - itemTemplate.Price;
+                itemTemplate = GetItemTemplate(templateKit.Key);
+                totalOriginalValue = templateKit.Sum(i => Math.Round(i.Quantity * i.GrossUnitValueVatIncluded, 2));
 
-                DistributeDiscountInsideTemplate(itemTemplate, templateItems, totalOriginalValue, totalDiscount);
+                if (totalOriginalValue > 0)
+                {
+                    totalDiscount = totalOriginalValue - itemTemplate.Price;
+
+                    DistributeDiscountInsideTemplate(itemTemplate, templateKit.ToList(), totalOriginalValue, totalDiscount);
+                }
             }
         }
 
@@ -940,7 +946,7 @@ namespace PromoEngine
                             bool equalsDate = false;
                             foreach (var item in dates)
                             {
-                                if (contactE.BirthDate.Value.Day == item.Day)
+                                if (contactE.BirthDate.Value.Month == item.Month && contactE.BirthDate.Value.Day == item.Day)
                                     equalsDate = true;
                             }
                             if (!equalsDate)
@@ -1046,7 +1052,7 @@ namespace PromoEngine
                         var itemP = vouchers.FirstOrDefault(x => !promoRow.IsTriggerVoucherGeneratorIdNull() && promoRow.TriggerVoucherGeneratorId == x.Generator.VoucherGeneratorId
                             && promoRow.EffectCategory == PROMO_ReceiptDiscountPercentage);
                         if (itemP != null)
-                            ApplyReceiptDiscountPercentageEffects(promoRow, itemP.Amount);
+                            ApplyReceiptDiscountPercentageEffects(promoRow, itemP.Amount / 100);
                         else if (promoEffectDiscountValue > 0)
                             ApplyReceiptDiscountPercentageEffects(promoRow, promoEffectDiscountValue);
                         break;
@@ -1146,6 +1152,7 @@ namespace PromoEngine
                 {
                     kit.OriginalValue += Math.Round(item.OriginalUnitValueVatIncluded * item.Quantity, 2);
                     kit.CartItems.Add(item);
+                    kit.ItemValues[item] = Math.Round(item.OriginalUnitValueVatIncluded * item.Quantity, 2);
                 }
             }
 
@@ -1265,6 +1272,9 @@ namespace PromoEngine
                         kitGroup.ProductCount--;
 
                         promoKit.OriginalValue += item.OriginalUnitValueVatIncluded;
+                        promoKit.ItemValues.TryGetValue(item, out decimal itemKitValue);
+                        promoKit.ItemValues[item] = itemKitValue + item.OriginalUnitValueVatIncluded;
+                        decimal itemWorkDiscount = item.WorkDiscountValue;
 
                         if (!promoItemRow.IsDiscountValueNull())
                         {
@@ -1279,6 +1289,8 @@ namespace PromoEngine
                         {
                             item.WorkDiscountValue += item.OriginalUnitValueVatIncluded - promoItemRow.Price;
                         }
+                        promoKit.ItemDiscounts.TryGetValue(item, out decimal itemKitDiscount);
+                        promoKit.ItemDiscounts[item] = itemKitDiscount + item.WorkDiscountValue - itemWorkDiscount;
                         
                         if (!promoKit.CartItems.Contains(item))
                             promoKit.CartItems.Add(item);
@@ -1305,7 +1317,7 @@ namespace PromoEngine
                     {
                         foreach (CartItem item in kit.CartItems)
                         {
-                            AddItemPromoEffect(promoRow, item, item.WorkDiscountValue);
+                            AddItemPromoEffect(promoRow, item, kit.ItemDiscounts[item]);
                         }
                     }
                 }
@@ -1329,7 +1341,7 @@ namespace PromoEngine
 
             foreach (CartItem item in kit.CartItems)
             {
-                decimal rowDistributedDiscount = Round(item.OriginalRowValueVatIncluded / (kit.OriginalValue) * kitDiscount);
+                decimal rowDistributedDiscount = Round(kit.ItemValues[item] / (kit.OriginalValue) * kitDiscount);
 
                 Effect effect = AddItemPromoEffect(promoRow, item, rowDistributedDiscount);
 
@@ -1752,6 +1764,7 @@ namespace PromoEngine
                                 {                                   
                                     totalDiscountValue += item2.WorkDiscountValue;
                                     AddItemPromoEffect(promoRow, item2, item2.WorkDiscountValue);
+                                    item2.WorkDiscountValue = 0;
                                 }
                             }
                         }
@@ -1961,7 +1974,7 @@ namespace PromoEngine
             if (discount < 0)   // We can only have positive discount
                 discount = 0;
 
-            return discount;
+            return Math.Round(discount * item.Quantity, 2);
         }
 
         private void ApplyProductNewPriceEffects(PromoDataSet.PromotionsRow promoRow)
@@ -2170,6 +2183,7 @@ namespace PromoEngine
                 {
                     kit.OriginalValue += Math.Round(item.OriginalUnitValueVatIncluded * item.Quantity, 2);
                     kit.CartItems.Add(item);
+                    kit.ItemValues[item] = Math.Round(item.OriginalUnitValueVatIncluded * item.Quantity, 2);
                 }
             }
 

@@ -79,6 +79,20 @@ namespace Enterprise.Tests.PromoEngineTests
         }
 
         [Fact]
+        public void ProductPriceCut_DiscountsEachPiece()
+        {
+            var run = new PromoRun();
+            run.Promo(1, "PPC");
+            run.Detail(1, 10).Price = 30;
+            var cart = Cart(Item(1, 10, 40, 2));
+
+            run.Apply(cart);
+
+            Assert.Equal(20m, Discount(cart.Items[0]));
+            Assert.Equal(60m, cart.TotalNetValueVatIncluded);
+        }
+
+        [Fact]
         public void ProductNewPrice_DiscountsEachPiece_OrRaisesAPriceBelowIt()
         {
             var run = new PromoRun();
@@ -138,6 +152,22 @@ namespace Enterprise.Tests.PromoEngineTests
         }
 
         [Fact]
+        public void NxM_WithoutMode_GivesOnePieceForEachKitOfARow()
+        {
+            var run = new PromoRun();
+            var promo = run.Promo(1, "NxM");
+            promo.NxMTotalProductQty = 3;
+            promo.NxMPromoProductQty = 1;
+            run.Detail(1, 10).Discount = 1;
+            var cart = Cart(Item(1, 10, 10, 6));
+
+            run.Apply(cart);
+
+            Assert.Equal(20m, Discount(cart.Items[0]));
+            Assert.Equal(40m, cart.TotalNetValueVatIncluded);
+        }
+
+        [Fact]
         public void Combo_PricesACompleteKit_AndLeavesAnIncompleteOne()
         {
             var run = new PromoRun();
@@ -156,6 +186,45 @@ namespace Enterprise.Tests.PromoEngineTests
             var half = Cart(Item(1, 10, 40));
             run.Apply(half);
             Assert.Empty(half.Items[0].Effects);
+        }
+
+        [Fact]
+        public void Combo_PricesEachKit_WhenRowsHoldSeveralPieces()
+        {
+            var run = new PromoRun();
+            run.Promo(1, "CMB").ComboPrice = 50;
+            run.ComboGroup(1, 1, 1);
+            run.ComboGroup(1, 2, 1);
+            run.Detail(1, 10).ComboGroupNumber = 1;
+            run.Detail(1, 20).ComboGroupNumber = 2;
+            var cart = Cart(Item(1, 10, 40, 2), Item(2, 20, 30, 2));
+
+            run.Apply(cart);
+
+            Assert.Equal(22.86m, Discount(cart.Items[0]));
+            Assert.Equal(17.14m, Discount(cart.Items[1]));
+            Assert.Equal(100m, cart.TotalNetValueVatIncluded);
+        }
+
+        [Fact]
+        public void Combo_WithProductDiscounts_GivesEachPieceOfACompleteKitItsDiscount()
+        {
+            var run = new PromoRun();
+            run.Promo(1, "CMB");
+            run.ComboGroup(1, 1, 1);
+            run.ComboGroup(1, 2, 1);
+            var first = run.Detail(1, 10);
+            first.ComboGroupNumber = 1;
+            first.DiscountValue = 5;
+            var second = run.Detail(1, 20);
+            second.ComboGroupNumber = 2;
+            second.DiscountValue = 5;
+            var cart = Cart(Item(1, 10, 40, 3), Item(2, 20, 30, 2));
+
+            run.Apply(cart);
+
+            Assert.Equal(10m, Discount(cart.Items[0]));
+            Assert.Equal(10m, Discount(cart.Items[1]));
         }
 
         [Fact]
@@ -194,7 +263,7 @@ namespace Enterprise.Tests.PromoEngineTests
             promo.TriggerVoucherGeneratorId = 5;
             var withVoucher = Cart(Item(1, 10, 50), Item(2, 20, 50));
             withVoucher.CartVouchers.Add(new CartVoucher("TRG1"));
-            run.Apply(withVoucher, Voucher("TRG1", 0.2m, VoucherCategory.TRG, 5));
+            run.Apply(withVoucher, Voucher("TRG1", 20, VoucherCategory.TRG, 5));
             Assert.Equal(80m, withVoucher.TotalNetValueVatIncluded);
             Assert.All(withVoucher.Items, i => Assert.Equal("TRG1", i.Effects.Single().TriggerVoucherCode));
         }
@@ -318,6 +387,31 @@ namespace Enterprise.Tests.PromoEngineTests
             foreach (CartItem item in cart.Items)
                 Assert.Equal(Discount(item), item.RowDiscountValue);
             Assert.Equal(25m, cart.TotalNetValueVatIncluded);
+        }
+
+        [Fact]
+        public void ItemTemplates_PriceEachTemplateOnItsOwnRows()
+        {
+            var run = new PromoRun();
+            foreach (var (id, price) in new[] { (1, 15m), (2, 25m), (3, 0m) })
+            {
+                var template = run.Loaded.ItemTemplates.NewItemTemplatesRow();
+                template.ItemTemplateId = id;
+                template.Code = "KIT" + id;
+                template.Name = "Kit " + id;
+                if (price > 0) template.Price = price;
+                template.IsEnabled = true;
+                run.Loaded.ItemTemplates.AddItemTemplatesRow(template);
+            }
+            var cart = Cart(Item(1, 10, 10), Item(2, 20, 10), Item(3, 30, 30), Item(4, 40, 10));
+            cart.Items[0].ItemTemplateCode = cart.Items[1].ItemTemplateCode = "KIT1";
+            cart.Items[2].ItemTemplateCode = "KIT2";
+            cart.Items[3].ItemTemplateCode = "KIT3";
+
+            run.Apply(cart);
+
+            Assert.Equal(5m, Discount(cart.Items[2]));
+            Assert.Equal(50m, cart.TotalNetValueVatIncluded);
         }
 
         [Fact]
