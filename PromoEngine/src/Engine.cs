@@ -297,7 +297,6 @@ namespace PromoEngine
                 {
                     item.ExclusivePromotionId = -1;
                     templateItems.Add(item);
-                    totalOriginalValue += Math.Round(item.Quantity * item.GrossUnitValueVatIncluded, 2);
                 }
                 else
                 {
